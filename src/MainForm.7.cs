@@ -1,0 +1,501 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraMap;
+using GeoUK.Coordinates;
+using GeoUK.Ellipsoids;
+using GeoUK.Projections;
+namespace Reports
+{
+	public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm
+	{
+		/// <summary>
+		/// This handler is intentionally empty.
+		/// </summary>
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void HandleEmptyEvent(object sender, EventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// This handler is intentionally empty.
+		/// </summary>
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void HandleIdleEvent(object sender, EventArgs e)
+		{
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void OpenImageFilesItemClick(object sender, ItemClickEventArgs e)
+		{
+			// A loaded session is reset before the list is filled again.
+			if (codeEdit.Text.Length > 0)
+			{
+				ResetSession();
+			}
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = StringTable.ReadString(11226);
+			openFileDialog.FilterIndex = 1;
+			openFileDialog.Multiselect = true;
+			openFileDialog.RestoreDirectory = true;
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				try
+				{
+					sortColumn = 1;
+					string[] fileNames = openFileDialog.FileNames;
+					foreach (string path in fileNames)
+					{
+						exportFile = new FileInfo(path);
+						fileList.Items.Add(exportFile.Name);
+					}
+					fileList.GridLines = true;
+					// A confirmed dialog returns at least one file, so index 0 always exists here.
+					fileList.Items[0].Selected = true;
+					// FileName is the first selected file. The folder, LoadDocument and the
+					// details all come from that file only, even when several are chosen.
+					exportFile = new FileInfo(openFileDialog.FileName);
+					folderEdit.Text = exportFile.DirectoryName;
+					folderEdit.ToolTip = folderEdit.Text;
+					exportBrowseButton.Enabled = true;
+					addStopButton.Enabled = true;
+					detailTabs.Enabled = true;
+					logDockPanel.Show();
+					statusDockPanel.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
+					LoadDocument(openFileDialog.FileName, false);
+					// This needs resultTable to already have a row 0, or it throws into the catch
+					// below.
+					resultTable.Rows[0][StringTable.ReadString(1866)] = fromDateEdit.Text;
+					historyStatusCombo.SelectedIndex = 0;
+					centerButton.Enabled = true;
+					editButton.Enabled = true;
+					deleteButton.Enabled = true;
+					reportRunButton.Enabled = true;
+					reportNameEdit.Enabled = true;
+				}
+				catch (Exception ex)
+				{
+					ErrorDialog errorDialog = new ErrorDialog(openFileDialog.FileName);
+					errorDialog.DetailsEdit.Text = ex.ToString();
+					DialogResult dialogResult = XtraDialog.Show(errorDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
+				}
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void UpdateMapCallouts(object sender, EventArgs e)
+		{
+			string text = exportCompressEdit.Text;
+			string text2 = exportPathEdit.Text;
+			string text3 = exportHeightEdit.Text;
+			foreach (MapItem sourceItem in itemsLayer.Data.SourceItems)
+			{
+				// Only items whose runtime type name matches the table string get the restyle and
+				// the new text.
+				if (sourceItem.GetType().Name.ToString() == StringTable.ReadString(10002))
+				{
+					MapCallout callout = sourceItem as MapCallout;
+					((MapItemTextStyle)callout.Layer.ItemStyle).TextColor = Color.DarkBlue;
+					callout.Text = StringTable.ReadString(10023) + text;
+					callout.ToolTipPattern = text + StringTable.ReadString(10032) + text2 + StringTable.ReadString(10055) + text3;
+					// Row 0 of the result table keeps this text, and ShowLocationOnMap reads it
+					// back for its title.
+					resultTable.Rows[0][StringTable.ReadString(800)] = text;
+				}
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void EnableControl(object sender, EventArgs e)
+		{
+			exportPreviewButton.Enabled = true;
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void ShowLocationOnMap(object sender, EventArgs e)
+		{
+			MainForm.LocationState state = new MainForm.LocationState();
+			state.Owner = this;
+			object obj = resultTable.Rows[0][StringTable.ReadString(800)];
+			state.TitleText = StringTable.ReadString(4802) + ((obj != null) ? obj.ToString() : null);
+			state.DetailText = exportPathEdit.Text;
+			state.FooterText = exportHeightEdit.Text;
+			itemList.Clear();
+			itemList.Add(1);
+			MapItemStorage storage = new MapItemStorage();
+			// The layer's storage is replaced as a whole. The callouts built here and the dot
+			// added below are the only items the layer shows afterwards.
+			MapItem[] items = CreateFallbackCallout(ref state);
+			storage.Items.AddRange((ICollection)items);
+			itemsLayer.Data = storage;
+			MapDot dot = new MapDot();
+			// Both coordinate boxes must hold numbers parsed in the current culture. An empty box
+			// throws FormatException.
+			dot.Location = new GeoPoint(Convert.ToDouble(exportPathEdit.Text), Convert.ToDouble(exportHeightEdit.Text));
+			dot.Size = 20.0;
+			dot.Stroke = Color.Blue;
+			dot.Fill = Color.Green;
+			MapItemAttribute attribute = new MapItemAttribute();
+			attribute.Name = StringTable.ReadString(4822);
+			attribute.Type = typeof(string);
+			// This is the same title text as state.TitleText, read again from row 0 of the result
+			// table.
+			attribute.Value = StringTable.ReadString(4802) + resultTable.Rows[0][StringTable.ReadString(800)]?.ToString();
+			dot.Attributes.Add(attribute);
+			storage.Items.Add(dot);
+			// Zoom 19 is close street level, centred on the same point as the dot.
+			mapControl.ZoomLevel = 19.0;
+			mapControl.CenterPoint = new GeoPoint(Convert.ToDouble(exportPathEdit.Text), Convert.ToDouble(exportHeightEdit.Text));
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void ConvertGridReference(object sender, EventArgs e)
+		{
+			if (exportWidthEdit.Text != "")
+			{
+				char[] separator = StringTable.ReadString(6272).ToCharArray();
+				// The text must contain the separator. With no separator, array[1] throws, and
+				// nothing here catches it.
+				string[] array = exportWidthEdit.Text.Split(separator);
+				exportPathEdit.Text = array[0];
+				exportHeightEdit.Text = array[1];
+				LatitudeLongitude latLon = new LatitudeLongitude(Convert.ToDouble(exportPathEdit.Text), Convert.ToDouble(exportHeightEdit.Text));
+				// The order is latitude/longitude to WGS84 cartesian, then a datum transform, then
+				// Airy 1830 on the British National Grid projection. Changing a step changes the
+				// grid reference.
+				Cartesian cartesian = GeoUK.Convert.ToCartesian(new Wgs84(), latLon);
+				Cartesian toBng = GeoUK.Transform.Osgb36ToEtrs89(cartesian);
+				EastingNorthing eastingNorthing = GeoUK.Convert.ToEastingNorthing(new Airy1830(), new BritishNationalGrid(), toBng);
+				// The result is rounded to one decimal place in metres, so an easting of
+				// 530034.567 shows as 530034.6.
+				exportNameEdit.Text = Math.Round(eastingNorthing.Easting, 1).ToString();
+				exportDpiEdit.Text = Math.Round(eastingNorthing.Northing, 1).ToString();
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void SyncEnabledWithSwitch(object sender, EventArgs e)
+		{
+			// The keyword box is editable only while the embed switch is on.
+			if (exportEmbedSwitch.IsOn)
+			{
+				exportKeywordEdit.Enabled = true;
+			}
+			else
+			{
+				exportKeywordEdit.Enabled = false;
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void OpenTextFileItemClick(object sender, ItemClickEventArgs e)
+		{
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = StringTable.ReadString(11226);
+			openFileDialog.FilterIndex = 1;
+			openFileDialog.Multiselect = true;
+			openFileDialog.RestoreDirectory = true;
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				try
+				{
+					logBox.Clear();
+					string fileName = openFileDialog.FileName;
+					StreamReader streamReader = new StreamReader(fileName);
+					FileInfo fileInfo = new FileInfo(fileName);
+					Text = StringTable.ReadString(6217) + fileInfo.Name;
+					// The creation time is formatted and then parsed back, so the date keeps only
+					// the precision of that format string.
+					fromDateEdit.DateTime = Convert.ToDateTime(fileInfo.CreationTime.ToString(StringTable.ReadString(6250)));
+					nameEdit.Text = fileInfo.DirectoryName;
+					codeEdit.Text = fileInfo.Name;
+					toolTips.SetToolTip(nameEdit, fileInfo.DirectoryName);
+					toolTips.SetToolTip(codeEdit, fileInfo.Name);
+					startHour = 0;
+					endHour = 0;
+					string line;
+					char[] separator = StringTable.ReadString(6272).ToCharArray();
+					int lineNumber = 0;
+					byte[] iv = new byte[16];
+					while ((line = streamReader.ReadLine()) != null)
+					{
+						// After the loop this holds the last raw line read, before decryption.
+						routeName = line;
+						if (lineNumber == 0)
+						{
+							// The first line is decrypted with the default IV and holds the
+							// separator-delimited byte values of the IV used for every later line.
+							line = DecryptWithDefaultIV(line);
+							string[] parts = line.Split(separator);
+							// Each part must parse as a byte (0 to 255). More than 16 parts
+							// overrun iv and throw, and the catch below reports it.
+							for (int i = 0; i <= parts.GetUpperBound(0); i++)
+							{
+								iv[i] = Convert.ToByte(parts[i]);
+							}
+							lineNumber++;
+						}
+						else
+						{
+							// Every line after the first uses the IV read from the header line, so
+							// a file whose header fails to decrypt cannot be read.
+							line = DecryptWithIV(iv, line);
+							lineNumber++;
+						}
+						// This counts every line, including the IV header, so a header plus 10
+						// records gives 11.
+						startHour++;
+						logBox.ScrollToCaret();
+						logBox.AppendText(line);
+						logBox.AppendText(Environment.NewLine);
+					}
+					galleryDockPanel.Show();
+					logDockPanel.Show();
+				}
+				catch (Exception ex)
+				{
+					ErrorDialog errorDialog = new ErrorDialog(openFileDialog.FileName);
+					errorDialog.DetailsEdit.Text = ex.ToString();
+					DialogResult dialogResult = XtraDialog.Show(errorDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
+				}
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void LoadFirstPicture(object sender, EventArgs e)
+		{
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = StringTable.ReadString(5028);
+			openFileDialog.FilterIndex = 1;
+			openFileDialog.RestoreDirectory = true;
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				try
+				{
+					// The previous image is disposed before it is replaced, because Image.FromFile
+					// keeps its source file open until disposal.
+					if (imageBox1.Image != null)
+					{
+						imageBox1.Image.Dispose();
+						imageBox1.Image = null;
+					}
+					logFile = new FileInfo(openFileDialog.FileName);
+					imageBox1.Image = Image.FromFile(logFile.FullName);
+					startAddress = logFile.FullName;
+					// The column keeps the picture's full path, not the image data.
+					resultTable.Rows[0][StringTable.ReadString(1398)] = startAddress;
+					imagePage1.Show();
+					// This increments on every successful load, including when a picture replaces
+					// one already in this slot.
+					tripCount++;
+				}
+				catch (Exception ex)
+				{
+					// Any load failure, such as a file that is not an image, is rethrown with the
+					// full exception text and is not shown in a dialog.
+					throw new ApplicationException(ex.ToString());
+				}
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void ClearFirstPicture(object sender, EventArgs e)
+		{
+			if (imageBox1.Image != null)
+			{
+				imageBox1.Image.Dispose();
+				imageBox1.Image = null;
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void LoadSecondPicture(object sender, EventArgs e)
+		{
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = StringTable.ReadString(5028);
+			openFileDialog.FilterIndex = 1;
+			openFileDialog.RestoreDirectory = true;
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				try
+				{
+					if (imageBox2.Image != null)
+					{
+						imageBox2.Image.Dispose();
+						imageBox2.Image = null;
+					}
+					logFile = new FileInfo(openFileDialog.FileName);
+					imageBox2.Image = Image.FromFile(logFile.FullName);
+					driverName = logFile.FullName;
+					// This is the same pattern as the first picture, for slot two and its own
+					// result column.
+					resultTable.Rows[0][StringTable.ReadString(1811)] = driverName;
+					imagePage2.Show();
+					tripCount++;
+				}
+				catch (Exception ex)
+				{
+					throw new ApplicationException(ex.ToString());
+				}
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void ClearSecondPicture(object sender, EventArgs e)
+		{
+			if (imageBox2.Image != null)
+			{
+				imageBox2.Image.Dispose();
+				imageBox2.Image = null;
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void LoadThirdPicture(object sender, EventArgs e)
+		{
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = StringTable.ReadString(5028);
+			openFileDialog.FilterIndex = 1;
+			openFileDialog.RestoreDirectory = true;
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				try
+				{
+					if (imageBox3.Image != null)
+					{
+						imageBox3.Image.Dispose();
+						imageBox3.Image = null;
+					}
+					logFile = new FileInfo(openFileDialog.FileName);
+					imageBox3.Image = Image.FromFile(logFile.FullName);
+					endAddress = logFile.FullName;
+					// This is the same pattern as the first picture, for slot three.
+					resultTable.Rows[0][StringTable.ReadString(1439)] = endAddress;
+					imagePage3.Show();
+					tripCount++;
+				}
+				catch (Exception ex)
+				{
+					throw new ApplicationException(ex.ToString());
+				}
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void ClearThirdPicture(object sender, EventArgs e)
+		{
+			if (imageBox3.Image != null)
+			{
+				imageBox3.Image.Dispose();
+				imageBox3.Image = null;
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void LoadFourthPicture(object sender, EventArgs e)
+		{
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = StringTable.ReadString(5028);
+			openFileDialog.FilterIndex = 1;
+			openFileDialog.RestoreDirectory = true;
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				try
+				{
+					if (imageBox4.Image != null)
+					{
+						imageBox4.Image.Dispose();
+						imageBox4.Image = null;
+					}
+					logFile = new FileInfo(openFileDialog.FileName);
+					imageBox4.Image = Image.FromFile(logFile.FullName);
+					plateNumber = logFile.FullName;
+					// This is the same pattern as the first picture, for slot four.
+					resultTable.Rows[0][StringTable.ReadString(1770)] = plateNumber;
+					imagePage4.Show();
+					tripCount++;
+				}
+				catch (Exception ex)
+				{
+					throw new ApplicationException(ex.ToString());
+				}
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void ClearFourthPicture(object sender, EventArgs e)
+		{
+			if (imageBox4.Image != null)
+			{
+				imageBox4.Image.Dispose();
+				imageBox4.Image = null;
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void LoadFifthPicture(object sender, EventArgs e)
+		{
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = StringTable.ReadString(5028);
+			openFileDialog.FilterIndex = 1;
+			openFileDialog.RestoreDirectory = true;
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				try
+				{
+					if (galleryBox8.Image != null)
+					{
+						galleryBox8.Image.Dispose();
+						galleryBox8.Image = null;
+					}
+					logFile = new FileInfo(openFileDialog.FileName);
+					galleryBox8.Image = Image.FromFile(logFile.FullName);
+					comment = logFile.FullName;
+					// The fifth picture goes into galleryBox8 and galleryPage8, and its path goes
+					// into its own result column.
+					resultTable.Rows[0][StringTable.ReadString(1715)] = comment;
+					galleryPage8.Show();
+					tripCount++;
+				}
+				catch (Exception ex)
+				{
+					throw new ApplicationException(ex.ToString());
+				}
+			}
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void ClearFifthPicture(object sender, EventArgs e)
+		{
+			if (galleryBox8.Image != null)
+			{
+				galleryBox8.Image.Dispose();
+				galleryBox8.Image = null;
+			}
+		}
+	}
+}
