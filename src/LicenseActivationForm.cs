@@ -48,6 +48,12 @@ namespace Reports
 		/// </summary>
 		public new DevExpress.XtraEditors.SimpleButton CancelButton;
 		public DevExpress.XtraEditors.SimpleButton ApplyButton;
+		public System.Windows.Forms.Label expiryCaptionLabel;
+		public System.Windows.Forms.Label expiryLabel;
+		public System.Windows.Forms.TextBox txtLicenseType;
+		public System.Windows.Forms.TextBox txtEvaluationDaysLeft;
+		public System.Windows.Forms.TextBox serialEdit;
+		public DevExpress.XtraEditors.SimpleButton btnRefreshStatus;
 
 		// Constructor
 
@@ -327,6 +333,12 @@ namespace Reports
 			this.CompanyBox = new System.Windows.Forms.TextBox();
 			this.NameBox = new System.Windows.Forms.TextBox();
 			this.NameLabel = new System.Windows.Forms.Label();
+			this.expiryCaptionLabel = new System.Windows.Forms.Label();
+			this.expiryLabel = new System.Windows.Forms.Label();
+			this.txtLicenseType = new System.Windows.Forms.TextBox();
+			this.txtEvaluationDaysLeft = new System.Windows.Forms.TextBox();
+			this.serialEdit = new System.Windows.Forms.TextBox();
+			this.btnRefreshStatus = new DevExpress.XtraEditors.SimpleButton();
 			((System.ComponentModel.ISupportInitialize)(this.LicenseGroup)).BeginInit();
 			this.LicenseGroup.SuspendLayout();
 			this.SuspendLayout();
@@ -336,7 +348,7 @@ namespace Reports
 			this.ApplyButton.Appearance.Font = new System.Drawing.Font("微软雅黑", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.ApplyButton.Appearance.Options.UseFont = true;
 			this.ApplyButton.ImageOptions.Image = global::NorreRio.Properties.Resources.apply_32x32;
-			this.ApplyButton.Location = new System.Drawing.Point(555, 435);
+			this.ApplyButton.Location = new System.Drawing.Point(555, 505);
 			this.ApplyButton.Name = "simpleButton2";
 			this.ApplyButton.Size = new System.Drawing.Size(119, 44);
 			this.ApplyButton.TabIndex = 32;
@@ -348,7 +360,7 @@ namespace Reports
 			this.CancelButton.Appearance.Font = new System.Drawing.Font("微软雅黑", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.CancelButton.Appearance.Options.UseFont = true;
 			this.CancelButton.ImageOptions.Image = global::NorreRio.Properties.Resources.cancel_32x32;
-			this.CancelButton.Location = new System.Drawing.Point(418, 435);
+			this.CancelButton.Location = new System.Drawing.Point(418, 505);
 			this.CancelButton.Name = "cancelSimpleButton";
 			this.CancelButton.Size = new System.Drawing.Size(130, 44);
 			this.CancelButton.TabIndex = 31;
@@ -373,9 +385,15 @@ namespace Reports
 			this.LicenseGroup.Controls.Add(this.CompanyBox);
 			this.LicenseGroup.Controls.Add(this.NameBox);
 			this.LicenseGroup.Controls.Add(this.NameLabel);
+			this.LicenseGroup.Controls.Add(this.expiryCaptionLabel);
+			this.LicenseGroup.Controls.Add(this.expiryLabel);
+			this.LicenseGroup.Controls.Add(this.txtLicenseType);
+			this.LicenseGroup.Controls.Add(this.txtEvaluationDaysLeft);
+			this.LicenseGroup.Controls.Add(this.serialEdit);
+			this.LicenseGroup.Controls.Add(this.btnRefreshStatus);
 			this.LicenseGroup.Location = new System.Drawing.Point(12, 18);
 			this.LicenseGroup.Name = "LicenseGroup";
-			this.LicenseGroup.Size = new System.Drawing.Size(662, 411);
+			this.LicenseGroup.Size = new System.Drawing.Size(662, 481);
 			this.LicenseGroup.TabIndex = 25;
 			this.LicenseGroup.Text = "NorreRio许可申请与维护";
 			// 
@@ -529,11 +547,66 @@ namespace Reports
 			this.NameLabel.TabIndex = 24;
 			this.NameLabel.Text = "公司(单位)名称：";
 			// 
+			// expiryCaptionLabel
+			// 
+			this.expiryCaptionLabel.AutoSize = true;
+			this.expiryCaptionLabel.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.expiryCaptionLabel.Location = new System.Drawing.Point(5, 411);
+			this.expiryCaptionLabel.Name = "expiryCaptionLabel";
+			this.expiryCaptionLabel.Size = new System.Drawing.Size(80, 17);
+			this.expiryCaptionLabel.TabIndex = 43;
+			this.expiryCaptionLabel.Text = "到期日期：";
+			// 
+			// expiryLabel
+			// 
+			this.expiryLabel.Font = new System.Drawing.Font("微软雅黑", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.expiryLabel.Location = new System.Drawing.Point(160, 408);
+			this.expiryLabel.Name = "expiryLabel";
+			this.expiryLabel.Size = new System.Drawing.Size(120, 23);
+			this.expiryLabel.TabIndex = 44;
+			this.expiryLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// txtLicenseType
+			// 
+			this.txtLicenseType.Font = new System.Drawing.Font("微软雅黑", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtLicenseType.Location = new System.Drawing.Point(290, 408);
+			this.txtLicenseType.Name = "txtLicenseType";
+			this.txtLicenseType.ReadOnly = true;
+			this.txtLicenseType.Size = new System.Drawing.Size(170, 23);
+			this.txtLicenseType.TabIndex = 45;
+			// 
+			// txtEvaluationDaysLeft
+			// 
+			this.txtEvaluationDaysLeft.Font = new System.Drawing.Font("微软雅黑", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtEvaluationDaysLeft.Location = new System.Drawing.Point(470, 408);
+			this.txtEvaluationDaysLeft.Name = "txtEvaluationDaysLeft";
+			this.txtEvaluationDaysLeft.ReadOnly = true;
+			this.txtEvaluationDaysLeft.Size = new System.Drawing.Size(66, 23);
+			this.txtEvaluationDaysLeft.TabIndex = 46;
+			// 
+			// serialEdit
+			// 
+			this.serialEdit.Font = new System.Drawing.Font("微软雅黑", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.serialEdit.Location = new System.Drawing.Point(160, 441);
+			this.serialEdit.Name = "serialEdit";
+			this.serialEdit.Size = new System.Drawing.Size(376, 23);
+			this.serialEdit.TabIndex = 47;
+			// 
+			// btnRefreshStatus
+			// 
+			this.btnRefreshStatus.Appearance.Font = new System.Drawing.Font("微软雅黑", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.btnRefreshStatus.Appearance.Options.UseFont = true;
+			this.btnRefreshStatus.Location = new System.Drawing.Point(544, 408);
+			this.btnRefreshStatus.Name = "btnRefreshStatus";
+			this.btnRefreshStatus.Size = new System.Drawing.Size(100, 56);
+			this.btnRefreshStatus.TabIndex = 48;
+			this.btnRefreshStatus.Text = "刷新状态";
+			// 
 			// ApplyLicense
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(697, 486);
+			this.ClientSize = new System.Drawing.Size(697, 556);
 			this.Controls.Add(this.ApplyButton);
 			this.Controls.Add(this.CancelButton);
 			this.Controls.Add(this.LicenseGroup);

@@ -409,9 +409,9 @@ splashManager.CloseWaitForm();
 				{
 					// The full exception text, including the stack trace, is put in the dialog's
 					// details box so the cause can be read.
-					ErrorDialog errorDialog = new ErrorDialog(
+					TextExportControl errorDialog = new TextExportControl(
 						StringTable.ReadString(5396));
-					errorDialog.detailsMemo.Text = ex.ToString();
+					errorDialog.contentMemo.Text = ex.ToString();
 					System.Windows.Forms.DialogResult result = DevExpress.XtraEditors.XtraDialog.Show(
 						errorDialog, StringTable.ReadString(5443), 
 						System.Windows.Forms.MessageBoxButtons.OKCancel);
@@ -772,9 +772,9 @@ splashManager.CloseWaitForm();
 			}
 			catch (System.Exception ex)
 			{
-				ErrorDialog errorDialog = new ErrorDialog(
+				TextExportControl errorDialog = new TextExportControl(
 					StringTable.ReadString(5396));
-				errorDialog.detailsMemo.Text = ex.ToString();
+				errorDialog.contentMemo.Text = ex.ToString();
 				System.Windows.Forms.DialogResult result = DevExpress.XtraEditors.XtraDialog.Show(
 					errorDialog, StringTable.ReadString(5443), 
 					System.Windows.Forms.MessageBoxButtons.OKCancel);

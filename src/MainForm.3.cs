@@ -38,8 +38,8 @@ namespace Reports
             }
             else
             {
-                ErrorDialog errorDialog = new ErrorDialog("License");
-                errorDialog.messageLabel.Text = "L";
+                TextExportControl errorDialog = new TextExportControl("License");
+                errorDialog.infoLabel.Text = "L";
                 XtraDialog.Show(errorDialog, "License key", MessageBoxButtons.OKCancel);
             }
         }
@@ -57,7 +57,7 @@ namespace Reports
           object sender,
           DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            ActivationForm activationForm = new ActivationForm(this.license);
+            LicenseActivationForm activationForm = new LicenseActivationForm(this.license);
             // Storage mode is set before any status query, so the evaluation and validity checks
             // below read the licence from the registry.
             this.license.StorageMode = LicenseStorageMode.ToRegistry;
@@ -69,56 +69,56 @@ namespace Reports
                 {
                     // A valid licence locks the whole form. Name, company and expiry are shown
                     // read-only, and no activation control stays enabled.
-                    activationForm.statusLabel.Text = "Registered: Licensed Version";
-                    activationForm.statusLabel.ForeColor = Color.Green;
-                    activationForm.userNameEdit.Text = this.license.GetUserDataFieldValue("UserName", "");
-                    activationForm.userNameEdit.Enabled = false;
-                    activationForm.companyEdit.Text = this.license.GetUserDataFieldValue("CompanyName", "");
-                    activationForm.companyEdit.Enabled = false;
-                    activationForm.emailEdit.Enabled = false;
+                    activationForm.StatusLabel.Text = "Registered: Licensed Version";
+                    activationForm.StatusLabel.ForeColor = Color.Green;
+                    activationForm.CompanyBox.Text = this.license.GetUserDataFieldValue("UserName", "");
+                    activationForm.CompanyBox.Enabled = false;
+                    activationForm.NameBox.Text = this.license.GetUserDataFieldValue("CompanyName", "");
+                    activationForm.NameBox.Enabled = false;
+                    activationForm.EmailBox.Enabled = false;
                     activationForm.expiryLabel.Text = this.license.DateExpires.ToShortDateString();
                     activationForm.serialEdit.Enabled = false;
-                    activationForm.trialButton.Enabled = false;
-                    activationForm.activateButton.Enabled = false;
-                    activationForm.pasteButton.Enabled = false;
-                    activationForm.licenseKeyEdit.Enabled = false;
-                    activationForm.licenseKeyEdit.BackColor = Control.DefaultBackColor;
+                    activationForm.SaveButton.Enabled = false;
+                    activationForm.LoadButton.Enabled = false;
+                    activationForm.ApplyButton.Enabled = false;
+                    activationForm.LicenseCodeBox.Enabled = false;
+                    activationForm.LicenseCodeBox.BackColor = Control.DefaultBackColor;
                 }
                 else
                 {
                     // The expired state keeps the identity fields locked but re-enables key entry,
                     // paste and activate so a new key can be applied.
-                    activationForm.statusLabel.Text = "EXPIRED.";
-                    activationForm.statusLabel.ForeColor = Color.Red;
-                    activationForm.userNameEdit.Text = this.license.GetUserDataFieldValue("UserName", "");
-                    activationForm.userNameEdit.Enabled = false;
-                    activationForm.companyEdit.Text = this.license.GetUserDataFieldValue("CompanyName", "");
-                    activationForm.companyEdit.Enabled = false;
-                    activationForm.emailEdit.Enabled = false;
+                    activationForm.StatusLabel.Text = "EXPIRED.";
+                    activationForm.StatusLabel.ForeColor = Color.Red;
+                    activationForm.CompanyBox.Text = this.license.GetUserDataFieldValue("UserName", "");
+                    activationForm.CompanyBox.Enabled = false;
+                    activationForm.NameBox.Text = this.license.GetUserDataFieldValue("CompanyName", "");
+                    activationForm.NameBox.Enabled = false;
+                    activationForm.EmailBox.Enabled = false;
                     activationForm.expiryLabel.Text = this.license.DateExpires.ToShortDateString();
                     activationForm.serialEdit.Enabled = false;
-                    activationForm.trialButton.Enabled = false;
-                    activationForm.activateButton.Enabled = true;
-                    activationForm.pasteButton.Enabled = true;
-                    activationForm.licenseKeyEdit.Enabled = true;
+                    activationForm.SaveButton.Enabled = false;
+                    activationForm.LoadButton.Enabled = true;
+                    activationForm.ApplyButton.Enabled = true;
+                    activationForm.LicenseCodeBox.Enabled = true;
                 }
             }
             else if (this.license.IsEvaluationLicense())
             {
                 // Evaluation shows the stored name and company and allows activation with a key.
                 // The trial button stays disabled.
-                activationForm.statusLabel.Text = "EVALUATION";
-                activationForm.statusLabel.ForeColor = Color.Green;
-                activationForm.userNameEdit.Text = this.license.GetUserDataFieldValue("UserName", "");
-                activationForm.userNameEdit.Enabled = false;
-                activationForm.companyEdit.Text = this.license.GetUserDataFieldValue("CompanyName", "");
-                activationForm.companyEdit.Enabled = false;
-                activationForm.emailEdit.Enabled = false;
+                activationForm.StatusLabel.Text = "EVALUATION";
+                activationForm.StatusLabel.ForeColor = Color.Green;
+                activationForm.CompanyBox.Text = this.license.GetUserDataFieldValue("UserName", "");
+                activationForm.CompanyBox.Enabled = false;
+                activationForm.NameBox.Text = this.license.GetUserDataFieldValue("CompanyName", "");
+                activationForm.NameBox.Enabled = false;
+                activationForm.EmailBox.Enabled = false;
                 activationForm.serialEdit.Enabled = false;
-                activationForm.trialButton.Enabled = false;
-                activationForm.activateButton.Enabled = true;
-                activationForm.pasteButton.Enabled = true;
-                activationForm.licenseKeyEdit.Enabled = true;
+                activationForm.SaveButton.Enabled = false;
+                activationForm.LoadButton.Enabled = true;
+                activationForm.ApplyButton.Enabled = true;
+                activationForm.LicenseCodeBox.Enabled = true;
                 if (this.license.HasMaxUsageDays)
                 {
                     // One is added to the remaining usage days before display. For example, 0
@@ -132,13 +132,13 @@ namespace Reports
             }
             else
             {
-                activationForm.statusLabel.Text = "You donot have a valid license key,Please registerd. If you would like to use evaluation version";
-                activationForm.userNameEdit.Enabled = false;
-                activationForm.companyEdit.Enabled = false;
-                activationForm.emailEdit.Enabled = false;
-                activationForm.activateButton.Enabled = false;
-                activationForm.pasteButton.Enabled = false;
-                activationForm.licenseKeyEdit.Enabled = false;
+                activationForm.StatusLabel.Text = "You donot have a valid license key,Please registerd. If you would like to use evaluation version";
+                activationForm.CompanyBox.Enabled = false;
+                activationForm.NameBox.Enabled = false;
+                activationForm.EmailBox.Enabled = false;
+                activationForm.LoadButton.Enabled = false;
+                activationForm.ApplyButton.Enabled = false;
+                activationForm.LicenseCodeBox.Enabled = false;
             }
             activationForm.ShowDialog();
         }
@@ -378,10 +378,25 @@ namespace Reports
                 this.fileList.Items.Add(fileNames[index]);
             // The extension test runs on the lower-cased path. Paths that match go to
             // LoadImportFile, and all others go to LoadDocument.
-            if (filePath.ToLower().EndsWith(".R_batch"))
+            if (filePath.ToLower().EndsWith(".r_batch"))
                 this.LoadImportFile(filePath, false);
             else
                 this.LoadDocument(filePath, false);
         }
-    }
+            /// <summary>
+        /// Clears the view of a loaded file: the file list, both grids, the selectors, the log and
+        /// the map items.
+        /// </summary>
+        private void ResetView()
+        {
+            this.fileList.Items.Clear();
+            this.alertGrid.DataSource = null;
+            this.columnsGrid.DataSource = null;
+            this.alertStatusCombo.Properties.Items.Clear();
+            this.historyStatusCombo.Properties.Items.Clear();
+            this.logBox.Clear();
+            this.rowCount = 0;
+            this.itemsLayer.Data = new MapItemStorage();
+        }
+}
 }

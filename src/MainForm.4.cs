@@ -329,5 +329,24 @@ namespace Reports
                 }
             }
         }
-    }
+    
+        /// <summary>
+        /// Commits an edit still open in the grid, so the entry checks read the table as shown.
+        /// </summary>
+        private void PrepareEntry()
+        {
+            columnsGrid.EndEdit();
+            gridBindingSource.EndEdit();
+        }
+
+        /// <summary>
+        /// Shows the table again in both grids.
+        /// </summary>
+        private void RefreshData()
+        {
+            gridBindingSource.ResetBindings(false);
+            columnsGrid.Refresh();
+            alertGrid.Refresh();
+        }
+}
 }

@@ -42,7 +42,7 @@ namespace Reports
                 LatitudeLongitude point = new LatitudeLongitude(Convert.ToDouble(latitudeBox.Text), Convert.ToDouble(longitudeBox.Text));
                 // Builds cartesian coordinates on the WGS84 ellipsoid and applies the datum
                 // transform before projecting.
-                Cartesian cartesian = GeoUK.Transform.Osgb36ToEtrs89(GeoUK.Convert.ToCartesian(new Wgs84(), point));
+                Cartesian cartesian = GeoUK.Transform.Etrs89ToOsgb36(GeoUK.Convert.ToCartesian(new Wgs84(), point));
                 // Projects onto the Airy 1830 ellipsoid with British National Grid parameters,
                 // giving metres.
                 EastingNorthing eastingNorthing = GeoUK.Convert.ToEastingNorthing(new Airy1830(), new BritishNationalGrid(), cartesian);
@@ -105,8 +105,8 @@ namespace Reports
                         // "C:\a\data.docs".
                         string path = System.IO.Path.ChangeExtension(selectedFilePath, ".docs");
 
-                        Byte[] methodArray = UTF8Encoding.UTF8.GetBytes("ENCRYPTION_VECTOR_PLACEHOLDER");
-                        Byte[] KeyArray = UTF8Encoding.UTF8.GetBytes("ENCRYPTION_KEY_PLACEHOLDER");
+                        Byte[] methodArray = UTF8Encoding.UTF8.GetBytes(StringTable.ReadString(10224));
+                        Byte[] KeyArray = UTF8Encoding.UTF8.GetBytes(StringTable.ReadString(2134));
                         EncryptTextToFile(result, path, methodArray, KeyArray);
                     }
                 }

@@ -426,8 +426,8 @@ namespace Reports
                         {
                             // Shown when the result table is missing or empty. The form has
                             // already been reset at this point, so it stays blank.
-                            ErrorDialog missingDataDialog = new ErrorDialog(codeEdit.Text);
-                            missingDataDialog.messageEdit.Text = StringTable.ReadString(11173);
+                            TextExportControl missingDataDialog = new TextExportControl(codeEdit.Text);
+                            missingDataDialog.contentMemo.Text = StringTable.ReadString(11173);
                             DialogResult missingDataResult = XtraDialog.Show(missingDataDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
                         }
                     }
@@ -436,13 +436,54 @@ namespace Reports
                 {
                     // The dialog is given the selected file name, while the missing-data dialog
                     // above is given the code editor text.
-                    ErrorDialog errorDialog = new ErrorDialog(openFileDialog.FileName);
+                    TextExportControl errorDialog = new TextExportControl(openFileDialog.FileName);
                     // The full exception text, including the stack trace, is shown so the failing
                     // step can be told apart, such as decryption, XML parsing or a missing column.
-                    errorDialog.messageEdit.Text = ex.ToString();
+                    errorDialog.contentMemo.Text = ex.ToString();
                     DialogResult result = XtraDialog.Show(errorDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
                 }
             }
         }
-    }
+    
+        /// <summary>
+        /// Clears the form before another import: the text of every editor and every picture,
+        /// and the data set that the import reads into.
+        /// </summary>
+        private void ResetForm()
+        {
+            ResetControls(Controls);
+            dataSet = new DataSet();
+        }
+
+        private void ResetControls(Control.ControlCollection controls)
+        {
+            foreach (Control control in controls)
+            {
+                if (control is TextEdit || control is ComboBoxEdit)
+                {
+                    control.Text = "";
+                }
+                if (control is PictureEdit picture && picture.Image != null)
+                {
+                    picture.Image.Dispose();
+                    picture.Image = null;
+                }
+                ResetControls(control.Controls);
+            }
+        }
+
+        /// <summary>
+        /// Shows the site of an older-layout file on the map, from the latitude and longitude
+        /// boxes.
+        /// </summary>
+        private void ShowLegacyLocationOnMap(object sender, EventArgs e)
+        {
+            PointCalloutArgs args = new PointCalloutArgs { Owner = this, TitleText = codeEdit.Text, DetailText = latitudeBox.Text, FooterText = longitudeBox.Text };
+            DevExpress.XtraMap.MapItemStorage storage = new DevExpress.XtraMap.MapItemStorage();
+            storage.Items.AddRange(CreateCalloutFromTextBoxes(ref args));
+            itemsLayer.Data = storage;
+            mapControl.ZoomLevel = 19.0;
+            mapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(Convert.ToDouble(latitudeBox.Text), Convert.ToDouble(longitudeBox.Text));
+        }
+}
 }

@@ -83,8 +83,8 @@ namespace Reports
 				}
 				catch (Exception ex)
 				{
-					ErrorDialog errorDialog = new ErrorDialog(openFileDialog.FileName);
-					errorDialog.DetailsEdit.Text = ex.ToString();
+					TextExportControl errorDialog = new TextExportControl(openFileDialog.FileName);
+					errorDialog.contentMemo.Text = ex.ToString();
 					DialogResult dialogResult = XtraDialog.Show(errorDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
 				}
 			}
@@ -176,7 +176,7 @@ namespace Reports
 				// Airy 1830 on the British National Grid projection. Changing a step changes the
 				// grid reference.
 				Cartesian cartesian = GeoUK.Convert.ToCartesian(new Wgs84(), latLon);
-				Cartesian toBng = GeoUK.Transform.Osgb36ToEtrs89(cartesian);
+				Cartesian toBng = GeoUK.Transform.Etrs89ToOsgb36(cartesian);
 				EastingNorthing eastingNorthing = GeoUK.Convert.ToEastingNorthing(new Airy1830(), new BritishNationalGrid(), toBng);
 				// The result is rounded to one decimal place in metres, so an easting of
 				// 530034.567 shows as 530034.6.
@@ -268,8 +268,8 @@ namespace Reports
 				}
 				catch (Exception ex)
 				{
-					ErrorDialog errorDialog = new ErrorDialog(openFileDialog.FileName);
-					errorDialog.DetailsEdit.Text = ex.ToString();
+					TextExportControl errorDialog = new TextExportControl(openFileDialog.FileName);
+					errorDialog.contentMemo.Text = ex.ToString();
 					DialogResult dialogResult = XtraDialog.Show(errorDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
 				}
 			}
@@ -497,5 +497,40 @@ namespace Reports
 				galleryBox8.Image = null;
 			}
 		}
-	}
+	
+		/// <summary>
+		/// Reads an export into the data set, as LoadImportFile does, and fills the current layout:
+		/// the grid, one selector entry per channel row and the export fields.
+		/// </summary>
+		private void LoadDocument(string filePath, bool isDemo)
+		{
+			LoadImportFile(filePath, isDemo);
+			for (int columnIndex = 0; columnIndex < alertGrid.ColumnCount; columnIndex++)
+			{
+				alertGrid.Columns[columnIndex].DataPropertyName = mainTable.Columns[columnIndex].ColumnName;
+			}
+			alertGrid.AutoGenerateColumns = false;
+			alertGrid.DataSource = gridBindingSource;
+			historyStatusCombo.Properties.Items.Clear();
+			for (int rowIndex = 1; rowIndex <= mainTable.Rows.Count; rowIndex++)
+			{
+				historyStatusCombo.Properties.Items.Add(rowIndex);
+			}
+			exportFileEdit.Text = codeEdit.Text;
+			exportDateEdit.DateTime = fromDateEdit.DateTime;
+			exportPathEdit.Text = latitudeBox.Text;
+			exportHeightEdit.Text = longitudeBox.Text;
+			exportNameEdit.Text = eastingBox.Text;
+			exportDpiEdit.Text = northingBox.Text;
+		}
+
+		/// <summary>
+		/// Clears a loaded session: the form, the file list and the data.
+		/// </summary>
+		private void ResetSession()
+		{
+			ResetForm();
+			ResetView();
+		}
+}
 }

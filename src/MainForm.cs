@@ -27,6 +27,59 @@ namespace Reports
         /// </summary>
         string storedValue = StringTable.ReadString(38782);
 
+        // Separators of an export line: splitter between a key and its value, splitter2 between
+        // the values of the IV line and of a channel row.
+        string splitter;
+        string splitter2;
+        int startHour;
+        int endHour;
+        int totalPages;
+        DataRow currentRow;
+        int pageSize;
+        int rowCount;
+        string routeName;
+        string departureText;
+        string arrivalText;
+        string searchText;
+        string vehicleText;
+        string notesText;
+        DataTable resultTable = new DataTable();
+        DataTable mainTable = new DataTable();
+        int sortColumn;
+        int imageCount;
+        int tripCount;
+        int zoomLevel;
+        double originLatitude;
+        double originLongitude;
+        ListViewItemComparer routeState;
+        CryptoLicense license;
+        string customerName;
+        string customerEmail;
+        string machineCode;
+        int DaysLeft;
+        string mapExportPath;
+        FileInfo logFile;
+        FileInfo exportFile;
+        string contactEmail;
+        string companyName;
+        string backImagePath;
+        string startAddress;
+        string driverName;
+        string endAddress;
+        string plateNumber;
+        string comment;
+        DevExpress.XtraSplashScreen.SplashScreenManager splashManager;
+        DevExpress.XtraSplashScreen.SplashScreenManager progressSplash;
+        DataTableReport2 billingDoc;
+        PageReport customerDoc;
+        CatalogReport2 importOptions;
+        CatalogReport positionInfo;
+        AnalysisReport reportSettings;
+        DataTableReport orderDoc;
+        AnalysisReport2 invoiceDoc;
+        ItemSheetReport routeOptions;
+        ReportTemplate searchOptions;
+
         public MainForm()
         {
             // The splash managers are created before InitializeComponent, so they exist before any
@@ -43,6 +96,47 @@ namespace Reports
             // before it.
             routeState = new ListViewItemComparer();
             fileList.ListViewItemSorter = routeState;
+        }
+
+        /// <summary>
+        /// Sets the state an export is read with.
+        /// </summary>
+        private void InitializeApp()
+        {
+            splitter = ":";
+            splitter2 = ",";
+            mapExportPath = Path.Combine(Path.GetTempPath(), "NorreRioMap.jpg");
+        }
+
+        /// <summary>
+        /// Gives the map a base layer and the layer that holds the site's items.
+        /// </summary>
+        private void InitializeMap()
+        {
+            DevExpress.XtraMap.ImageLayer baseLayer = new DevExpress.XtraMap.ImageLayer();
+            baseLayer.DataProvider = new DevExpress.XtraMap.OpenStreetMapDataProvider();
+            mapControl.Layers.Add(baseLayer);
+            itemsLayer.Data = new DevExpress.XtraMap.MapItemStorage();
+            mapControl.Layers.Add(itemsLayer);
+            mapControl.ZoomLevel = 6.0;
+            mapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(54.0, -2.0);
+        }
+
+        /// <summary>
+        /// Shows the site of an older-layout export on the map: one callout at the given
+        /// latitude and longitude, with the map centred on it.
+        /// </summary>
+        private void CalcMapCoord(string lat, string lon)
+        {
+            originLatitude = Convert.ToDouble(lat);
+            originLongitude = Convert.ToDouble(lon);
+            LocationArgs location = new LocationArgs { Owner = this, Latitude = lat, Longitude = lon };
+            TooltipTemplate tooltip = new TooltipTemplate { TitleText = codeEdit.Text, DetailText = lat, FooterText = lon };
+            DevExpress.XtraMap.MapItemStorage storage = new DevExpress.XtraMap.MapItemStorage();
+            storage.Items.AddRange(CreateLocationCallout(ref location, ref tooltip));
+            itemsLayer.Data = storage;
+            mapControl.ZoomLevel = 16.0;
+            mapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(originLatitude, originLongitude);
         }
 
         #region LicenceControl
@@ -230,17 +324,17 @@ namespace Reports
             if (!this.license.Load())
             {
                 customerName = license.GetLocalMachineCodeAsString(); //这个就是机器码
-                ActivationForm frm = new ActivationForm(this.license);
-                frm.textBoxLicenseKey.Visible = false; //hide the license key
-                frm.licenseKeyLabel.Visible = false; //hide the license key
-                frm.txtMachineCode.Text = customerName;
+                LicenseActivationForm frm = new LicenseActivationForm(this.license);
+                frm.LicenseCodeBox.Visible = false; //hide the license key
+                frm.LicenseCodeLabel.Visible = false; //hide the license key
+                frm.ProductKeyBox.Text = customerName;
                 frm.txtLicenseType.BackColor = System.Drawing.Color.Yellow;
                 frm.txtEvaluationDaysLeft.BackColor = System.Drawing.Color.Yellow;
-                frm.labelLicCode.Text = StringTable.ReadString(2397);
-                frm.btnSetLicense.Enabled = false;
+                frm.StatusLabel.Text = StringTable.ReadString(2397);
+                frm.LoadButton.Enabled = false;
                 frm.btnRefreshStatus.Enabled = false;
-                frm.btnSetRegCode.Enabled = false;
-                frm.btnSetRegCode.BackColor = System.Windows.Forms.Control.DefaultBackColor;
+                frm.ApplyButton.Enabled = false;
+                frm.ApplyButton.BackColor = System.Windows.Forms.Control.DefaultBackColor;
                 DialogResult result = frm.ShowDialog();
             }
 

@@ -15,7 +15,7 @@ namespace Reports
     {
 
         public MemoEdit contentMemo;
-        private DevExpress.XtraEditors.LabelControl infoLabel;
+        public DevExpress.XtraEditors.LabelControl infoLabel;
         private DevExpress.XtraEditors.SimpleButton saveButton;
         /// <summary>
         /// Required designer variable.
