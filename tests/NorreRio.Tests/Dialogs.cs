@@ -7,6 +7,9 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+// Dialogs are answered process-wide, so test classes must not run at the same time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace NorreRio.Tests
 {
     // Runs a test body on its own STA thread; a timer there answers, in turn, each modal dialog it opens (Mono's

@@ -1,0 +1,139 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using GeoUK.Coordinates;
+using GeoUK.Ellipsoids;
+using GeoUK.Projections;
+using Reports;
+using Xunit;
+
+namespace NorreRio.Tests
+{
+    // Dialogs answers every open form in the process, so this class must not run beside StartTests.
+    public class DataFileTests
+    {
+        static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        // Past Load as StartTests does (activation Cancel, refusal OK, close question No), then the answers given.
+        // Returns the dialogs seen after the start ones.
+        static string[] Started(Action<MainForm> body, params Func<Form, bool>[] answers)
+        {
+            Func<Form, bool> activation = f => { var a = f as LicenseActivationForm; a?.CancelButton.PerformClick(); return a != null; };
+            return Dialogs.Run(() => { var form = new MainForm(); form.Show(); body(form); },
+                new[] { activation, Dialogs.Press("OK"), Dialogs.Press("No") }.Concat(answers).ToArray()).Skip(3).ToArray();
+        }
+
+        // The error dialog (XtraDialog hosting TextExportControl): optionally act in it, then press its OK.
+        static Func<Form, bool> ErrorDialog(Action<TextExportControl> act = null) => f =>
+        {
+            var text = f.Controls.OfType<TextExportControl>().FirstOrDefault();
+            var ok = f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == "OK");
+            if (text == null || ok == null) return false;
+            f.BeginInvoke((Action)(() => { act?.Invoke(text); ok.PerformClick(); }));
+            return true;
+        };
+
+        static string Temp(string ext, string content)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ext);
+            File.WriteAllText(path, content);
+            return path;
+        }
+
+        [Fact]
+        public void OlderLayoutConvertsWgs84PointToWholeMetres()
+        {
+            string e = null, n = null;
+            var seen = Started(form =>
+            {
+                Field<Control>(form, "mainTabs").Enabled = true; // locked by the refusing licence
+                Field<TabControl>(form, "mainTabs").SelectedTab = Field<TabPage>(form, "headerPage");
+                Field<Control>(form, "coordinateInputBox").Text = "51.5007 -0.1246";
+                Field<Button>(form, "saveNoteButton").PerformClick();
+                e = Field<Control>(form, "eastingBox").Text; n = Field<Control>(form, "northingBox").Text;
+            });
+            Assert.Empty(seen);
+            Assert.Equal(("530270", "179641"), (e, n));
+        }
+
+        [Fact]
+        public void CurrentLayoutConvertsWgs84PointToDecimetres()
+        {
+            string e = null, n = null;
+            var seen = Started(form =>
+            {
+                Field<Control>(form, "mainTabs").Enabled = Field<Control>(form, "detailTabs").Enabled = true;
+                Field<TabControl>(form, "mainTabs").SelectedTab = Field<TabPage>(form, "documentPage");
+                Field<TabControl>(form, "detailTabs").SelectedTab = Field<TabPage>(form, "exportPage");
+                Field<Control>(form, "exportWidthEdit").Text = "51.5007 -0.1246";
+                Field<Button>(form, "exportRunButton").PerformClick();
+                e = Field<Control>(form, "exportNameEdit").Text; n = Field<Control>(form, "exportDpiEdit").Text;
+            });
+            Assert.Empty(seen);
+            Assert.Equal(("530269.9", "179640.7"), (e, n));
+        }
+
+        [Fact]
+        public void ProjectionMatchesOrdnanceSurveyExample()
+        {
+            var point = new LatitudeLongitude(52 + 39 / 60.0 + 27.2531 / 3600, 1 + 43 / 60.0 + 4.5177 / 3600);
+            var en = GeoUK.Convert.ToEastingNorthing(new Airy1830(), new BritishNationalGrid(), point);
+            Assert.Equal(651409.903, en.Easting, 3);
+            Assert.Equal(313177.270, en.Northing, 3);
+        }
+
+        [Fact]
+        public void OpenListsChosenFileBeforeTheUndecryptableLoadFails()
+        {
+            string path = Temp(".txt", "a line of text"), listed = null, folder = null;
+            var seen = Started(form =>
+            {
+                var open = Field<BarItem>(form, "openButton");
+                open.Enabled = true; // locked by the refusing licence
+                open.PerformClick();
+                listed = string.Join(",", Field<ListView>(form, "fileList").Items.Cast<ListViewItem>().Select(i => i.Text));
+                folder = Field<Control>(form, "folderEdit").Text;
+            }, Dialogs.Choose(path), ErrorDialog());
+            File.Delete(path);
+            Assert.Equal(new[] { "DialogForm|Open", "Form|" }, seen);
+            Assert.Equal(Path.GetFileName(path), listed);
+            Assert.Equal(Path.GetDirectoryName(path), folder);
+        }
+
+        [Fact]
+        public void PlainDocsXmlIsReadIntoTheDataSet()
+        {
+            var written = new DataSchema().SchemaSet;
+            var table = written.Tables[0];
+            table.Rows.Add(table.NewRow());
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".docs");
+            written.WriteXml(path, XmlWriteMode.WriteSchema);
+            DataSet read = null;
+            var seen = Started(form => { Field<BarItem>(form, "importXmlItem").PerformClick(); read = Field<DataSet>(form, "dataSet"); },
+                Dialogs.Choose(path));
+            File.Delete(path);
+            Assert.Equal(new[] { "DialogForm|Open NON-DECRYPTED docs file here - File Decryption Tool" }, seen);
+            Assert.Equal(written.Tables.Cast<DataTable>().Select(t => t.TableName + ":" + t.Rows.Count),
+                read.Tables.Cast<DataTable>().Select(t => t.TableName + ":" + t.Rows.Count));
+        }
+
+        [Fact]
+        public void UndecryptableDocsErrorDialogSavesTheExceptionText()
+        {
+            string docs = Temp(".docs", "junk, not encrypted"), saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            string memo = null;
+            var seen = Started(form => Field<BarItem>(form, "openDocsItem").PerformClick(), Dialogs.Choose(docs),
+                ErrorDialog(c => { memo = c.contentMemo.Text; Field<Button>(c, "saveButton").PerformClick(); }), Dialogs.Choose(saved));
+            string text = File.Exists(saved) ? File.ReadAllText(saved) : null;
+            File.Delete(docs); File.Delete(saved);
+            Assert.Equal(new[] { "DialogForm|Open", "Form|", "DialogForm|Save log file" }, seen);
+            Assert.Contains("Exception", memo);
+            Assert.Equal(memo + Environment.NewLine, text);
+        }
+    }
+}
