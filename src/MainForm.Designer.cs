@@ -32,6 +32,7 @@ namespace Reports
 		private DevExpress.XtraBars.Docking.DockPanel statusDockPanel;
 		private DevExpress.XtraBars.Docking.DockPanel galleryDockPanel;
 		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
+		private DevExpress.XtraBars.Ribbon.RibbonPage picturesRibbonPage;
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup fileGroup;
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup viewGroup;
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup picturesGroup;
@@ -251,6 +252,7 @@ namespace Reports
 			this.statusDockPanel = new DevExpress.XtraBars.Docking.DockPanel();
 			this.galleryDockPanel = new DevExpress.XtraBars.Docking.DockPanel();
 			this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
+			this.picturesRibbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
 			this.fileGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
 			this.viewGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
 			this.picturesGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
@@ -435,6 +437,8 @@ namespace Reports
 			// ribbon
 			this.ribbon.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.openButton, this.reloadButton, this.refreshButton, this.exitButton, this.zoomInButton, this.aboutButton, this.exitItem, this.childFormItem, this.dialogItem, this.noOpItem, this.viewTextItem, this.openDocsItem, this.importXmlItem, this.licenceItem, this.helpItem, this.loadPicture1Item, this.clearPicture1Item, this.loadPicture2Item, this.clearPicture2Item, this.loadPicture3Item, this.clearPicture3Item, this.loadPicture4Item, this.clearPicture4Item, this.loadPicture5Item, this.clearPicture5Item, this.loadFrontItem, this.clearFrontItem, this.loadSideItem, this.clearSideItem, this.loadBackItem, this.clearBackItem, this.clearExtraItem, this.clearPreviewItem, this.clearThumbnailItem, this.clearSignatureItem });
 			this.ribbon.Pages.Add(this.ribbonPage);
+			this.ribbon.Pages.Add(this.picturesRibbonPage);
+			this.picturesRibbonPage.Text = "Pictures";
 			this.ribbon.Dock = System.Windows.Forms.DockStyle.Top;
 			this.ribbonPage.Text = "Home";
 			this.ribbonPage.Groups.Add(this.fileGroup);
@@ -456,7 +460,7 @@ namespace Reports
 			this.viewGroup.ItemLinks.Add(this.licenceItem);
 			this.viewGroup.ItemLinks.Add(this.helpItem);
 			this.viewGroup.ItemLinks.Add(this.aboutButton);
-			this.ribbonPage.Groups.Add(this.picturesGroup);
+			this.picturesRibbonPage.Groups.Add(this.picturesGroup);
 			this.picturesGroup.Text = "Pictures";
 			this.picturesGroup.ItemLinks.Add(this.loadPicture1Item);
 			this.picturesGroup.ItemLinks.Add(this.clearPicture1Item);
@@ -468,7 +472,7 @@ namespace Reports
 			this.picturesGroup.ItemLinks.Add(this.clearPicture4Item);
 			this.picturesGroup.ItemLinks.Add(this.loadPicture5Item);
 			this.picturesGroup.ItemLinks.Add(this.clearPicture5Item);
-			this.ribbonPage.Groups.Add(this.photosGroup);
+			this.picturesRibbonPage.Groups.Add(this.photosGroup);
 			this.photosGroup.Text = "Photos";
 			this.photosGroup.ItemLinks.Add(this.loadFrontItem);
 			this.photosGroup.ItemLinks.Add(this.clearFrontItem);

@@ -357,7 +357,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPage(string text) : base(text)
         {
             this.groupPanel.Dock = DockStyle.Fill;
-            this.groupPanel.WrapContents = false;
+            this.groupPanel.WrapContents = true;
             this.Controls.Add(this.groupPanel);
             this.Groups = new RibbonPageGroupCollection(this.groupPanel);
         }

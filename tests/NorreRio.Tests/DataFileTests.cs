@@ -13,7 +13,6 @@ using Xunit;
 
 namespace NorreRio.Tests
 {
-    // Dialogs answers every open form in the process, so this class must not run beside StartTests.
     public class DataFileTests
     {
         static T Field<T>(object o, string name) =>
