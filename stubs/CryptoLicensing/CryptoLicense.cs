@@ -21,7 +21,7 @@ namespace LogicNP.CryptoLicensing
         InValid
     }
 
-    public class CryptoLicense : IDisposable
+    public class CryptoLicense
     {
         public string ValidationKey { get; set; }
 
@@ -35,7 +35,7 @@ namespace LogicNP.CryptoLicensing
             get { return string.IsNullOrEmpty(LicenseCode) ? LicenseStatus.NotValidated : LicenseStatus.InValid; }
         }
 
-        public bool DetectDateRollback { get; set; }
+        public bool DetectDateRollback { get; }
 
         public bool HasMaxUsageDays
         {

@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress map control (XtraMap): coordinate points (CoordPoint, GeoPoint),
 // screen points (MapPoint) and the Web Mercator maths the control's view is built on.
 using System;
-using System.Globalization;
 
 namespace DevExpress.XtraMap
 {
@@ -16,24 +15,15 @@ namespace DevExpress.XtraMap
     /// <summary>A WGS84 latitude/longitude in degrees.</summary>
     public class GeoPoint : CoordPoint
     {
-        public GeoPoint()
-        {
-        }
-
         public GeoPoint(double latitude, double longitude)
         {
             Latitude = latitude;
             Longitude = longitude;
         }
 
-        public double Latitude { get; set; }
+        public double Latitude { get; }
 
-        public double Longitude { get; set; }
-
-        public override string ToString()
-        {
-            return string.Format(CultureInfo.InvariantCulture, "{0}, {1}", Latitude, Longitude);
-        }
+        public double Longitude { get; }
     }
 
     /// <summary>A point on the control, in pixels.</summary>
@@ -45,14 +35,9 @@ namespace DevExpress.XtraMap
             Y = y;
         }
 
-        public double X { get; set; }
+        public double X { get; }
 
-        public double Y { get; set; }
-
-        public override string ToString()
-        {
-            return string.Format(CultureInfo.InvariantCulture, "{0}, {1}", X, Y);
-        }
+        public double Y { get; }
     }
 
     /// <summary>Spherical Web Mercator: the world is a square of 256·2^zoom pixels.</summary>

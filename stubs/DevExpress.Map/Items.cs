@@ -82,25 +82,21 @@ namespace DevExpress.XtraMap
 
         public CoordPoint Location
         {
-            get { return location; }
             set { location = value; Changed(); }
         }
 
         public double Size
         {
-            get { return size; }
             set { size = value; Changed(); }
         }
 
         public Color Fill
         {
-            get { return fill; }
             set { fill = value; Changed(); }
         }
 
         public Color Stroke
         {
-            get { return stroke; }
             set { stroke = value; Changed(); }
         }
 
@@ -122,9 +118,8 @@ namespace DevExpress.XtraMap
             {
                 return;
             }
-            MapItemStyle style = LayerStyle;
-            Color fillColor = !fill.IsEmpty ? fill : style != null && !style.Fill.IsEmpty ? style.Fill : Color.OrangeRed;
-            Color strokeColor = !stroke.IsEmpty ? stroke : style != null && !style.Stroke.IsEmpty ? style.Stroke : Color.Black;
+            Color fillColor = !fill.IsEmpty ? fill : Color.OrangeRed;
+            Color strokeColor = !stroke.IsEmpty ? stroke : Color.Black;
             using (Brush brush = new SolidBrush(fillColor))
             using (Pen pen = new Pen(strokeColor, 1.5f))
             {
@@ -144,13 +139,11 @@ namespace DevExpress.XtraMap
 
         public CoordPoint Location
         {
-            get { return location; }
             set { location = value; Changed(); }
         }
 
         public string Text
         {
-            get { return text; }
             set { text = value; Changed(); }
         }
 
@@ -176,15 +169,12 @@ namespace DevExpress.XtraMap
             }
             RectangleF box = new RectangleF(bounds.X, bounds.Y, bounds.Width, bounds.Height - Tail);
             float middle = box.X + box.Width / 2;
-            MapItemStyle style = LayerStyle;
-            MapItemTextStyle textStyle = style as MapItemTextStyle;
+            MapItemTextStyle textStyle = LayerStyle as MapItemTextStyle;
             Color textColor = textStyle != null && !textStyle.TextColor.IsEmpty ? textStyle.TextColor : Color.Black;
-            Color fillColor = style != null && !style.Fill.IsEmpty ? style.Fill : Color.White;
-            Color strokeColor = style != null && !style.Stroke.IsEmpty ? style.Stroke : Color.DimGray;
             using (GraphicsPath path = new GraphicsPath())
-            using (Brush fillBrush = new SolidBrush(fillColor))
+            using (Brush fillBrush = new SolidBrush(Color.White))
             using (Brush textBrush = new SolidBrush(textColor))
-            using (Pen pen = new Pen(strokeColor))
+            using (Pen pen = new Pen(Color.DimGray))
             {
                 path.AddLines(new[]
                 {
@@ -226,31 +216,6 @@ namespace DevExpress.XtraMap
         {
             base.InsertItem(index, item);
             item.Storage = owner;
-            owner.Changed();
-        }
-
-        protected override void SetItem(int index, MapItem item)
-        {
-            this[index].Storage = null;
-            base.SetItem(index, item);
-            item.Storage = owner;
-            owner.Changed();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].Storage = null;
-            base.RemoveItem(index);
-            owner.Changed();
-        }
-
-        protected override void ClearItems()
-        {
-            foreach (MapItem item in this)
-            {
-                item.Storage = null;
-            }
-            base.ClearItems();
             owner.Changed();
         }
     }

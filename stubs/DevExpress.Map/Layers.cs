@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress map control (XtraMap): layers (an image layer whose tile provider
-// reaches no server, a vector items layer), the item storage and the item styles.
+// reaches no server, a vector items layer), the item storage and the text style.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -10,7 +10,7 @@ namespace DevExpress.XtraMap
     /// <summary>A layer of a MapControl, drawn in the order of the map's Layers.</summary>
     public abstract class LayerBase
     {
-        public MapControl Map { get; internal set; }
+        internal MapControl Map { get; set; }
 
         internal abstract void Draw(Graphics graphics, MapControl map);
     }
@@ -30,49 +30,15 @@ namespace DevExpress.XtraMap
             item.Map = owner;
             owner.Invalidate();
         }
-
-        protected override void SetItem(int index, LayerBase item)
-        {
-            this[index].Map = null;
-            base.SetItem(index, item);
-            item.Map = owner;
-            owner.Invalidate();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].Map = null;
-            base.RemoveItem(index);
-            owner.Invalidate();
-        }
-
-        protected override void ClearItems()
-        {
-            foreach (LayerBase layer in this)
-            {
-                layer.Map = null;
-            }
-            base.ClearItems();
-            owner.Invalidate();
-        }
     }
 
     public abstract class MapDataProviderBase
     {
     }
 
-    public enum OpenStreetMapKind
-    {
-        Basic,
-        CycleMap,
-        Transport,
-        Hot
-    }
-
     /// <summary>Names an OpenStreetMap tile set but fetches no tiles: no server is reached.</summary>
     public class OpenStreetMapDataProvider : MapDataProviderBase
     {
-        public OpenStreetMapKind Kind { get; set; }
     }
 
     /// <summary>A tile layer. With no tiles to show it draws a plain background and the tile grid.</summary>
@@ -185,21 +151,6 @@ namespace DevExpress.XtraMap
     /// <summary>Colours shared by a layer's items; an empty colour leaves the item's default.</summary>
     public class MapItemStyle
     {
-        private Color fill = Color.Empty;
-        private Color stroke = Color.Empty;
-
-        public Color Fill
-        {
-            get { return fill; }
-            set { fill = value; Changed(); }
-        }
-
-        public Color Stroke
-        {
-            get { return stroke; }
-            set { stroke = value; Changed(); }
-        }
-
         internal VectorItemsLayer Owner { get; set; }
 
         protected void Changed()

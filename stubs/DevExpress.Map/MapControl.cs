@@ -5,7 +5,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Drawing;
@@ -16,13 +15,10 @@ namespace DevExpress.XtraMap
 
     public class MapItemClickEventArgs : EventArgs
     {
-        public MapItemClickEventArgs(MapItem item, MouseEventArgs mouseArgs)
+        public MapItemClickEventArgs(MouseEventArgs mouseArgs)
         {
-            Item = item;
             MouseArgs = mouseArgs;
         }
-
-        public MapItem Item { get; }
 
         public MouseEventArgs MouseArgs { get; }
     }
@@ -71,7 +67,7 @@ namespace DevExpress.XtraMap
             return new MapPoint(x - cx + Width / 2.0, y - cy + Height / 2.0);
         }
 
-        public CoordPoint ScreenPointToCoordPoint(MapPoint point)
+        public CoordPoint ScreenPointToCoordPoint(Point point)
         {
             double worldSize = WebMercator.WorldSize(zoomLevel);
             double cx, cy;
@@ -79,12 +75,7 @@ namespace DevExpress.XtraMap
             return WebMercator.FromWorld(point.X - Width / 2.0 + cx, point.Y - Height / 2.0 + cy, worldSize);
         }
 
-        public CoordPoint ScreenPointToCoordPoint(Point point)
-        {
-            return ScreenPointToCoordPoint(new MapPoint(point.X, point.Y));
-        }
-
-        /// <summary>Saves the drawn map at the control's size; JPEG, PNG, BMP or GIF.</summary>
+        /// <summary>Saves the drawn map at the control's size as JPEG (the one format there is).</summary>
         public void ExportToImage(string fileName, DXImageFormat format)
         {
             using (Bitmap bitmap = new Bitmap(Math.Max(Width, 1), Math.Max(Height, 1)))
@@ -93,7 +84,7 @@ namespace DevExpress.XtraMap
                 {
                     Render(graphics);
                 }
-                bitmap.Save(fileName, ToImageFormat(format, fileName));
+                bitmap.Save(fileName, ImageFormat.Jpeg);
             }
         }
 
@@ -125,7 +116,7 @@ namespace DevExpress.XtraMap
             MapItem item = HitTest(e.Location);
             if (item != null)
             {
-                MapItemClick?.Invoke(this, new MapItemClickEventArgs(item, e));
+                MapItemClick?.Invoke(this, new MapItemClickEventArgs(e));
             }
         }
 
@@ -157,31 +148,6 @@ namespace DevExpress.XtraMap
             {
                 layer.Draw(graphics, this);
             }
-        }
-
-        private static ImageFormat ToImageFormat(DXImageFormat format, string fileName)
-        {
-            if (Equals(format, DXImageFormat.Jpeg))
-            {
-                return ImageFormat.Jpeg;
-            }
-            foreach (string name in new[] { Convert.ToString(format), Path.GetExtension(fileName) })
-            {
-                string key = (name ?? string.Empty).TrimStart('.').ToLowerInvariant();
-                switch (key)
-                {
-                    case "jpeg":
-                    case "jpg":
-                        return ImageFormat.Jpeg;
-                    case "png":
-                        return ImageFormat.Png;
-                    case "bmp":
-                        return ImageFormat.Bmp;
-                    case "gif":
-                        return ImageFormat.Gif;
-                }
-            }
-            return ImageFormat.Png;
         }
     }
 }

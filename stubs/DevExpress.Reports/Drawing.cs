@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress report engine (drawing types): DXFont, DXMargins, DXImage, the paper
-// kind and PointFloat, held as plain data for the report stand-in.
+// kind and PointFloat, as the report stand-in needs them.
 using System;
 using System.Drawing;
 using System.IO;
@@ -29,45 +29,22 @@ namespace DevExpress.Drawing
     {
         public DXFontAdditionalProperty(string name, object value)
         {
-            Name = name;
-            Value = value;
         }
-
-        public string Name { get; }
-
-        public object Value { get; }
     }
 
     public class DXFont
     {
         public DXFont(string name, float size)
-            : this(name, size, DXFontStyle.Regular)
         {
         }
 
         public DXFont(string name, float size, DXFontStyle style)
-            : this(name, size, style, DXGraphicsUnit.Point, new DXFontAdditionalProperty[0])
         {
         }
 
         public DXFont(string name, float size, DXFontStyle style, DXGraphicsUnit unit, DXFontAdditionalProperty[] additionalProperties)
         {
-            Name = name;
-            Size = size;
-            Style = style;
-            Unit = unit;
-            AdditionalProperties = additionalProperties ?? new DXFontAdditionalProperty[0];
         }
-
-        public string Name { get; }
-
-        public float Size { get; }
-
-        public DXFontStyle Style { get; }
-
-        public DXGraphicsUnit Unit { get; }
-
-        public DXFontAdditionalProperty[] AdditionalProperties { get; }
     }
 
     /// <summary>
@@ -79,23 +56,17 @@ namespace DevExpress.Drawing
         {
             Left = left;
             Right = right;
-            Top = top;
-            Bottom = bottom;
         }
 
         public float Left { get; set; }
 
         public float Right { get; set; }
-
-        public float Top { get; set; }
-
-        public float Bottom { get; set; }
     }
 
     /// <summary>
     /// An image wrapper around a System.Drawing image.
     /// </summary>
-    public class DXImage : IDisposable
+    public class DXImage
     {
         private readonly Image image;
 
@@ -129,11 +100,6 @@ namespace DevExpress.Drawing
         {
             return dxImage?.image;
         }
-
-        public void Dispose()
-        {
-            image.Dispose();
-        }
     }
 }
 
@@ -151,12 +117,6 @@ namespace DevExpress.Utils
     {
         public PointFloat(float x, float y)
         {
-            X = x;
-            Y = y;
         }
-
-        public float X { get; set; }
-
-        public float Y { get; set; }
     }
 }

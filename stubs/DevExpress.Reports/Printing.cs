@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraPrinting
@@ -43,22 +42,7 @@ namespace DevExpress.XtraPrinting
     {
         public PaddingInfo(int left, int right, int top, int bottom, float dpi)
         {
-            Left = left;
-            Right = right;
-            Top = top;
-            Bottom = bottom;
-            Dpi = dpi;
         }
-
-        public int Left { get; set; }
-
-        public int Right { get; set; }
-
-        public int Top { get; set; }
-
-        public int Bottom { get; set; }
-
-        public float Dpi { get; set; }
     }
 
     /// <summary>
@@ -130,11 +114,6 @@ namespace DevExpress.XtraPrinting
         public int PageColumns { get; private set; }
 
         public int PageRows { get; private set; }
-
-        public int PageCount
-        {
-            get { return pages.Count; }
-        }
 
         /// <summary>
         /// Sets how many pages across and down the view shows.

@@ -4,14 +4,12 @@
 // opens a window that lists the pages.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Drawing;
 using DevExpress.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;
-using DevExpress.XtraReports.Parameters;
 
 namespace DevExpress.XtraReports
 {
@@ -23,14 +21,8 @@ namespace DevExpress.XtraReports
 
 namespace DevExpress.XtraReports.Parameters
 {
+    // The project names this namespace in a using line but uses none of its members.
     public class Parameter
-    {
-        public string Name { get; set; }
-
-        public object Value { get; set; }
-    }
-
-    public class ParameterCollection : Collection<Parameter>
     {
     }
 }
@@ -42,8 +34,6 @@ namespace DevExpress.XtraReports.UI
         public ReportItemCollection<Band> Bands { get; } = new ReportItemCollection<Band>();
 
         public ReportItemCollection<Watermark> Watermarks { get; } = new ReportItemCollection<Watermark>();
-
-        public ParameterCollection Parameters { get; } = new ParameterCollection();
 
         public PageList Pages { get; } = new PageList();
 
@@ -58,13 +48,6 @@ namespace DevExpress.XtraReports.UI
         public int PageWidth
         {
             get { return (int)Math.Round(PageWidthF); }
-            set { PageWidthF = value; }
-        }
-
-        public int PageHeight
-        {
-            get { return (int)Math.Round(PageHeightF); }
-            set { PageHeightF = value; }
         }
 
         public string Version { get; set; }
@@ -183,11 +166,6 @@ namespace DevExpress.XtraReports.UI
         {
             this.report = report ?? throw new ArgumentNullException(nameof(report));
             this.createDocument = createDocument;
-        }
-
-        public XtraReport Report
-        {
-            get { return report; }
         }
 
         public PrintPreviewFormEx PreviewForm

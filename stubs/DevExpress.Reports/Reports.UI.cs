@@ -96,7 +96,6 @@ namespace DevExpress.XtraReports.UI
 
         public PointFloat LocationF
         {
-            get { return LocationFloat; }
             set { LocationFloat = value; }
         }
 
@@ -104,13 +103,11 @@ namespace DevExpress.XtraReports.UI
 
         public float WidthF
         {
-            get { return SizeF.Width; }
             set { SizeF = new SizeF(value, SizeF.Height); }
         }
 
         public float HeightF
         {
-            get { return SizeF.Height; }
             set { SizeF = new SizeF(SizeF.Width, value); }
         }
 

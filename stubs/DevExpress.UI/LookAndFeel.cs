@@ -1,24 +1,9 @@
-// Stand-in for DevExpress LookAndFeel, Skins and BonusSkins: the skin calls a DevExpress program
-// makes at start. Windows Forms draws its own controls, so these only record what was asked.
+// Stand-in for DevExpress LookAndFeel, Skins and BonusSkins: the project names these namespaces in
+// using lines but calls none of their members, so each holds only its type.
 namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel
     {
-        private static readonly UserLookAndFeel defaultLookAndFeel = new UserLookAndFeel();
-
-        public static UserLookAndFeel Default
-        {
-            get { return defaultLookAndFeel; }
-        }
-
-        public string SkinName { get; set; }
-
-        public bool UseDefaultLookAndFeel { get; set; } = true;
-
-        public void SetSkinStyle(string skinName)
-        {
-            this.SkinName = skinName;
-        }
     }
 }
 
@@ -26,12 +11,6 @@ namespace DevExpress.Skins
 {
     public static class SkinManager
     {
-        public static bool FormSkinsEnabled { get; private set; }
-
-        public static void EnableFormSkins()
-        {
-            FormSkinsEnabled = true;
-        }
     }
 }
 
@@ -39,11 +18,5 @@ namespace DevExpress.BonusSkins
 {
     public static class BonusSkins
     {
-        public static bool Registered { get; private set; }
-
-        public static void Register()
-        {
-            Registered = true;
-        }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress Utils (appearance, image options, SVG images, dialog styles): plain
-// holders that pass what they are given on to the Windows Forms control that owns them.
+// Stand-in for DevExpress Utils (appearance, image options, SVG images, dialog styles): the
+// appearance font goes to the Windows Forms control that owns it; the others are plain holders.
 namespace DevExpress.Utils
 {
     using System.Drawing;
@@ -8,71 +8,26 @@ namespace DevExpress.Utils
     public class AppearanceOptions
     {
         public bool UseFont { get; set; }
-
-        public bool UseForeColor { get; set; }
-
-        public bool UseBackColor { get; set; }
     }
 
     /// <summary>
-    /// A control's appearance: the font and colours set here are the owner control's own.
+    /// A control's appearance: the font set here is the owner control's own.
     /// </summary>
     public class AppearanceObject
     {
         private readonly Control owner;
-        private Font font;
-        private Color foreColor;
-        private Color backColor;
 
-        public AppearanceObject()
-        {
-            this.Options = new AppearanceOptions();
-        }
-
-        internal AppearanceObject(Control owner) : this()
+        internal AppearanceObject(Control owner)
         {
             this.owner = owner;
+            this.Options = new AppearanceOptions();
         }
 
         public AppearanceOptions Options { get; private set; }
 
         public Font Font
         {
-            get { return this.owner != null ? this.owner.Font : this.font; }
-            set
-            {
-                this.font = value;
-                if (this.owner != null)
-                {
-                    this.owner.Font = value;
-                }
-            }
-        }
-
-        public Color ForeColor
-        {
-            get { return this.owner != null ? this.owner.ForeColor : this.foreColor; }
-            set
-            {
-                this.foreColor = value;
-                if (this.owner != null)
-                {
-                    this.owner.ForeColor = value;
-                }
-            }
-        }
-
-        public Color BackColor
-        {
-            get { return this.owner != null ? this.owner.BackColor : this.backColor; }
-            set
-            {
-                this.backColor = value;
-                if (this.owner != null)
-                {
-                    this.owner.BackColor = value;
-                }
-            }
+            set { this.owner.Font = value; }
         }
     }
 
@@ -93,8 +48,6 @@ namespace DevExpress.Utils
             }
         }
 
-        public Svg.SvgImage SvgImage { get; set; }
-
         protected virtual void OnChanged()
         {
         }
@@ -103,46 +56,11 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Svg
 {
-    using System;
-    using System.IO;
-    using System.Text;
-
     /// <summary>
-    /// An SVG image kept as its document bytes (it is not drawn).
+    /// The type of the project's SVG resources; nothing reads them, so it holds nothing.
     /// </summary>
-    [Serializable]
     public class SvgImage
     {
-        private readonly byte[] data;
-
-        public SvgImage(byte[] data)
-        {
-            this.data = data ?? new byte[0];
-        }
-
-        public static SvgImage FromStream(Stream stream)
-        {
-            using (MemoryStream copy = new MemoryStream())
-            {
-                stream.CopyTo(copy);
-                return new SvgImage(copy.ToArray());
-            }
-        }
-
-        public static SvgImage FromFile(string path)
-        {
-            return new SvgImage(File.ReadAllBytes(path));
-        }
-
-        public byte[] ToArray()
-        {
-            return (byte[])this.data.Clone();
-        }
-
-        public override string ToString()
-        {
-            return Encoding.UTF8.GetString(this.data);
-        }
     }
 }
 

@@ -33,7 +33,6 @@ namespace DevExpress.XtraEditors
 
         public Icon Icon
         {
-            get { return this.owner.Icon; }
             set { this.owner.Icon = value; }
         }
     }
@@ -56,9 +55,6 @@ namespace DevExpress.XtraEditors
 
     public class TextEdit : TextBox
     {
-        private object editValue;
-        private bool settingText;
-        private string toolTip;
         private ToolTip toolTipWindow;
 
         public TextEdit()
@@ -66,47 +62,12 @@ namespace DevExpress.XtraEditors
             this.Properties = this.CreateProperties();
         }
 
-        public event EventHandler EditValueChanged;
-
-        public event CustomDisplayTextEventHandler CustomDisplayText;
-
         public RepositoryItemTextEdit Properties { get; private set; }
-
-        /// <summary>
-        /// The value edited. Typing makes it the text; a value set here is shown as its display
-        /// text, which a CustomDisplayText handler may change.
-        /// </summary>
-        public virtual object EditValue
-        {
-            get { return this.editValue; }
-            set
-            {
-                CustomDisplayTextEventArgs args = new CustomDisplayTextEventArgs(value, value == null ? string.Empty : Convert.ToString(value, CultureInfo.CurrentCulture));
-                this.CustomDisplayText?.Invoke(this, args);
-                bool changed = !Equals(this.editValue, value);
-                this.editValue = value;
-                this.settingText = true;
-                try
-                {
-                    this.Text = args.DisplayText;
-                }
-                finally
-                {
-                    this.settingText = false;
-                }
-                if (changed)
-                {
-                    this.OnEditValueChanged(EventArgs.Empty);
-                }
-            }
-        }
 
         public string ToolTip
         {
-            get { return this.toolTip; }
             set
             {
-                this.toolTip = value;
                 if (this.toolTipWindow == null && !string.IsNullOrEmpty(value))
                 {
                     this.toolTipWindow = new ToolTip();
@@ -121,21 +82,6 @@ namespace DevExpress.XtraEditors
         internal virtual RepositoryItemTextEdit CreateProperties()
         {
             return new RepositoryItemTextEdit(this);
-        }
-
-        protected override void OnTextChanged(EventArgs e)
-        {
-            base.OnTextChanged(e);
-            if (!this.settingText && !Equals(this.editValue, this.Text))
-            {
-                this.editValue = this.Text;
-                this.OnEditValueChanged(EventArgs.Empty);
-            }
-        }
-
-        protected virtual void OnEditValueChanged(EventArgs e)
-        {
-            this.EditValueChanged?.Invoke(this, e);
         }
 
         protected override void Dispose(bool disposing)
@@ -174,7 +120,7 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class DateEdit : TextEdit
     {
-        public const string DateFormat = "dd/MM/yyyy";
+        private const string DateFormat = "dd/MM/yyyy";
 
         /// <summary>
         /// The date shown; DateTime.MinValue while the text holds no date.
@@ -191,43 +137,12 @@ namespace DevExpress.XtraEditors
                 }
                 return DateTime.MinValue;
             }
-            set { this.EditValue = value; }
-        }
-
-        public override object EditValue
-        {
-            get
-            {
-                DateTime value = this.DateTime;
-                return value == DateTime.MinValue ? null : (object)value;
-            }
-            set
-            {
-                if (value is DateTime)
-                {
-                    base.EditValue = ((DateTime)value).ToString(DateFormat, CultureInfo.InvariantCulture);
-                }
-                else
-                {
-                    base.EditValue = value;
-                }
-            }
-        }
-
-        public new RepositoryItemDateEdit Properties
-        {
-            get { return (RepositoryItemDateEdit)base.Properties; }
-        }
-
-        internal override RepositoryItemTextEdit CreateProperties()
-        {
-            return new RepositoryItemDateEdit(this);
+            set { this.Text = value.ToString(DateFormat, CultureInfo.InvariantCulture); }
         }
     }
 
     public class ComboBoxEdit : ComboBox
     {
-        private object lastEditValue;
         private bool textEdited;
 
         public ComboBoxEdit()
@@ -237,10 +152,8 @@ namespace DevExpress.XtraEditors
             this.Properties = new RepositoryItemComboBox(this);
         }
 
-        public event EventHandler EditValueChanged;
-
         /// <summary>
-        /// Lets a handler change the text an item is shown with.
+        /// Raised for each item as it is shown.
         /// </summary>
         public event CustomDisplayTextEventHandler CustomDisplayText;
 
@@ -253,7 +166,6 @@ namespace DevExpress.XtraEditors
             {
                 base.Text = value;
                 this.textEdited = !this.TextShowsSelection();
-                this.RaiseEditValueChanged();
             }
         }
 
@@ -290,54 +202,24 @@ namespace DevExpress.XtraEditors
                 }
                 return string.IsNullOrEmpty(this.Text) ? null : this.Text;
             }
-            set
-            {
-                if (value != null && this.Items.Contains(value))
-                {
-                    this.textEdited = false;
-                    base.SelectedItem = value;
-                }
-                else
-                {
-                    this.Text = value == null ? string.Empty : value.ToString();
-                }
-            }
-        }
-
-        public object EditValue
-        {
-            get { return this.SelectedItem; }
-            set { this.SelectedItem = value; }
         }
 
         protected override void OnTextChanged(EventArgs e)
         {
             this.textEdited = !this.TextShowsSelection();
             base.OnTextChanged(e);
-            this.RaiseEditValueChanged();
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             this.textEdited = false;
             base.OnSelectedIndexChanged(e);
-            this.RaiseEditValueChanged();
-        }
-
-        protected virtual void OnEditValueChanged(EventArgs e)
-        {
-            this.EditValueChanged?.Invoke(this, e);
         }
 
         protected override void OnFormat(ListControlConvertEventArgs e)
         {
             base.OnFormat(e);
-            if (this.CustomDisplayText != null)
-            {
-                CustomDisplayTextEventArgs args = new CustomDisplayTextEventArgs(e.ListItem, Convert.ToString(e.Value, CultureInfo.CurrentCulture));
-                this.CustomDisplayText(this, args);
-                e.Value = args.DisplayText;
-            }
+            this.CustomDisplayText?.Invoke(this, new CustomDisplayTextEventArgs());
         }
 
         private bool TextShowsSelection()
@@ -345,44 +227,23 @@ namespace DevExpress.XtraEditors
             int index = base.SelectedIndex;
             return index < 0 ? string.IsNullOrEmpty(base.Text) : this.GetItemText(this.Items[index]) == base.Text;
         }
-
-        private void RaiseEditValueChanged()
-        {
-            object value = this.SelectedItem;
-            if (!Equals(value, this.lastEditValue))
-            {
-                this.lastEditValue = value;
-                this.OnEditValueChanged(EventArgs.Empty);
-            }
-        }
     }
 
     public class CheckEdit : CheckBox
     {
-        public CheckEdit()
-        {
-            this.Properties = new RepositoryItemCheckEdit(this);
-        }
-
-        public RepositoryItemCheckEdit Properties { get; private set; }
     }
 
     /// <summary>
-    /// An on/off switch: a check box that shows Properties.OnText or OffText.
+    /// An on/off switch: a check box that shows On or Off.
     /// </summary>
     public class ToggleSwitch : CheckBox
     {
         public ToggleSwitch()
         {
-            this.Properties = new RepositoryItemToggleSwitch(this);
             this.UpdateText();
         }
 
         public event EventHandler Toggled;
-
-        public event EventHandler EditValueChanged;
-
-        public RepositoryItemToggleSwitch Properties { get; private set; }
 
         public bool IsOn
         {
@@ -390,23 +251,16 @@ namespace DevExpress.XtraEditors
             set { this.Checked = value; }
         }
 
-        public object EditValue
-        {
-            get { return this.IsOn; }
-            set { this.IsOn = Convert.ToBoolean(value, CultureInfo.InvariantCulture); }
-        }
-
-        internal void UpdateText()
-        {
-            this.Text = this.Checked ? this.Properties.OnText : this.Properties.OffText;
-        }
-
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);
             this.UpdateText();
             this.Toggled?.Invoke(this, e);
-            this.EditValueChanged?.Invoke(this, e);
+        }
+
+        private void UpdateText()
+        {
+            this.Text = this.Checked ? "On" : "Off";
         }
     }
 
@@ -421,51 +275,11 @@ namespace DevExpress.XtraEditors
             this.Properties = new RepositoryItemPictureEdit(this);
         }
 
-        public event EventHandler EditValueChanged;
-
         public RepositoryItemPictureEdit Properties { get; private set; }
-
-        public new Image Image
-        {
-            get { return base.Image; }
-            set
-            {
-                if (!ReferenceEquals(base.Image, value))
-                {
-                    base.Image = value;
-                    this.OnEditValueChanged(EventArgs.Empty);
-                }
-            }
-        }
-
-        public object EditValue
-        {
-            get { return this.Image; }
-            set
-            {
-                if (value is byte[])
-                {
-                    using (System.IO.MemoryStream stream = new System.IO.MemoryStream((byte[])value))
-                    {
-                        this.Image = new Bitmap(Image.FromStream(stream));
-                    }
-                }
-                else
-                {
-                    this.Image = value as Image;
-                }
-            }
-        }
 
         public override string Text
         {
-            get { return base.Image != null ? base.Image.ToString() : string.Empty; }
-            set { base.Text = value; }
-        }
-
-        protected virtual void OnEditValueChanged(EventArgs e)
-        {
-            this.EditValueChanged?.Invoke(this, e);
+            get { return this.Image != null ? this.Image.ToString() : string.Empty; }
         }
     }
 
@@ -533,17 +347,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PanelControl : Panel, ISupportInitialize
-    {
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
-    }
-
     /// <summary>
     /// A row or column of radio buttons, one for each of Properties.Items.
     /// </summary>
@@ -558,8 +361,6 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler SelectedIndexChanged;
-
-        public event EventHandler EditValueChanged;
 
         public RepositoryItemRadioGroup Properties { get; private set; }
 
@@ -590,25 +391,6 @@ namespace DevExpress.XtraEditors
                     this.updating = false;
                 }
                 this.SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                this.EditValueChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-
-        public object EditValue
-        {
-            get { return this.selectedIndex >= 0 ? this.Properties.Items[this.selectedIndex].Value : null; }
-            set
-            {
-                int found = -1;
-                for (int index = 0; index < this.Properties.Items.Count; index++)
-                {
-                    if (Equals(this.Properties.Items[index].Value, value))
-                    {
-                        found = index;
-                        break;
-                    }
-                }
-                this.SelectedIndex = found;
             }
         }
 
@@ -693,36 +475,18 @@ namespace DevExpress.XtraEditors
         public XtraFolderBrowserDialog()
         {
             this.SelectedPath = string.Empty;
-            this.Description = string.Empty;
-            this.ShowNewFolderButton = true;
-        }
-
-        public XtraFolderBrowserDialog(IContainer container) : this()
-        {
-            container.Add(this);
         }
 
         public DevExpress.Utils.CommonDialogs.FolderBrowserDialogStyle DialogStyle { get; set; }
 
         public string SelectedPath { get; set; }
 
-        public string Description { get; set; }
-
-        public bool ShowNewFolderButton { get; set; }
-
         public DialogResult ShowDialog()
-        {
-            return this.ShowDialog(null);
-        }
-
-        public DialogResult ShowDialog(IWin32Window owner)
         {
             using (FolderBrowserDialog dialog = new FolderBrowserDialog())
             {
                 dialog.SelectedPath = this.SelectedPath;
-                dialog.Description = this.Description;
-                dialog.ShowNewFolderButton = this.ShowNewFolderButton;
-                DialogResult result = owner == null ? dialog.ShowDialog() : dialog.ShowDialog(owner);
+                DialogResult result = dialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {
                     this.SelectedPath = dialog.SelectedPath;
@@ -734,29 +498,9 @@ namespace DevExpress.XtraEditors
 
     public static class XtraMessageBox
     {
-        public static DialogResult Show(string text)
-        {
-            return MessageBox.Show(text);
-        }
-
-        public static DialogResult Show(string text, string caption)
-        {
-            return MessageBox.Show(text, caption);
-        }
-
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons)
-        {
-            return MessageBox.Show(text, caption, buttons);
-        }
-
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             return MessageBox.Show(text, caption, buttons, icon);
-        }
-
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        {
-            return MessageBox.Show(owner, text, caption, buttons, icon);
         }
     }
 
@@ -843,7 +587,6 @@ namespace DevExpress.XtraEditors
 namespace DevExpress.XtraEditors.Controls
 {
     using System;
-    using System.Collections;
     using System.Collections.Generic;
     using System.Windows.Forms;
 
@@ -851,15 +594,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CustomDisplayTextEventArgs : EventArgs
     {
-        public CustomDisplayTextEventArgs(object value, string displayText)
-        {
-            this.Value = value;
-            this.DisplayText = displayText;
-        }
-
-        public object Value { get; private set; }
-
-        public string DisplayText { get; set; }
     }
 
     public enum PictureSizeMode
@@ -873,7 +607,7 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>
     /// The items of a combo box editor: the list of the Windows Forms combo box itself.
     /// </summary>
-    public class ComboBoxItemCollection : IEnumerable
+    public class ComboBoxItemCollection
     {
         private readonly ComboBox owner;
 
@@ -887,95 +621,31 @@ namespace DevExpress.XtraEditors.Controls
             get { return this.owner.Items.Count; }
         }
 
-        public object this[int index]
-        {
-            get { return this.owner.Items[index]; }
-            set { this.owner.Items[index] = value; }
-        }
-
         public int Add(object item)
         {
             return this.owner.Items.Add(item);
-        }
-
-        public void AddRange(object[] items)
-        {
-            this.owner.Items.AddRange(items);
-        }
-
-        public void Insert(int index, object item)
-        {
-            this.owner.Items.Insert(index, item);
-        }
-
-        public void Remove(object item)
-        {
-            this.owner.Items.Remove(item);
-        }
-
-        public void RemoveAt(int index)
-        {
-            this.owner.Items.RemoveAt(index);
-        }
-
-        public bool Contains(object item)
-        {
-            return this.owner.Items.Contains(item);
-        }
-
-        public int IndexOf(object item)
-        {
-            return this.owner.Items.IndexOf(item);
         }
 
         public void Clear()
         {
             this.owner.Items.Clear();
         }
-
-        public void BeginUpdate()
-        {
-            this.owner.BeginUpdate();
-        }
-
-        public void EndUpdate()
-        {
-            this.owner.EndUpdate();
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return this.owner.Items.GetEnumerator();
-        }
     }
 
     public class RadioGroupItem
     {
-        public RadioGroupItem()
-        {
-            this.Description = string.Empty;
-        }
-
         public RadioGroupItem(object value, string description)
         {
-            this.Value = value;
             this.Description = description;
         }
 
-        public object Value { get; set; }
-
-        public string Description { get; set; }
-
-        public override string ToString()
-        {
-            return this.Description;
-        }
+        public string Description { get; }
     }
 
     /// <summary>
     /// The items of a radio group; every change rebuilds the group's buttons.
     /// </summary>
-    public class RadioGroupItemCollection : IEnumerable<RadioGroupItem>
+    public class RadioGroupItemCollection
     {
         private readonly List<RadioGroupItem> items = new List<RadioGroupItem>();
         private readonly Action changed;
@@ -995,33 +665,10 @@ namespace DevExpress.XtraEditors.Controls
             get { return this.items[index]; }
         }
 
-        public int Add(RadioGroupItem item)
-        {
-            this.items.Add(item);
-            this.changed();
-            return this.items.Count - 1;
-        }
-
         public void AddRange(RadioGroupItem[] items)
         {
             this.items.AddRange(items);
             this.changed();
-        }
-
-        public void Clear()
-        {
-            this.items.Clear();
-            this.changed();
-        }
-
-        public IEnumerator<RadioGroupItem> GetEnumerator()
-        {
-            return this.items.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.items.GetEnumerator();
         }
     }
 }
@@ -1061,7 +708,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public bool ReadOnly
         {
-            get { return ((TextBox)this.OwnerControl).ReadOnly; }
             set { ((TextBox)this.OwnerControl).ReadOnly = value; }
         }
     }
@@ -1069,13 +715,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
         internal RepositoryItemMemoEdit(TextBox owner) : base(owner)
-        {
-        }
-    }
-
-    public class RepositoryItemDateEdit : RepositoryItemTextEdit
-    {
-        internal RepositoryItemDateEdit(TextBox owner) : base(owner)
         {
         }
     }
@@ -1090,63 +729,16 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items { get; private set; }
     }
 
-    public class RepositoryItemCheckEdit : RepositoryItem
-    {
-        internal RepositoryItemCheckEdit(CheckBox owner) : base(owner)
-        {
-        }
-
-        public string Caption
-        {
-            get { return this.OwnerControl.Text; }
-            set { this.OwnerControl.Text = value; }
-        }
-    }
-
-    public class RepositoryItemToggleSwitch : RepositoryItem
-    {
-        private string onText = "On";
-        private string offText = "Off";
-
-        internal RepositoryItemToggleSwitch(ToggleSwitch owner) : base(owner)
-        {
-        }
-
-        public string OnText
-        {
-            get { return this.onText; }
-            set
-            {
-                this.onText = value;
-                ((ToggleSwitch)this.OwnerControl).UpdateText();
-            }
-        }
-
-        public string OffText
-        {
-            get { return this.offText; }
-            set
-            {
-                this.offText = value;
-                ((ToggleSwitch)this.OwnerControl).UpdateText();
-            }
-        }
-    }
-
     public class RepositoryItemPictureEdit : RepositoryItem
     {
-        private PictureSizeMode sizeMode;
-
         internal RepositoryItemPictureEdit(PictureBox owner) : base(owner)
         {
         }
 
         public PictureSizeMode SizeMode
         {
-            get { return this.sizeMode; }
             set
             {
-                this.sizeMode = value;
                 PictureBox box = (PictureBox)this.OwnerControl;
                 switch (value)
                 {
@@ -1179,70 +771,9 @@ namespace DevExpress.XtraEditors.Repository
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     using System.ComponentModel;
-    using System.Windows.Forms;
 
-    /// <summary>
-    /// Error icons beside controls, shown through the Windows Forms ErrorProvider.
-    /// </summary>
+    // The project names this namespace in a using line but uses none of its members.
     public class DXErrorProvider : Component
     {
-        private readonly ErrorProvider provider = new ErrorProvider();
-        private readonly System.Collections.Generic.HashSet<Control> controls = new System.Collections.Generic.HashSet<Control>();
-
-        public DXErrorProvider()
-        {
-        }
-
-        public DXErrorProvider(IContainer container) : this()
-        {
-            container.Add(this);
-        }
-
-        public ContainerControl ContainerControl
-        {
-            get { return this.provider.ContainerControl; }
-            set { this.provider.ContainerControl = value; }
-        }
-
-        public bool HasErrors
-        {
-            get
-            {
-                foreach (Control control in this.controls)
-                {
-                    if (!string.IsNullOrEmpty(this.provider.GetError(control)))
-                    {
-                        return true;
-                    }
-                }
-                return false;
-            }
-        }
-
-        public void SetError(Control control, string errorText)
-        {
-            this.controls.Add(control);
-            this.provider.SetError(control, errorText ?? string.Empty);
-        }
-
-        public string GetError(Control control)
-        {
-            return this.provider.GetError(control);
-        }
-
-        public void ClearErrors()
-        {
-            this.provider.Clear();
-            this.controls.Clear();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                this.provider.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -35,7 +35,6 @@ namespace DevExpress.XtraSplashScreen
     using System.Drawing;
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraWaitForm;
 
     public class SplashScreen : XtraForm
     {
@@ -66,23 +65,12 @@ namespace DevExpress.XtraSplashScreen
             }
             this.parentForm = parentForm;
             this.splashFormType = splashFormType;
-            this.UseFadeIn = useFadeIn;
-            this.UseFadeOut = useFadeOut;
         }
-
-        public bool UseFadeIn { get; private set; }
-
-        public bool UseFadeOut { get; private set; }
 
         /// <summary>
         /// Milliseconds between CloseWaitForm and the form closing.
         /// </summary>
         public int ClosingDelay { get; set; }
-
-        public bool IsSplashFormVisible
-        {
-            get { return this.shownForm != null && !this.shownForm.IsDisposed && this.shownForm.Visible; }
-        }
 
         public void ShowWaitForm()
         {
@@ -121,33 +109,6 @@ namespace DevExpress.XtraSplashScreen
             this.closeTimer.Interval = this.ClosingDelay;
             this.closeTimer.Tick += delegate { this.CloseNow(); };
             this.closeTimer.Start();
-        }
-
-        public void SetWaitFormCaption(string caption)
-        {
-            WaitForm waitForm = this.shownForm as WaitForm;
-            if (waitForm != null)
-            {
-                waitForm.SetCaption(caption);
-            }
-        }
-
-        public void SetWaitFormDescription(string description)
-        {
-            WaitForm waitForm = this.shownForm as WaitForm;
-            if (waitForm != null)
-            {
-                waitForm.SetDescription(description);
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                this.CloseNow();
-            }
-            base.Dispose(disposing);
         }
 
         private void CloseNow()

@@ -16,29 +16,18 @@ namespace GeoUK
         private const double Ry = -0.2470;
         private const double Rz = -0.8421;
 
-        public static Cartesian Etrs89ToOsgb36(Cartesian coordinates)
-        {
-            return Helmert(coordinates, 1.0);
-        }
-
-        // The inverse: the same transformation with every parameter negated.
-        public static Cartesian Osgb36ToEtrs89(Cartesian coordinates)
-        {
-            return Helmert(coordinates, -1.0);
-        }
-
-        private static Cartesian Helmert(Cartesian c, double sign)
+        public static Cartesian Etrs89ToOsgb36(Cartesian c)
         {
             const double SecondsToRadians = Math.PI / (180.0 * 3600.0);
-            double s = 1.0 + sign * ScalePpm * 1e-6;
-            double rx = sign * Rx * SecondsToRadians;
-            double ry = sign * Ry * SecondsToRadians;
-            double rz = sign * Rz * SecondsToRadians;
+            double s = 1.0 + ScalePpm * 1e-6;
+            double rx = Rx * SecondsToRadians;
+            double ry = Ry * SecondsToRadians;
+            double rz = Rz * SecondsToRadians;
 
             return new Cartesian(
-                sign * Tx + s * c.X - rz * c.Y + ry * c.Z,
-                sign * Ty + rz * c.X + s * c.Y - rx * c.Z,
-                sign * Tz - ry * c.X + rx * c.Y + s * c.Z);
+                Tx + s * c.X - rz * c.Y + ry * c.Z,
+                Ty + rz * c.X + s * c.Y - rx * c.Z,
+                Tz - ry * c.X + rx * c.Y + s * c.Z);
         }
     }
 }
