@@ -383,7 +383,8 @@ namespace Reports
             else
                 this.LoadDocument(filePath, false);
         }
-            /// <summary>
+
+        /// <summary>
         /// Clears the view of a loaded file: the file list, both grids, the selectors, the log and
         /// the map items.
         /// </summary>
@@ -398,5 +399,5 @@ namespace Reports
             this.rowCount = 0;
             this.itemsLayer.Data = new MapItemStorage();
         }
-}
+    }
 }

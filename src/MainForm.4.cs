@@ -329,7 +329,7 @@ namespace Reports
                 }
             }
         }
-    
+
         /// <summary>
         /// Commits an edit still open in the grid, so the entry checks read the table as shown.
         /// </summary>
@@ -348,5 +348,5 @@ namespace Reports
             columnsGrid.Refresh();
             alertGrid.Refresh();
         }
-}
+    }
 }

@@ -139,30 +139,7 @@ namespace Reports
                                 columnSortCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1346)]);
                                 columnFilterEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1381)]);
                                 columnsMemo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1903)]);
-                                // Grid columns are bound to main-table columns by position: column
-                                // n of the grid shows column n of the table. The table needs at
-                                // least as many columns as the grid, or the indexer throws and the
-                                // load ends in the error dialog.
-                                for (int columnIndex = 0; columnIndex < alertGrid.ColumnCount; columnIndex++) { alertGrid.Columns[columnIndex].DataPropertyName = mainTable.Columns[columnIndex].ColumnName; }
-                                gridBindingSource.DataSource = mainTable;
-                                // Turning off auto-generation keeps the designer columns and the
-                                // positional binding set above, instead of adding one column per
-                                // table field.
-                                alertGrid.AutoGenerateColumns = false;
-                                alertGrid.DataSource = gridBindingSource;
-                                alertGrid.Refresh();
-
-                                // The selector gets one entry per main-table row, numbered from 1;
-                                // for 3 rows the items are 1, 2, 3. zoomLevel ends holding the row
-                                // count.
-                                int rowCount = mainTable != null ? mainTable.Rows.Count : 0;
-                                historyStatusCombo.Properties.Items.Clear();
-                                zoomLevel = 0;
-                                for (int rowIndex = 0; rowIndex < rowCount; rowIndex++)
-                                {
-                                    zoomLevel++;
-                                    int itemIndex = historyStatusCombo.Properties.Items.Add(zoomLevel);
-                                }
+                                BindChannelsToCurrentLayout();
 
                                 // Fields from the first main-table row are filled only when that
                                 // table has rows, so an empty table leaves these editors unchanged
@@ -444,7 +421,38 @@ namespace Reports
                 }
             }
         }
-    
+
+        /// <summary>
+        /// Shows the channel rows of mainTable in the current layout: the grid and the selector.
+        /// </summary>
+        private void BindChannelsToCurrentLayout()
+        {
+            // Grid columns are bound to main-table columns by position: column
+            // n of the grid shows column n of the table. The table needs at
+            // least as many columns as the grid, or the indexer throws and the
+            // load ends in the error dialog.
+            for (int columnIndex = 0; columnIndex < alertGrid.ColumnCount; columnIndex++) { alertGrid.Columns[columnIndex].DataPropertyName = mainTable.Columns[columnIndex].ColumnName; }
+            gridBindingSource.DataSource = mainTable;
+            // Turning off auto-generation keeps the designer columns and the
+            // positional binding set above, instead of adding one column per
+            // table field.
+            alertGrid.AutoGenerateColumns = false;
+            alertGrid.DataSource = gridBindingSource;
+            alertGrid.Refresh();
+
+            // The selector gets one entry per main-table row, numbered from 1;
+            // for 3 rows the items are 1, 2, 3. zoomLevel ends holding the row
+            // count.
+            int rowCount = mainTable != null ? mainTable.Rows.Count : 0;
+            historyStatusCombo.Properties.Items.Clear();
+            zoomLevel = 0;
+            for (int rowIndex = 0; rowIndex < rowCount; rowIndex++)
+            {
+                zoomLevel++;
+                int itemIndex = historyStatusCombo.Properties.Items.Add(zoomLevel);
+            }
+        }
+
         /// <summary>
         /// Clears the form before another import: the text of every editor and every picture,
         /// and the data set that the import reads into.
@@ -485,5 +493,5 @@ namespace Reports
             mapControl.ZoomLevel = 19.0;
             mapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(Convert.ToDouble(latitudeBox.Text), Convert.ToDouble(longitudeBox.Text));
         }
-}
+    }
 }

@@ -497,7 +497,7 @@ namespace Reports
 				galleryBox8.Image = null;
 			}
 		}
-	
+
 		/// <summary>
 		/// Reads an export into the data set, as LoadImportFile does, and fills the current layout:
 		/// the grid, one selector entry per channel row and the export fields.
@@ -505,17 +505,7 @@ namespace Reports
 		private void LoadDocument(string filePath, bool isDemo)
 		{
 			LoadImportFile(filePath, isDemo);
-			for (int columnIndex = 0; columnIndex < alertGrid.ColumnCount; columnIndex++)
-			{
-				alertGrid.Columns[columnIndex].DataPropertyName = mainTable.Columns[columnIndex].ColumnName;
-			}
-			alertGrid.AutoGenerateColumns = false;
-			alertGrid.DataSource = gridBindingSource;
-			historyStatusCombo.Properties.Items.Clear();
-			for (int rowIndex = 1; rowIndex <= mainTable.Rows.Count; rowIndex++)
-			{
-				historyStatusCombo.Properties.Items.Add(rowIndex);
-			}
+			BindChannelsToCurrentLayout();
 			exportFileEdit.Text = codeEdit.Text;
 			exportDateEdit.DateTime = fromDateEdit.DateTime;
 			exportPathEdit.Text = latitudeBox.Text;
@@ -532,5 +522,5 @@ namespace Reports
 			ResetForm();
 			ResetView();
 		}
-}
+	}
 }

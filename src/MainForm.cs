@@ -105,7 +105,6 @@ namespace Reports
         {
             splitter = ":";
             splitter2 = ",";
-            mapExportPath = Path.Combine(Path.GetTempPath(), "NorreRioMap.jpg");
         }
 
         /// <summary>
