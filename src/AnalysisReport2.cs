@@ -158,7 +158,7 @@ namespace Reports
          this.titleLabel.StylePriority.UseTextAlignment = false;
          this.titleLabel.Text = "Room calculation summary";
          this.titleLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
-      this.titleLabel.TextFormatString = "Printed by {0} at {1:f}";
+         this.titleLabel.TextFormatString = "{0}";
          // 
          // XRPictureBox1
          // 

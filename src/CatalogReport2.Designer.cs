@@ -53,7 +53,7 @@ namespace Reports {
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.Diagnostics.DebuggerStepThrough()]
         private void CatalogReport2_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
-            if ((NorreRio.Properties.Settings.Default.includePageNumbers == "false")) {
+            if ((NorreRio.Properties.Settings.Default.includePageNumbers == "true")) {
                 this.PageNumberInfo.Visible = true;
             }
             else {

@@ -28,6 +28,7 @@ namespace Reports
             XrTable_POST.BorderColor = System.Drawing.Color.Navy; XrTable_POST.BorderWidth = 1F;
             XrTable_POST.LocationFloat = new DevExpress.Utils.PointFloat(0F, 52F);
             XrTable_POST.BeginInit();
+            XrTable_POST.Rows.Clear();
             XrTable_POST.WidthF = this.PageWidth - this.Margins.Left - this.Margins.Right;
             for (int i = 0; i < noRows; i++)
             {
@@ -74,6 +75,7 @@ namespace Reports
 
         private void Pre_Printing(object senders, System.ComponentModel.CancelEventArgs args)
         {
+            BAND_POST.Controls.Remove(XrTable_POST);
             BAND_POST.Controls.Add(this.BuildDetailTable());
             if (NorreRio.Properties.Settings.Default.includePageNumbers == "true") PageNumberInfo.Visible = true;
             else PageNumberInfo.Visible = false;
@@ -546,7 +548,7 @@ namespace Reports
             this.fileDate.StylePriority.UseTextAlignment = false;
             this.fileDate.Text = "fileDate";
             this.fileDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
-            this.fileDate.TextFormatString = "<b>District Ref:</b> {0}";
+            this.fileDate.TextFormatString = "{0:dd/MM/yyyy}";
             // 
             // XrSubreport_HEAD
             // 

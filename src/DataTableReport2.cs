@@ -227,6 +227,7 @@ namespace Reports
             // Width and rows are applied inside BeginInit/EndInit, so the table lays out once with
             // all rows present rather than after each addition.
             this.drawingDataTable.BeginInit();
+            this.drawingDataTable.Rows.Clear();
             this.drawingDataTable.WidthF = (this.PageWidth - this.Margins.Left - this.Margins.Right);
 
             for (int i = 0; i < row_count; i++)
@@ -274,7 +275,7 @@ namespace Reports
                 xrTr.Cells[10].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[10].WidthF = 117F;
                 // Each row is added to the shared drawingDataTable field rather than to a local
-                // table.
+                // table, which is emptied above so a document built again holds each row once.
                 int rows = drawingDataTable.Rows.Add(xrTr);
             }
             this.drawingDataTable.EndInit();
@@ -287,6 +288,7 @@ namespace Reports
         /// </summary>
         private void fn_ReportLoad(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            Detail.Controls.Remove(drawingDataTable);
             Detail.Controls.Add(CreateItemTable());
         }
         #region Component Designer generated code

@@ -407,6 +407,11 @@ splashManager.CloseWaitForm();
 				}
 				catch (System.Exception ex)
 				{
+					// A failure before the last CreateDocument leaves the wait form open.
+					if (splashManager.IsSplashFormVisible)
+					{
+						splashManager.CloseWaitForm();
+					}
 					// The full exception text, including the stack trace, is put in the dialog's
 					// details box so the cause can be read.
 					TextExportControl errorDialog = new TextExportControl(
@@ -772,6 +777,10 @@ splashManager.CloseWaitForm();
 			}
 			catch (System.Exception ex)
 			{
+				if (splashManager.IsSplashFormVisible)
+				{
+					splashManager.CloseWaitForm();
+				}
 				TextExportControl errorDialog = new TextExportControl(
 					StringTable.ReadString(5396));
 				errorDialog.contentMemo.Text = ex.ToString();

@@ -338,7 +338,7 @@ namespace Reports {
             this.ContentImage,
             this.ReportHeadingLabel,
             this.SampleTable});
-            this.Detail.HeightF = 927F;
+            this.Detail.HeightF = 913F;
             this.Detail.Name = "Detail";
             // 
             // PageReport

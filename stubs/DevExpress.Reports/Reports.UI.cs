@@ -156,25 +156,45 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
+    /// <summary>
+    /// A label prints its Text through TextFormatString, where one is set.
+    /// </summary>
     public class XRLabel : XRControl
     {
+        internal override void PrintTo(Page page, int pageNumber, int pageCount)
+        {
+            string text = string.IsNullOrEmpty(TextFormatString) ? Text : FormatText(Text);
+            if (!string.IsNullOrEmpty(text))
+            {
+                page.Texts.Add(text);
+            }
+        }
+
+        /// <summary>
+        /// Fills TextFormatString with the values; a format that asks for more values than given
+        /// prints as it stands.
+        /// </summary>
+        internal string FormatText(params object[] values)
+        {
+            try
+            {
+                return string.Format(TextFormatString, values);
+            }
+            catch (FormatException)
+            {
+                return TextFormatString;
+            }
+        }
     }
 
-    public class XRPageInfo : XRControl
+    public class XRPageInfo : XRLabel
     {
         internal override void PrintTo(Page page, int pageNumber, int pageCount)
         {
             string text = pageNumber.ToString();
             if (TextFormatString != null)
             {
-                try
-                {
-                    text = string.Format(TextFormatString, pageNumber, pageCount);
-                }
-                catch (FormatException)
-                {
-                    text = TextFormatString;
-                }
+                text = FormatText(pageNumber, pageCount);
             }
             if (!string.IsNullOrEmpty(text))
             {

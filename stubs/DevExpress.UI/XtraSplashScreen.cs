@@ -72,6 +72,11 @@ namespace DevExpress.XtraSplashScreen
         /// </summary>
         public int ClosingDelay { get; set; }
 
+        public bool IsSplashFormVisible
+        {
+            get { return this.shownForm != null && this.closeTimer == null; }
+        }
+
         public void ShowWaitForm()
         {
             this.CloseNow();

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -58,6 +59,64 @@ namespace NorreRio.Tests
             });
             Assert.Equal(new[] { "Form|License key" }, seen);
             Assert.Equal("L", label);
+        }
+
+        // A failed print (no combo chosen) closes the wait form shown at its start.
+        [Theory, InlineData(0), InlineData(1)]
+        public void FailedPrintClosesTheWaitForm(int sortColumn)
+        {
+            bool waiting = true;
+            var seen = Dialogs.Run(() =>
+            {
+                var form = new MainForm();
+                typeof(MainForm).GetField("sortColumn", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, sortColumn);
+                var table = Field<DataTable>(form, "mainTable");
+                table.Columns.Add(); table.Rows.Add(1);
+                Click(form, "zoomInButton");
+                for (var end = DateTime.Now.AddSeconds(1); DateTime.Now < end;) Application.DoEvents();
+                waiting = Application.OpenForms.OfType<WaitDialog>().Any();
+            }, f =>
+            {
+                var ok = f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == "OK");
+                ok?.PerformClick();
+                return ok != null;
+            });
+            Assert.Equal(new[] { "Form|" }, seen);
+            Assert.False(waiting);
+        }
+
+        // Built again (preview, then print), a report's detail table holds each data row once.
+        [Theory, InlineData(typeof(DataTableReport)), InlineData(typeof(DataTableReport2))]
+        public void ReportBuiltTwicePrintsEachRowOnce(Type type)
+        {
+            var table = new DataTable();
+            for (int c = 0; c < 13; c++) table.Columns.Add();
+            table.Rows.Add(Enumerable.Range(0, 13).Select(c => (object)("cell" + c)).ToArray());
+            var report = (DevExpress.XtraReports.UI.XtraReport)Activator.CreateInstance(type, table);
+            report.CreateDocument();
+            report.CreateDocument();
+            Assert.Single(report.Pages[0].Texts, "cell12");
+        }
+
+        [Theory, InlineData("true", true), InlineData("false", false)]
+        public void CatalogPageNumbersFollowTheSetting(string setting, bool shown)
+        {
+            var settings = (System.Configuration.SettingsBase)typeof(MainForm).Assembly
+                .GetType("NorreRio.Properties.Settings").GetProperty("Default").GetValue(null);
+            object before = settings["includePageNumbers"];
+            settings["includePageNumbers"] = setting;
+            var report = new CatalogReport2();
+            report.CreateDocument();
+            settings["includePageNumbers"] = before;
+            Assert.Equal(shown, report.Pages[0].Texts.Contains("Page 1 of 1"));
+        }
+
+        [Fact]
+        public void AnalysisReportPrintsItsTitle()
+        {
+            var report = new AnalysisReport2();
+            report.CreateDocument();
+            Assert.Contains("Room calculation summary", report.Pages[0].Texts);
         }
 
         [Fact]
