@@ -12,8 +12,8 @@ namespace Reports {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void InsertRowAfterSelected(object sender, System.EventArgs e)
         {
-            double length = System.Convert.ToDouble(((System.Windows.Forms.Control)this.reportDescEdit).Text);
-            if ((System.Convert.ToDouble(((System.Windows.Forms.Control)this.reportDescEdit).Text) == 0.0))
+            double length;
+            if (((double.TryParse(((System.Windows.Forms.Control)this.reportDescEdit).Text, out length) == false) || (length == 0.0)))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11501), StringTable.ReadString(2208), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 ((System.Windows.Forms.Control)this.reportNameEdit).Focus();
@@ -21,6 +21,10 @@ namespace Reports {
             }
             string dateText = ((System.Windows.Forms.Control)this.dateEdit).Text;
             int selectedIndex = this.alertStatusCombo.SelectedIndex;
+            if (((selectedIndex == -1) && (this.reportSortCheck.Checked == true)))
+            {
+                return;
+            }
             int rowCount = this.mainTable.Rows.Count;
             System.Data.DataRow newRow = this.mainTable.NewRow();
             if ((this.reportSortCheck.Checked == false))
@@ -202,7 +206,7 @@ namespace Reports {
         {
             int selectedIndex = this.historyStatusCombo.SelectedIndex;
             int rowCount = this.mainTable.Rows.Count;
-            if ((selectedIndex < rowCount))
+            if (((selectedIndex >= 0) && (selectedIndex < rowCount)))
             {
                 string prompt = StringTable.ReadString(9743);
                 if ((DevExpress.XtraEditors.XtraMessageBox.Show(((prompt + (selectedIndex + 1)) 

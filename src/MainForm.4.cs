@@ -41,7 +41,8 @@ namespace Reports
             var startValue = Convert.ToInt16(alertThresholdEdit.Text);
             // Continuity rule: the new start must equal the end column of the last row. For
             // example, if the last row ends at 150, the next entry must start at 150.
-            var lastEndValue = Convert.ToInt16(mainTable.Rows[ rowCount - 1][StringTable.ReadString(1976)]);
+            // The first entry of an empty table starts at 0, as the first row does after a delete.
+            var lastEndValue = rowCount == 0 ? (short)0 : Convert.ToInt16(mainTable.Rows[ rowCount - 1][StringTable.ReadString(1976)]);
             if (startValue != lastEndValue)
             {
                 var result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(8729), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
@@ -117,10 +118,8 @@ namespace Reports
             row[StringTable.ReadString(1916)] = zoomLevel;
             row[StringTable.ReadString(1929)] = active;
             row[StringTable.ReadString(1958)] = zoomLevel;
-            // This column is otherwise derived as end minus start, for example 150 - 120 = 30.
-            // Here it is taken directly from the input, so it is not checked against the start and
-            // end values.
-            row[StringTable.ReadString(1989)] = Convert.ToInt16(alertDescEdit.Text);
+            // The length is end minus start, for example 150 - 120 = 30.
+            row[StringTable.ReadString(1989)] = Convert.ToInt16(alertNameEdit.Text) - Convert.ToInt16(alertThresholdEdit.Text);
             row[StringTable.ReadString(1969)] = Convert.ToInt16(alertThresholdEdit.Text);
             row[StringTable.ReadString(1976)] = Convert.ToInt16(alertNameEdit.Text);
             row[StringTable.ReadString(2008)] = alertDateCombo.Text;
@@ -141,8 +140,8 @@ namespace Reports
             var selectedIndex = alertStatusCombo.SelectedIndex;
             var rowCount = this.mainTable.Rows.Count;
             // The selector list and the table are kept in step by position, so the selected index
-            // is used directly as the row index.
-            if (selectedIndex < rowCount)
+            // is used directly as the row index; -1 means no entry is selected.
+            if (selectedIndex >= 0 && selectedIndex < rowCount)
             {
                 if (DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9743) + (selectedIndex + 1) + StringTable.ReadString(9820),
                         StringTable.ReadString(2208), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) ==
@@ -220,7 +219,11 @@ namespace Reports
             // When the box is unchecked, an edit cascades: the edited row takes the typed start
             // and end, and every later row is re-chained so its start equals the previous end.
             // When the box is checked, only the selected row changes and later rows keep their
-            // values.
+            // values. With no entry selected (-1) nothing changes.
+            if (alertStatusCombo.SelectedIndex == -1)
+            {
+                return;
+            }
             if (!reportSortCheck.Checked)
             {
                 var selectedIndex = alertStatusCombo.SelectedIndex;

@@ -46,9 +46,7 @@ namespace Reports {
                     dateEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1958)]);
                     alertThresholdEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1969)]);
                     alertNameEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1976)]);
-                    // dateEdit is assigned twice, so the second column read here replaces the
-                    // value set above.
-                    dateEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1989)]);
+                    alertDescEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1989)]);
                     alertLevelCombo.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(2057)]);
                     alertTypeCombo.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(2008)]);
                     historyVehicleCombo.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(2084)]);

@@ -221,7 +221,7 @@ namespace Reports
 		private void HandleNoOpItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { }
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void HandleOpenDialogClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { ChildDialogForm dialog = new ChildDialogForm(); dialog.ShowDialog(); }
+		private void HandleOpenDialogClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { using (ChildDialogForm dialog = new ChildDialogForm()) { dialog.ShowDialog(); } }
 
 		private void InitializeComponent()
 		{

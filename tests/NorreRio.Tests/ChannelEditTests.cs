@@ -33,20 +33,48 @@ public class ChannelEditTests
         body(f);
     }, answers).ToArray();
 
-    // Add: end "" (= hidden) warns, goes yellow. Insert: length "0" warns.
-    // Deletes with no row (-1) still ask about entry "0"; No keeps rows.
-    [Theory, InlineData("addButton", "OK", ""), InlineData("alertAddButton", "OK", ""),
-     InlineData("deleteButton", "No", "0"), InlineData("alertRemoveButton", "No", "0")]
-    public void FirstCheckStopsTheJob(string button, string answer, string message)
+    // Add: end "" (= hidden) warns, goes yellow. Insert: a length of "0" or "" warns.
+    [Theory, InlineData("addButton", "0"), InlineData("alertAddButton", "0"), InlineData("alertAddButton", "")]
+    public void FirstCheckStopsTheJob(string button, string length)
     {
         string s = null;
         var seen = Run(2, f =>
         {
-            F(f, "reportDescEdit").Text = "0"; Click(f, button);
+            F(f, "reportDescEdit").Text = length; Click(f, button);
             s = (F(f, "alertNameEdit").BackColor == Color.Yellow) + "," + Rows(f);
-        }, Dialogs.Press(answer));
-        Assert.Equal(new[] { "MessageBoxForm||" + message }, seen);
+        }, Dialogs.Press("OK"));
+        Assert.Equal(new[] { "MessageBoxForm||" }, seen);
         Assert.Equal((button == "addButton") + ",2", s);
+    }
+
+    // With no entry chosen (-1), delete, update and sorted insert ask nothing and keep the rows.
+    [Theory, InlineData("deleteButton"), InlineData("alertRemoveButton"), InlineData("alertEditButton"), InlineData("alertAddButton")]
+    public void NoSelectionChangesNothing(string button)
+    {
+        int rows = 0;
+        var seen = Run(2, f =>
+        {
+            F(f, "reportDescEdit").Text = "5"; F(f, "reportSortCheck").Checked = true;
+            Click(f, button);
+            rows = Rows(f);
+        }, Dialogs.Press("Yes"));
+        Assert.Empty(seen);
+        Assert.Equal(2, rows);
+    }
+
+    // The first entry of an empty table starts at 0: it passes the start check, stops at the next.
+    [Fact]
+    public void FirstEntryStartsAtZero()
+    {
+        string s = null;
+        var seen = Run(0, f =>
+        {
+            F(f, "alertThresholdEdit").Text = "0"; F(f, "alertNameEdit").Text = "10";
+            Click(f, "addButton");
+            s = F(f, "alertThresholdEdit").BackColor.Name + "," + F(f, "alertDateCombo").BackColor.Name + "," + Rows(f);
+        }, Dialogs.Press("OK"));
+        Assert.Equal(new[] { "MessageBoxForm||" }, seen);
+        Assert.Equal("Window,Yellow,0", s);
     }
 
     [Fact]
