@@ -47,7 +47,7 @@ namespace Reports
           MapControl map,
           string fileName)
         {
-            map.ExportToImage(this.mapExportPath, DXImageFormat.Jpeg);
+            map.ExportToImage(fileName, DXImageFormat.Jpeg);
         }
         /// <summary>
         /// Builds the activation dialog for the current licence state, then shows it modally. Each
@@ -230,9 +230,6 @@ namespace Reports
           object sender,
           EventArgs e)
         {
-            // The count goes up here before the dialog opens, so it also rises when the user
-            // cancels or the load fails.
-            ++this.imageCount;
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Filter = "Image File(s) (*.jpg;*.jpeg;*.jpe;*.jfif;*.png)|*.jpg;*.jpeg;*.jpe;*.jfif;*.png";
             openFileDialog.FilterIndex = 1;
@@ -251,6 +248,7 @@ namespace Reports
                     this.backImagePath = this.logFile.FullName;
                     this.resultTable.Rows[0]["Custom3_Photo"] = this.backImagePath;
                     this.backTab.Show();
+                    ++this.imageCount;
                 }
                 catch (Exception ex)
                 {

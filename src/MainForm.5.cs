@@ -33,9 +33,14 @@ namespace Reports
             // -0.12".
             if (coordinateInputBox.Text != "")
             {
-                // An empty separator array makes Split break on any whitespace character.
+                // An empty separator array makes Split break on any whitespace character; a run of
+                // spaces counts as one, and a single number converts nothing.
                 System.Char[] separator12 = "".ToCharArray();
-                string[] temparray = coordinateInputBox.Text.Split(separator12);
+                string[] temparray = coordinateInputBox.Text.Split(separator12, StringSplitOptions.RemoveEmptyEntries);
+                if (temparray.Length < 2)
+                {
+                    return;
+                }
                 latitudeBox.Text = temparray[0];
                 longitudeBox.Text = temparray[1];
 
@@ -120,21 +125,22 @@ namespace Reports
             {
                 try
                 {
-                    // The previous data set is discarded before reading; if the read fails, the
-                    // new, possibly partial, set stays in place.
-                    dataSet = new DataSet();
+                    // The file is read into a new set, which replaces the previous one only once the
+                    // read succeeds.
+                    DataSet readSet = new DataSet();
                     // DTDs are prohibited and no resolver is set, so the file cannot pull in
                     // external entities.
                     XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
                     using (XmlReader reader = XmlReader.Create(dialog.FileName, settings))
                     {
                         // ReadSchema relies on the inline schema that export writes.
-                        var xr = dataSet.ReadXml(reader, XmlReadMode.ReadSchema);
+                        var xr = readSet.ReadXml(reader, XmlReadMode.ReadSchema);
                     }
+                    dataSet = readSet;
                 }
                 catch (Exception ex)
                 {
-                    DialogResult inputResult = MessageBox.Show("This file is already in the correct format. No Decryption Required. Exception Message: " + ex.Message);
+                    DialogResult inputResult = MessageBox.Show("This file could not be read as a non-encrypted docs file. Exception Message: " + ex.Message);
                 }
             }
         }

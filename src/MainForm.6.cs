@@ -56,7 +56,7 @@ namespace Reports
                         // error dialog.
                         resultTable = dataSet.Tables[StringTable.ReadString(468)];
                         mainTable = dataSet.Tables[StringTable.ReadString(493)];
-                        codeEdit.Text = codeEdit.Text;
+                        codeEdit.Text = Path.GetFileName(fileName);
 
                         // An empty or absent result table cannot fill the form, so it gets a
                         // separate missing-data message instead of the exception dialog.
@@ -156,13 +156,12 @@ namespace Reports
                                     categoryCombo.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(2057)]);
                                     alertTypeCombo.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(2008)]);
                                     historyVehicleCombo.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(2084)]);
-                                    // These three fields come from the result table, not the main
-                                    // table, yet they are filled only when the main table has
-                                    // rows.
-                                    historyTypeCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(955)]);
-                                    reportCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1005)]);
-                                    galleryTagEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(974)]);
                                 }
+                                // These three fields come from the result table, so they are
+                                // filled whether or not the main table has rows.
+                                historyTypeCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(955)]);
+                                reportCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1005)]);
+                                galleryTagEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(974)]);
 
                                 string photo1 = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1398)]);
                                 // An empty path means no photo. A path that cannot be loaded is

@@ -166,9 +166,12 @@ namespace Reports
 			if (exportWidthEdit.Text != "")
 			{
 				char[] separator = StringTable.ReadString(6272).ToCharArray();
-				// The text must contain the separator. With no separator, array[1] throws, and
-				// nothing here catches it.
-				string[] array = exportWidthEdit.Text.Split(separator);
+				// Separators in a row count as one; text with no separator converts nothing.
+				string[] array = exportWidthEdit.Text.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+				if (array.Length < 2)
+				{
+					return;
+				}
 				exportPathEdit.Text = array[0];
 				exportHeightEdit.Text = array[1];
 				LatitudeLongitude latLon = new LatitudeLongitude(Convert.ToDouble(exportPathEdit.Text), Convert.ToDouble(exportHeightEdit.Text));
@@ -215,7 +218,7 @@ namespace Reports
 				{
 					logBox.Clear();
 					string fileName = openFileDialog.FileName;
-					StreamReader streamReader = new StreamReader(fileName);
+					using StreamReader streamReader = new StreamReader(fileName);
 					FileInfo fileInfo = new FileInfo(fileName);
 					Text = StringTable.ReadString(6217) + fileInfo.Name;
 					// The creation time is formatted and then parsed back, so the date keeps only

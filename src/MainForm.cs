@@ -57,7 +57,6 @@ namespace Reports
         string customerEmail;
         string machineCode;
         int DaysLeft;
-        string mapExportPath;
         FileInfo logFile;
         FileInfo exportFile;
         string contactEmail;

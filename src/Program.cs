@@ -30,7 +30,7 @@ namespace Reports
                 sr = new StreamReader(FilePath);
                 FileInfo fi = new FileInfo(FilePath);
                 this.Text = "NorreRio - " + fi.Name;
-                fromDateEdit.DateTime = Convert.ToDateTime(fi.CreationTime.ToString("dd/MM/yyyy"));
+                fromDateEdit.DateTime = fi.CreationTime.Date;
 
                 nameEdit.Text = fi.DirectoryName;
                 codeEdit.Text = fi.Name;
@@ -62,6 +62,8 @@ namespace Reports
             dataSet.EnforceConstraints = false;
             int i = 0;
             byte[] bdata = new byte[16];
+            // The reader is released however the loop ends, a failed line included.
+            using (sr)
             while ((inputLine = sr.ReadLine()) != null)
             {
                 routeName = inputLine;
@@ -122,7 +124,8 @@ namespace Reports
                     searchText = Words[1];
                 }
 
-                if (inputLine.StartsWith(CKey.SA_StatApp.ToString()))
+                // SA_StatAppID lines begin with this key too; they have their own branch below.
+                if (inputLine.StartsWith(CKey.SA_StatApp.ToString()) && !inputLine.StartsWith(CKey.SA_StatAppID.ToString()))
                 {
                     // Split is limited to two parts at the first ':' so the app value can itself
                     // contain colons. A line without a colon gives an empty value.
@@ -431,7 +434,11 @@ namespace Reports
 
             refreshButton.Enabled = true;
             exitButton.Enabled = true;
-            fromDateEdit.Text = DateTime.Now.Date.ToString("dd/MM/yyyy");
+            // A file on disk keeps its creation date, set above; the demo sample shows today's.
+            if (isDemo)
+            {
+                fromDateEdit.Text = DateTime.Now.Date.ToString("dd/MM/yyyy");
+            }
             // The map is set from the last values written to the latitude and longitude boxes.
             // Those boxes are filled from the FsWrite and auxHdSd fields of the export.
             CalcMapCoord(latitudeBox.Text, longitudeBox.Text);

@@ -82,17 +82,18 @@ namespace Reports
         #region private methods
         private void saveButton_Click(object sender, System.EventArgs e)
         {
-            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+            using SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Rich Text Format (*.rtf)|*.rtf|Text file (*.txt)|*.txt";
-            // FilterIndex is one-based, so 1 preselects the first pair, the .rtf filter.
-            saveFileDialog1.FilterIndex = 1;
+            // FilterIndex is one-based, so 2 preselects the second pair, the .txt filter that
+            // matches the plain text written below.
+            saveFileDialog1.FilterIndex = 2;
             saveFileDialog1.Title = "Save log file";
             // Puts the process's current directory back after the dialog, wherever the user
             // browsed.
             saveFileDialog1.RestoreDirectory = true;
             // Time is formatted with hyphens because colons are not allowed in Windows file names;
             // the default path is in the application's base directory.
-            saveFileDialog1.FileName = AppDomain.CurrentDomain.BaseDirectory + this.fileNamePrefix + ".txt" + DateTime.Now.ToString("yyyyMMdd_HH-mm-ss");
+            saveFileDialog1.FileName = AppDomain.CurrentDomain.BaseDirectory + this.fileNamePrefix + DateTime.Now.ToString("yyyyMMdd_HH-mm-ss") + ".txt";
             // Cancelling writes nothing.
             if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {

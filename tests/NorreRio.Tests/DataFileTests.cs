@@ -44,24 +44,25 @@ namespace NorreRio.Tests
             return path;
         }
 
-        [Fact]
-        public void OlderLayoutConvertsWgs84PointToWholeMetres()
+        // Two spaces between the numbers read as one; a single number converts nothing.
+        [Theory, InlineData("51.5007 -0.1246", "530270", "179641"), InlineData("51.5007  -0.1246", "530270", "179641"), InlineData("51.5007", "", "")]
+        public void OlderLayoutConvertsWgs84PointToWholeMetres(string point, string easting, string northing)
         {
             string e = null, n = null;
             var seen = Started(form =>
             {
                 Field<Control>(form, "mainTabs").Enabled = true; // locked by the refusing licence
                 Field<TabControl>(form, "mainTabs").SelectedTab = Field<TabPage>(form, "headerPage");
-                Field<Control>(form, "coordinateInputBox").Text = "51.5007 -0.1246";
+                Field<Control>(form, "coordinateInputBox").Text = point;
                 Field<Button>(form, "saveNoteButton").PerformClick();
                 e = Field<Control>(form, "eastingBox").Text; n = Field<Control>(form, "northingBox").Text;
             });
             Assert.Empty(seen);
-            Assert.Equal(("530270", "179641"), (e, n));
+            Assert.Equal((easting, northing), (e, n));
         }
 
-        [Fact]
-        public void CurrentLayoutConvertsWgs84PointToDecimetres()
+        [Theory, InlineData("51.5007 -0.1246", "530269.9", "179640.7"), InlineData("51.5007  -0.1246", "530269.9", "179640.7"), InlineData("51.5007", "", "")]
+        public void CurrentLayoutConvertsWgs84PointToDecimetres(string point, string easting, string northing)
         {
             string e = null, n = null;
             var seen = Started(form =>
@@ -69,12 +70,12 @@ namespace NorreRio.Tests
                 Field<Control>(form, "mainTabs").Enabled = Field<Control>(form, "detailTabs").Enabled = true;
                 Field<TabControl>(form, "mainTabs").SelectedTab = Field<TabPage>(form, "documentPage");
                 Field<TabControl>(form, "detailTabs").SelectedTab = Field<TabPage>(form, "exportPage");
-                Field<Control>(form, "exportWidthEdit").Text = "51.5007 -0.1246";
+                Field<Control>(form, "exportWidthEdit").Text = point;
                 Field<Button>(form, "exportRunButton").PerformClick();
                 e = Field<Control>(form, "exportNameEdit").Text; n = Field<Control>(form, "exportDpiEdit").Text;
             });
             Assert.Empty(seen);
-            Assert.Equal(("530269.9", "179640.7"), (e, n));
+            Assert.Equal((easting, northing), (e, n));
         }
 
         [Fact]
@@ -86,10 +87,13 @@ namespace NorreRio.Tests
             Assert.Equal(313177.270, en.Northing, 3);
         }
 
+        // The file's date (day past 12) is read before the hidden key stops the load.
         [Fact]
         public void OpenListsChosenFileBeforeTheUndecryptableLoadFails()
         {
-            string path = Temp(".txt", "a line of text"), listed = null, folder = null;
+            string path = Temp(".txt", "a line of text"), listed = null, folder = null, error = null;
+            File.SetLastWriteTime(path, new DateTime(2026, 1, 20, 9, 30, 0));
+            DateTime date = default;
             var seen = Started(form =>
             {
                 var open = Field<BarItem>(form, "openButton");
@@ -97,11 +101,26 @@ namespace NorreRio.Tests
                 open.PerformClick();
                 listed = string.Join(",", Field<ListView>(form, "fileList").Items.Cast<ListViewItem>().Select(i => i.Text));
                 folder = Field<Control>(form, "folderEdit").Text;
-            }, Dialogs.Choose(path), ErrorDialog());
+                date = Field<DevExpress.XtraEditors.DateEdit>(form, "fromDateEdit").DateTime;
+            }, Dialogs.Choose(path), ErrorDialog(c => error = c.contentMemo.Text));
             File.Delete(path);
             Assert.Equal(new[] { "DialogForm|Open", "Form|" }, seen);
             Assert.Equal(Path.GetFileName(path), listed);
             Assert.Equal(Path.GetDirectoryName(path), folder);
+            Assert.Equal(new DateTime(2026, 1, 20), date);
+            Assert.Contains("DecryptWithDefaultIV", error);
+        }
+
+        // The hidden key stops the read at its first line; the file is released after.
+        [Fact]
+        public void OpenTextFileReleasesTheFile()
+        {
+            string path = Temp(".txt", "a line of text");
+            var seen = Started(form => Field<BarItem>(form, "viewTextItem").PerformClick(), Dialogs.Choose(path), ErrorDialog());
+            Exception locked = Record.Exception(() => new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose());
+            File.Delete(path);
+            Assert.Equal(new[] { "DialogForm|Open", "Form|" }, seen);
+            Assert.Null(locked);
         }
 
         [Fact]
@@ -113,26 +132,37 @@ namespace NorreRio.Tests
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".docs");
             written.WriteXml(path, XmlWriteMode.WriteSchema);
             DataSet read = null;
-            var seen = Started(form => { Field<BarItem>(form, "importXmlItem").PerformClick(); read = Field<DataSet>(form, "dataSet"); },
-                Dialogs.Choose(path));
-            File.Delete(path);
-            Assert.Equal(new[] { "DialogForm|Open NON-DECRYPTED docs file here - File Decryption Tool" }, seen);
+            string junk = Temp(".docs", "not xml");
+            bool kept = false;
+            var seen = Started(form =>
+            {
+                Field<BarItem>(form, "importXmlItem").PerformClick();
+                read = Field<DataSet>(form, "dataSet");
+                Field<BarItem>(form, "importXmlItem").PerformClick(); // a file that does not read keeps the set
+                kept = read == Field<DataSet>(form, "dataSet");
+            }, Dialogs.Choose(path), Dialogs.Choose(junk), Dialogs.Press("OK"));
+            File.Delete(path); File.Delete(junk);
+            string title = "DialogForm|Open NON-DECRYPTED docs file here - File Decryption Tool";
+            Assert.Equal(new[] { title, title }, seen.Take(2));
+            Assert.StartsWith("MessageBoxForm||This file could not be read as a non-encrypted docs file.", seen[2]);
             Assert.Equal(written.Tables.Cast<DataTable>().Select(t => t.TableName + ":" + t.Rows.Count),
                 read.Tables.Cast<DataTable>().Select(t => t.TableName + ":" + t.Rows.Count));
+            Assert.True(kept);
         }
 
         [Fact]
         public void UndecryptableDocsErrorDialogSavesTheExceptionText()
         {
             string docs = Temp(".docs", "junk, not encrypted"), saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
-            string memo = null;
+            string memo = null, suggested = null;
             var seen = Started(form => Field<BarItem>(form, "openDocsItem").PerformClick(), Dialogs.Choose(docs),
-                ErrorDialog(c => { memo = c.contentMemo.Text; Field<Button>(c, "saveButton").PerformClick(); }), Dialogs.Choose(saved));
+                ErrorDialog(c => { memo = c.contentMemo.Text; Field<Button>(c, "saveButton").PerformClick(); }), Dialogs.Choose(saved, s => suggested = s));
             string text = File.Exists(saved) ? File.ReadAllText(saved) : null;
             File.Delete(docs); File.Delete(saved);
             Assert.Equal(new[] { "DialogForm|Open", "Form|", "DialogForm|Save log file" }, seen);
             Assert.Contains("Exception", memo);
             Assert.Equal(memo + Environment.NewLine, text);
+            Assert.Matches(@"\.docs\d{8}_\d\d-\d\d-\d\d\.txt$", suggested);
         }
     }
 }

@@ -60,11 +60,12 @@ namespace NorreRio.Tests
             return button != null;
         };
 
-        // Types a path in a file dialog's file-name box and presses Save or Open.
-        public static Func<Form, bool> Choose(string path) => f =>
+        // Types a path in a file dialog's file-name box and presses Save or Open; `suggested` gets the name it offered.
+        public static Func<Form, bool> Choose(string path, Action<string> suggested = null) => f =>
         {
             var box = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
             if (box == null) return false;
+            suggested?.Invoke(box.Text);
             box.Text = path;
             return Press("Save")(f) || Press("Open")(f);
         };
