@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress report engine (XtraReports.UI controls and bands): XRControl and its
 // kinds (label, table, row, cell, picture, page info, rich text), the bands and their collections,
-// holding their properties as plain data and raising BeforePrint when printed.
+// holding their properties as plain data and raising BeforePrint when printed; labels and page
+// info print their text through TextFormatString.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
