@@ -150,10 +150,19 @@ namespace DevExpress.XtraReports.UI
         /// </summary>
         internal virtual void PrintTo(Page page, int pageNumber, int pageCount)
         {
-            if (!string.IsNullOrEmpty(Text))
+            string text = PrintedText(pageNumber, pageCount);
+            if (!string.IsNullOrEmpty(text))
             {
-                page.Texts.Add(Text);
+                page.Texts.Add(text);
             }
+        }
+
+        /// <summary>
+        /// The text this control puts on the page.
+        /// </summary>
+        internal virtual string PrintedText(int pageNumber, int pageCount)
+        {
+            return Text;
         }
     }
 
@@ -162,13 +171,9 @@ namespace DevExpress.XtraReports.UI
     /// </summary>
     public class XRLabel : XRControl
     {
-        internal override void PrintTo(Page page, int pageNumber, int pageCount)
+        internal override string PrintedText(int pageNumber, int pageCount)
         {
-            string text = string.IsNullOrEmpty(TextFormatString) ? Text : FormatText(Text);
-            if (!string.IsNullOrEmpty(text))
-            {
-                page.Texts.Add(text);
-            }
+            return string.IsNullOrEmpty(TextFormatString) ? Text : FormatText(Text);
         }
 
         /// <summary>
@@ -190,17 +195,9 @@ namespace DevExpress.XtraReports.UI
 
     public class XRPageInfo : XRLabel
     {
-        internal override void PrintTo(Page page, int pageNumber, int pageCount)
+        internal override string PrintedText(int pageNumber, int pageCount)
         {
-            string text = pageNumber.ToString();
-            if (TextFormatString != null)
-            {
-                text = FormatText(pageNumber, pageCount);
-            }
-            if (!string.IsNullOrEmpty(text))
-            {
-                page.Texts.Add(text);
-            }
+            return TextFormatString == null ? pageNumber.ToString() : FormatText(pageNumber, pageCount);
         }
     }
 

@@ -27,16 +27,6 @@ namespace NorreRio.Tests
                 new[] { activation, Dialogs.Press("OK"), Dialogs.Press("No") }.Concat(answers).ToArray()).Skip(3).ToArray();
         }
 
-        // The error dialog (XtraDialog hosting TextExportControl): optionally act in it, then press its OK.
-        static Func<Form, bool> ErrorDialog(Action<TextExportControl> act = null) => f =>
-        {
-            var text = f.Controls.OfType<TextExportControl>().FirstOrDefault();
-            var ok = f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == "OK");
-            if (text == null || ok == null) return false;
-            f.BeginInvoke((Action)(() => { act?.Invoke(text); ok.PerformClick(); }));
-            return true;
-        };
-
         static string Temp(string ext, string content)
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ext);
@@ -102,7 +92,7 @@ namespace NorreRio.Tests
                 listed = string.Join(",", Field<ListView>(form, "fileList").Items.Cast<ListViewItem>().Select(i => i.Text));
                 folder = Field<Control>(form, "folderEdit").Text;
                 date = Field<DevExpress.XtraEditors.DateEdit>(form, "fromDateEdit").DateTime;
-            }, Dialogs.Choose(path), ErrorDialog(c => error = c.contentMemo.Text));
+            }, Dialogs.Choose(path), Dialogs.Error(c => error = c.contentMemo.Text));
             File.Delete(path);
             Assert.Equal(new[] { "DialogForm|Open", "Form|" }, seen);
             Assert.Equal(Path.GetFileName(path), listed);
@@ -116,7 +106,7 @@ namespace NorreRio.Tests
         public void OpenTextFileReleasesTheFile()
         {
             string path = Temp(".txt", "a line of text");
-            var seen = Started(form => Field<BarItem>(form, "viewTextItem").PerformClick(), Dialogs.Choose(path), ErrorDialog());
+            var seen = Started(form => Field<BarItem>(form, "viewTextItem").PerformClick(), Dialogs.Choose(path), Dialogs.Error());
             Exception locked = Record.Exception(() => new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose());
             File.Delete(path);
             Assert.Equal(new[] { "DialogForm|Open", "Form|" }, seen);
@@ -156,7 +146,7 @@ namespace NorreRio.Tests
             string docs = Temp(".docs", "junk, not encrypted"), saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
             string memo = null, suggested = null;
             var seen = Started(form => Field<BarItem>(form, "openDocsItem").PerformClick(), Dialogs.Choose(docs),
-                ErrorDialog(c => { memo = c.contentMemo.Text; Field<Button>(c, "saveButton").PerformClick(); }), Dialogs.Choose(saved, s => suggested = s));
+                Dialogs.Error(c => { memo = c.contentMemo.Text; Field<Button>(c, "saveButton").PerformClick(); }), Dialogs.Choose(saved, s => suggested = s));
             string text = File.Exists(saved) ? File.ReadAllText(saved) : null;
             File.Delete(docs); File.Delete(saved);
             Assert.Equal(new[] { "DialogForm|Open", "Form|", "DialogForm|Save log file" }, seen);

@@ -60,6 +60,16 @@ namespace NorreRio.Tests
             return button != null;
         };
 
+        // The error dialog (XtraDialog hosting TextExportControl): optionally act in it, then press its OK.
+        public static Func<Form, bool> Error(Action<Reports.TextExportControl> act = null) => f =>
+        {
+            var text = f.Controls.OfType<Reports.TextExportControl>().FirstOrDefault();
+            var ok = f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == "OK");
+            if (text == null || ok == null) return false;
+            f.BeginInvoke((Action)(() => { act?.Invoke(text); ok.PerformClick(); }));
+            return true;
+        };
+
         // Types a path in a file dialog's file-name box and presses Save or Open; `suggested` gets the name it offered.
         public static Func<Form, bool> Choose(string path, Action<string> suggested = null) => f =>
         {

@@ -50,13 +50,7 @@ namespace NorreRio.Tests
         public void PrintWithNoRowsShowsTheLicenceKeyDialog()
         {
             string label = null;
-            var seen = Dialogs.Run(() => Click(new MainForm(), "zoomInButton"), f =>
-            {
-                label = f.Controls.OfType<TextExportControl>().SingleOrDefault()?.infoLabel.Text;
-                var ok = f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == "OK");
-                ok?.PerformClick();
-                return ok != null;
-            });
+            var seen = Dialogs.Run(() => Click(new MainForm(), "zoomInButton"), Dialogs.Error(c => label = c.infoLabel.Text));
             Assert.Equal(new[] { "Form|License key" }, seen);
             Assert.Equal("L", label);
         }
@@ -75,12 +69,7 @@ namespace NorreRio.Tests
                 Click(form, "zoomInButton");
                 for (var end = DateTime.Now.AddSeconds(1); DateTime.Now < end;) Application.DoEvents();
                 waiting = Application.OpenForms.OfType<WaitDialog>().Any();
-            }, f =>
-            {
-                var ok = f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == "OK");
-                ok?.PerformClick();
-                return ok != null;
-            });
+            }, Dialogs.Error());
             Assert.Equal(new[] { "Form|" }, seen);
             Assert.False(waiting);
         }
