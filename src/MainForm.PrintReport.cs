@@ -9,6 +9,7 @@ namespace Reports {
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraMap;
 	using DevExpress.XtraPrinting;
+	using DevExpress.XtraReports;
 	using DevExpress.XtraReports.UI;
 	using GeoUK.Ellipsoids;
 	using GeoUK.Grids;
@@ -789,6 +790,114 @@ splashManager.CloseWaitForm();
 					System.Windows.Forms.MessageBoxButtons.OKCancel);
 			}
 			}
+		}
+
+		public enum MapFilter
+		{
+
+			Preview,
+			RibbonPreview,
+			Dialog
+		}
+
+		[DebuggerStepThrough]
+		[DebuggerNonUserCode]
+		private void AppendBillingPages(IDocumentModifier document)
+		{
+			// Appends every page of billingDoc to the target document. Calling this more than once
+			// adds the same pages again.
+			document.AddPages(this.billingDoc.Pages);
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void MergeBillingPages(IDocumentModifier document)
+		{
+			document.AddPages(this.billingDoc.Pages);
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void AddShippingPages(IDocumentModifier document)
+		{
+			document.AddPages(this.positionInfo.Pages);
+		}
+
+		[DebuggerStepThrough]
+		[DebuggerNonUserCode]
+		private void AddCustomerPages(IDocumentModifier document)
+		{
+			document.AddPages(this.customerDoc.Pages);
+		}
+
+		[DebuggerStepThrough]
+		[DebuggerNonUserCode]
+		private void AddProductPages(IDocumentModifier document)
+		{
+			document.AddPages(this.importOptions.Pages);
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void AppendCustomerPages(IDocumentModifier document)
+		{
+			document.AddPages(this.customerDoc.Pages);
+		}
+
+		[DebuggerStepThrough]
+		[DebuggerNonUserCode]
+		private void AddOrderPages(IDocumentModifier document)
+		{
+			document.AddPages(this.orderDoc.Pages);
+		}
+
+		[DebuggerStepThrough]
+		[DebuggerNonUserCode]
+		private void MergeOrderPages(IDocumentModifier document)
+		{
+			document.AddPages(this.orderDoc.Pages);
+		}
+
+		[DebuggerNonUserCode]
+		[DebuggerStepThrough]
+		private void ApplyOrderPages(IDocumentModifier document)
+		{
+			document.AddPages(this.orderDoc.Pages);
+		}
+
+		[DebuggerStepThrough]
+		[DebuggerNonUserCode]
+		private void AddInvoicePages(IDocumentModifier document)
+		{
+			document.AddPages(this.invoiceDoc.Pages);
+		}
+
+		[DebuggerStepThrough]
+		[DebuggerNonUserCode]
+		private void AddSummaryPages(IDocumentModifier document)
+		{
+			document.AddPages(this.routeOptions.Pages);
+		}
+
+		[DebuggerStepThrough]
+		[DebuggerNonUserCode]
+		private void ApplyCustomerPages(IDocumentModifier document)
+		{
+			document.AddPages(this.customerDoc.Pages);
+		}
+
+		[DebuggerStepThrough]
+		[DebuggerNonUserCode]
+		private void ApplyInvoicePages(IDocumentModifier document)
+		{
+			document.AddPages(this.invoiceDoc.Pages);
+		}
+
+		[DebuggerStepThrough]
+		[DebuggerNonUserCode]
+		private void ReplaceCustomerPages(IDocumentModifier document)
+		{
+			document.AddPages(this.customerDoc.Pages);
 		}
 	}
 }
