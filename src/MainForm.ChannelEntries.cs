@@ -111,13 +111,13 @@ namespace Reports
             var active = 1;
             // Entries are numbered from 1. With 3 rows, the new entry becomes number 4, and the
             // same number is added to the selector list.
-            zoomLevel = rowCount + 1;
-            var itemIndex = alertStatusCombo.Properties.Items.Add(zoomLevel);
+            entryNumber = rowCount + 1;
+            var itemIndex = alertStatusCombo.Properties.Items.Add(entryNumber);
 
             var row = this.mainTable.NewRow();
-            row[StringTable.ReadString(1916)] = zoomLevel;
+            row[StringTable.ReadString(1916)] = entryNumber;
             row[StringTable.ReadString(1929)] = active;
-            row[StringTable.ReadString(1958)] = zoomLevel;
+            row[StringTable.ReadString(1958)] = entryNumber;
             // The length is end minus start, for example 150 - 120 = 30.
             row[StringTable.ReadString(1989)] = Convert.ToInt16(alertNameEdit.Text) - Convert.ToInt16(alertThresholdEdit.Text);
             row[StringTable.ReadString(1969)] = Convert.ToInt16(alertThresholdEdit.Text);
@@ -315,10 +315,10 @@ namespace Reports
             // point type makes the cast throw InvalidCastException.
             var point = (DevExpress.XtraMap.GeoPoint) mapControl.ScreenPointToCoordPoint(e.MouseArgs.Location);
             {
-                // sortColumn selects which text box receives the picked coordinate. Value 0 fills
+                // layoutMode selects which text box receives the picked coordinate. Value 0 fills
                 // the coordinate box and enables saving; any other value fills the export field
                 // and enables the export action.
-                if (sortColumn == 0)
+                if (layoutMode == 0)
                 {
                     // Latitude and longitude are rounded to 8 decimal places before formatting.
                     // For example, 12.3456789012 becomes 12.3456789.

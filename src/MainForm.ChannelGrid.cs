@@ -65,20 +65,20 @@ namespace Reports {
         private void HandleSelectionChanged(object sender, System.EventArgs e) {
             ///Envantere kayýtlý verileri combobox'tan seçtirir. Arka planda da ilgili verilerin ekrana gelmesini saðlar.
 
-            int BldRow = historyStatusCombo.SelectedIndex;
+            int selectedIndex = historyStatusCombo.SelectedIndex;
             // -1 means nothing is selected. Returning here avoids indexing the table with -1.
-            if (BldRow == -1) { return; }
+            if (selectedIndex == -1) { return; }
 
-            readingCodeEdit.Text = mainTable.Rows[BldRow][StringTable.ReadString(1958)].ToString();
-            historyNoteEdit.Text = mainTable.Rows[BldRow][StringTable.ReadString(1969)].ToString();
-            endReadingEdit.Text = mainTable.Rows[BldRow][StringTable.ReadString(1976)].ToString();
-            alertTextEdit.Text = mainTable.Rows[BldRow][StringTable.ReadString(1989)].ToString();
-            alertTypeCombo.Text = mainTable.Rows[BldRow][StringTable.ReadString(2008)].ToString();
-            alertSourceEdit.Text = mainTable.Rows[BldRow][StringTable.ReadString(2025)].ToString();
-            categoryCombo.Text = mainTable.Rows[BldRow][StringTable.ReadString(2057)].ToString();
-            historyVehicleCombo.Text = mainTable.Rows[BldRow][StringTable.ReadString(2084)].ToString();
-            alertSourceCombo.Text = mainTable.Rows[BldRow][StringTable.ReadString(2044)].ToString();
-            historyToEdit.Text = mainTable.Rows[BldRow][StringTable.ReadString(1381)].ToString();
+            readingCodeEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(1958)].ToString();
+            historyNoteEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(1969)].ToString();
+            endReadingEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(1976)].ToString();
+            alertTextEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(1989)].ToString();
+            alertTypeCombo.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(2008)].ToString();
+            alertSourceEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(2025)].ToString();
+            categoryCombo.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(2057)].ToString();
+            historyVehicleCombo.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(2084)].ToString();
+            alertSourceCombo.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(2044)].ToString();
+            historyToEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(1381)].ToString();
 
             editButton.Enabled = true;
             deleteButton.Enabled = true;
@@ -92,9 +92,9 @@ namespace Reports {
             reportRunButton.Enabled = true;
 
             alertGrid.ClearSelection();
-            alertGrid.Rows[BldRow].Selected = true;
+            alertGrid.Rows[selectedIndex].Selected = true;
             // Scrolls the grid so the chosen row is the first one shown.
-            alertGrid.FirstDisplayedScrollingRowIndex = BldRow;
+            alertGrid.FirstDisplayedScrollingRowIndex = selectedIndex;
             alertGrid.Focus();
         }
 
@@ -130,39 +130,39 @@ namespace Reports {
 
                 // When locked, only the selected row changes and later rows keep their own start
                 // values. A SelectedIndex of -1 makes the row lookup throw.
-                int BldRow = historyStatusCombo.SelectedIndex;
+                int selectedIndex = historyStatusCombo.SelectedIndex;
 
                 // Convert.ToInt16 throws on empty or non-numeric text, and on values outside
                 // -32768..32767. If that happens the row is left partly written.
-                mainTable.Rows[BldRow][StringTable.ReadString(1969)] = System.Convert.ToInt16(historyNoteEdit.Text);
-                mainTable.Rows[BldRow][StringTable.ReadString(1976)] = System.Convert.ToInt16(endReadingEdit.Text);
+                mainTable.Rows[selectedIndex][StringTable.ReadString(1969)] = System.Convert.ToInt16(historyNoteEdit.Text);
+                mainTable.Rows[selectedIndex][StringTable.ReadString(1976)] = System.Convert.ToInt16(endReadingEdit.Text);
                 // The difference is end minus start, both read back as Int16. Example: a start of
                 // 100 and an end of 130 store 30. A negative result is kept as it is, so readings
                 // can go up or down.
-                mainTable.Rows[BldRow][StringTable.ReadString(1989)] = System.Convert.ToInt16(mainTable.Rows[BldRow][StringTable.ReadString(1976)]) - System.Convert.ToInt16(mainTable.Rows[BldRow][StringTable.ReadString(1969)]);
+                mainTable.Rows[selectedIndex][StringTable.ReadString(1989)] = System.Convert.ToInt16(mainTable.Rows[selectedIndex][StringTable.ReadString(1976)]) - System.Convert.ToInt16(mainTable.Rows[selectedIndex][StringTable.ReadString(1969)]);
 
-                mainTable.Rows[BldRow][StringTable.ReadString(2008)] = alertTypeCombo.Text;
-                mainTable.Rows[BldRow][StringTable.ReadString(2025)] = alertSourceEdit.Text;
-                mainTable.Rows[BldRow][StringTable.ReadString(2057)] = System.Convert.ToInt16(categoryCombo.Text);
-                mainTable.Rows[BldRow][StringTable.ReadString(2084)] = historyVehicleCombo.Text;
-                mainTable.Rows[BldRow][StringTable.ReadString(2044)] = alertSourceCombo.Text;
-                mainTable.Rows[BldRow][StringTable.ReadString(1381)] = historyToEdit.Text;
+                mainTable.Rows[selectedIndex][StringTable.ReadString(2008)] = alertTypeCombo.Text;
+                mainTable.Rows[selectedIndex][StringTable.ReadString(2025)] = alertSourceEdit.Text;
+                mainTable.Rows[selectedIndex][StringTable.ReadString(2057)] = System.Convert.ToInt16(categoryCombo.Text);
+                mainTable.Rows[selectedIndex][StringTable.ReadString(2084)] = historyVehicleCombo.Text;
+                mainTable.Rows[selectedIndex][StringTable.ReadString(2044)] = alertSourceCombo.Text;
+                mainTable.Rows[selectedIndex][StringTable.ReadString(1381)] = historyToEdit.Text;
 
                 alertGrid.Refresh();
                 // The selection is set again after the refresh so the same row stays active and
                 // the editors stay in step with it.
-                historyStatusCombo.SelectedIndex = BldRow;
+                historyStatusCombo.SelectedIndex = selectedIndex;
                 historyStatusCombo.Focus();
                 DialogResult dd = DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11404), StringTable.ReadString(2208), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             } else {
 
-                int BldRow = historyStatusCombo.SelectedIndex;
+                int selectedIndex = historyStatusCombo.SelectedIndex;
                 int rowCount = mainTable.Rows.Count;
                 // Walks from the edited row to the last row so every later row is re-chained; rows
                 // above the edited row are left as they are.
-                for (int row = BldRow; row < rowCount; row++) {
-                    if (row == BldRow) {
+                for (int row = selectedIndex; row < rowCount; row++) {
+                    if (row == selectedIndex) {
                         mainTable.Rows[row][StringTable.ReadString(1969)] = System.Convert.ToInt16(historyNoteEdit.Text);
                         mainTable.Rows[row][StringTable.ReadString(1976)] = System.Convert.ToInt16(endReadingEdit.Text);
                         mainTable.Rows[row][StringTable.ReadString(1989)] = System.Convert.ToInt16(mainTable.Rows[row][StringTable.ReadString(1976)]) - System.Convert.ToInt16(mainTable.Rows[row][StringTable.ReadString(1969)]);
@@ -177,19 +177,19 @@ namespace Reports {
                         mainTable.Rows[row][StringTable.ReadString(1989)] = System.Convert.ToInt16(mainTable.Rows[row][StringTable.ReadString(1976)]) - System.Convert.ToInt16(mainTable.Rows[row - 1][StringTable.ReadString(1976)]);
                     }
 
-                    // These writes target BldRow, not row, so they repeat on every pass of the
+                    // These writes target selectedIndex, not row, so they repeat on every pass of the
                     // loop. Later rows keep their own values for these columns.
-                    mainTable.Rows[BldRow][StringTable.ReadString(2008)] = alertTypeCombo.Text;
-                    mainTable.Rows[BldRow][StringTable.ReadString(2025)] = alertSourceEdit.Text;
-                    mainTable.Rows[BldRow][StringTable.ReadString(2057)] = System.Convert.ToInt16(categoryCombo.Text);
-                    mainTable.Rows[BldRow][StringTable.ReadString(2084)] = historyVehicleCombo.Text;
-                    mainTable.Rows[BldRow][StringTable.ReadString(2044)] = alertSourceCombo.Text;
-                    mainTable.Rows[BldRow][StringTable.ReadString(1381)] = historyToEdit.Text;
+                    mainTable.Rows[selectedIndex][StringTable.ReadString(2008)] = alertTypeCombo.Text;
+                    mainTable.Rows[selectedIndex][StringTable.ReadString(2025)] = alertSourceEdit.Text;
+                    mainTable.Rows[selectedIndex][StringTable.ReadString(2057)] = System.Convert.ToInt16(categoryCombo.Text);
+                    mainTable.Rows[selectedIndex][StringTable.ReadString(2084)] = historyVehicleCombo.Text;
+                    mainTable.Rows[selectedIndex][StringTable.ReadString(2044)] = alertSourceCombo.Text;
+                    mainTable.Rows[selectedIndex][StringTable.ReadString(1381)] = historyToEdit.Text;
                 }
 
 
                 alertGrid.Refresh();
-                historyStatusCombo.SelectedIndex = BldRow;
+                historyStatusCombo.SelectedIndex = selectedIndex;
                 historyStatusCombo.Focus();
                 DialogResult dd = DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11325), StringTable.ReadString(2208), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

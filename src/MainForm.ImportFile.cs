@@ -38,8 +38,8 @@ namespace Reports
                 toolTips.SetToolTip(codeEdit, fi.Name);
             }
 
-            startHour = 0;
-            endHour = 0;
+            linesRead = 0;
+            channelSection = 0;
             var separator = splitter.ToCharArray();
             var separator2 = splitter2.ToCharArray();
             string[] Words;
@@ -66,7 +66,7 @@ namespace Reports
             using (sr)
             while ((inputLine = sr.ReadLine()) != null)
             {
-                routeName = inputLine;
+                lastLine = inputLine;
                 if (i == 0)
                 {
                     // The first line carries the IV for every later line, so it is decrypted with
@@ -90,21 +90,21 @@ namespace Reports
                 }
 
 
-                // startHour counts the lines read, including the IV line, and is reset to zero
+                // linesRead counts the lines read, including the IV line, and is reset to zero
                 // above for each load.
-                startHour++;
+                linesRead++;
                 if (inputLine.StartsWith(CKey.SAData_Extr.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     addressEdit.Text = Words[1];
-                    // totalPages becomes the 1-based index of the header row being added. Every
-                    // later field key writes into resultTable.Rows[totalPages - 1], so a field key
+                    // headerRowNumber becomes the 1-based index of the header row being added. Every
+                    // later field key writes into resultTable.Rows[headerRowNumber - 1], so a field key
                     // that comes before any SAData_Extr line fails with an index error.
-                    totalPages = (resultTable.Rows.Count) + 1;
+                    headerRowNumber = (resultTable.Rows.Count) + 1;
                     currentRow = resultTable.NewRow();
                     currentRow["ExtractDateTime"] = Words[1];
                     resultTable.Rows.Add(currentRow);
-                    departureText = Words[1];
+                    extractDateTime = Words[1];
 
                 }
 
@@ -112,16 +112,16 @@ namespace Reports
                 {
                     Words = inputLine.Split(separator);
                     phoneEdit.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["SDPosition"] = Words[1];
-                    arrivalText = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["SDPosition"] = Words[1];
+                    sdPosition = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatSdIn.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     zipEdit.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["SDInstalled"] = Words[1];
-                    searchText = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["SDInstalled"] = Words[1];
+                    sdInstalled = Words[1];
                 }
 
                 // SA_StatAppID lines begin with this key too; they have their own branch below.
@@ -132,114 +132,114 @@ namespace Reports
                     Words = inputLine.Split(new[] { ':' }, 2); // Splits at first ':'
                     string valueAfterValidVersion = Words.Length > 1 ? Words[1].Trim() : string.Empty;
                     noteDateEdit.Text = valueAfterValidVersion;
-                    resultTable.Rows[totalPages - 1]["GendorApp"] = valueAfterValidVersion;
+                    resultTable.Rows[headerRowNumber - 1]["GendorApp"] = valueAfterValidVersion;
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatAppID.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     countryEdit.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["GendorAppID"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["GendorAppID"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatFW.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     cityEdit.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["FW"] = Words[1];
-                    vehicleText = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["FW"] = Words[1];
+                    firmware = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatVDre.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     driverEdit.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["ValidDr"] = Words[1];
-                    notesText = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["ValidDr"] = Words[1];
+                    validDr = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatSDre.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     eastingBox.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["SdRead"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["SdRead"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatSDwr.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     northingBox.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["SdWrite"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["SdWrite"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatFSWr.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     latitudeBox.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["FsWrite"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["FsWrite"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_Stataux11SD.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     longitudeBox.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["auxHdSd"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["auxHdSd"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_Stataux12SD.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     languageCombo.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["auxSdSda"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["auxSdSda"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_Stataux13SD.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     sortCombo.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["auxSdSdIde"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["auxSdSdIde"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_Stataux21SD.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     speedCombo.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["aux1SdIde"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["aux1SdIde"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_Stataux22SD.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     modeCombo.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["aux1SdSda"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["aux1SdSda"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_Stataux23SD.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     footerEdit.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["aux1SdHd"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["aux1SdHd"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatFileSys.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     marginEdit.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["FsResult"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["FsResult"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatSdSup.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     zoneEdit.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["SDSupported"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["SDSupported"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatSdRem.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     unitCombo.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["SDRemoveable"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["SDRemoveable"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_WFIPresent.ToString()))
@@ -250,12 +250,12 @@ namespace Reports
                     if (Words[1].Contains("Yes"))
                     {
                         autoSaveSwitch.IsOn = true;
-                        resultTable.Rows[totalPages - 1]["WFIPresent"] = "Yes";
+                        resultTable.Rows[headerRowNumber - 1]["WFIPresent"] = "Yes";
                     }
                     else
                     {
                         autoSaveSwitch.IsOn = false;
-                        resultTable.Rows[totalPages - 1]["WFIPresent"] = "No";
+                        resultTable.Rows[headerRowNumber - 1]["WFIPresent"] = "No";
                     }
                 }
 
@@ -263,7 +263,7 @@ namespace Reports
                 {
                     Words = inputLine.Split(separator);
                     widthEdit.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["WFiExists"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["WFiExists"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_WFEnabled.ToString()))
@@ -272,16 +272,16 @@ namespace Reports
                     if (Words[1].Contains("Yes"))
                     {
                         soundSwitch.IsOn = true;
-                        resultTable.Rows[totalPages - 1]["WFEnd"] = "Yes";
+                        resultTable.Rows[headerRowNumber - 1]["WFEnd"] = "Yes";
                     }
                     else
                     {
                         soundSwitch.IsOn = false;
                         // The first three characters of the value are dropped before it is stored
                         // as the status. A value shorter than three characters makes Remove throw.
-                        resultTable.Rows[totalPages - 1]["WFEnd"] = Words[1].Remove(0, 3);
+                        resultTable.Rows[headerRowNumber - 1]["WFEnd"] = Words[1].Remove(0, 3);
                         heightEdit.Text = Words[1].Remove(0, 3);
-                        resultTable.Rows[totalPages - 1]["WFiStatus"] = Words[1].Remove(0, 3);
+                        resultTable.Rows[headerRowNumber - 1]["WFiStatus"] = Words[1].Remove(0, 3);
                     }
                 }
 
@@ -289,14 +289,14 @@ namespace Reports
                 {
                     Words = inputLine.Split(separator);
                     filterCombo.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["WFiMac"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["WFiMac"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatWFiBSS.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     searchEdit.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["WFiBSS"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["WFiBSS"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatSyncSch.ToString()))
@@ -321,51 +321,51 @@ namespace Reports
                         layoutGroup.SelectedIndex = 3;
                     }
 
-                    resultTable.Rows[totalPages - 1]["SyncOp"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["SyncOp"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatSAip.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     sourceCombo.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["SAIp"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["SAIp"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatCDNIp.ToString()))
                 {
                     Words = inputLine.Split(separator);
                     regionEdit.Text = Words[1];
-                    resultTable.Rows[totalPages - 1]["auxC"] = Words[1];
+                    resultTable.Rows[headerRowNumber - 1]["auxC"] = Words[1];
                 }
 
-                // After the SA_ErrLog line sets endHour to 1, each following line is parsed as a
-                // channel row. The first line with fewer than 9 fields sets endHour to 2, which
+                // After the SA_ErrLog line sets channelSection to 1, each following line is parsed as a
+                // channel row. The first line with fewer than 9 fields sets channelSection to 2, which
                 // ends channel parsing for the rest of the file.
-                if (endHour == 1)
+                if (channelSection == 1)
                 {
                     Words2 = inputLine.Split(separator2);
 
                     if (Words2.Length < 9)
                     {
-                        endHour = 2;
+                        channelSection = 2;
                     }
                     else
                     {
                         // RecordID is 1-based and equals the channel row count after the add.
                         // ParentRecordID links the channel to the current header row through
-                        // totalPages.
-                        pageSize = mainTable.Rows.Count + 1;
-                        alertStatusCombo.Properties.Items.Add(pageSize);
+                        // headerRowNumber.
+                        channelRecordId = mainTable.Rows.Count + 1;
+                        alertStatusCombo.Properties.Items.Add(channelRecordId);
                         DataRow channelRow = mainTable.NewRow();
-                        channelRow["RecordID"] = pageSize;
-                        channelRow["ParentRecordID"] = totalPages;
+                        channelRow["RecordID"] = channelRecordId;
+                        channelRow["ParentRecordID"] = headerRowNumber;
                         channelRow["Tag"] = Words2[0];
                         channelRow["NoOfPanels"] = Convert.ToInt16(Words2[1]);
                         // PanelStart and PanelFinish give each channel its range of panels. For
-                        // example, with rowCount at 10 and 4 panels, the range is 10 to 14 and
-                        // rowCount then moves to 14. The panel count must parse as Int16.
-                        channelRow["PanelStart"] = rowCount;
-                        channelRow["PanelFinish"] = rowCount + Convert.ToInt16(Words2[1]);
+                        // example, with panelTotal at 10 and 4 panels, the range is 10 to 14 and
+                        // panelTotal then moves to 14. The panel count must parse as Int16.
+                        channelRow["PanelStart"] = panelTotal;
+                        channelRow["PanelFinish"] = panelTotal + Convert.ToInt16(Words2[1]);
                         channelRow["Type"] = Words2[2];
                         channelRow["attempt"] = Words2[3];
                         channelRow["detect"] = Words2[4];
@@ -375,7 +375,7 @@ namespace Reports
                         channelRow["auxC"] = Words2[8];
 
                         mainTable.Rows.Add(channelRow);
-                        rowCount = rowCount + Convert.ToInt16(Words2[1]);
+                        panelTotal = panelTotal + Convert.ToInt16(Words2[1]);
                     }
                 }
 
@@ -383,7 +383,7 @@ namespace Reports
                 // parsed as a channel row.
                 if (inputLine.StartsWith(CKey.SA_ErrLog.ToString()))
                 {
-                    endHour = 1;
+                    channelSection = 1;
                 }
 
 
@@ -412,7 +412,7 @@ namespace Reports
                         noteMemo.AppendText(Words[o] + NewLine);
                     }
 
-                    resultTable.Rows[totalPages - 1]["AppSettings"] = noteMemo.Text;
+                    resultTable.Rows[headerRowNumber - 1]["AppSettings"] = noteMemo.Text;
                 }
 
             }

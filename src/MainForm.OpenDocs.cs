@@ -306,11 +306,11 @@ namespace Reports
 
                                 int legacyRowCount = mainTable != null ? mainTable.Rows.Count : 0;
                                 alertStatusCombo.Properties.Items.Clear();
-                                zoomLevel = 0;
+                                entryNumber = 0;
                                 for (int rowIndex = 0; rowIndex < legacyRowCount; rowIndex++)
                                 {
-                                    zoomLevel++;
-                                    int itemIndex = alertStatusCombo.Properties.Items.Add(zoomLevel);
+                                    entryNumber++;
+                                    int itemIndex = alertStatusCombo.Properties.Items.Add(entryNumber);
                                 }
 
                                 if (alertStatusCombo.Properties.Items.Count > 0)
@@ -440,15 +440,15 @@ namespace Reports
             alertGrid.Refresh();
 
             // The selector gets one entry per main-table row, numbered from 1;
-            // for 3 rows the items are 1, 2, 3. zoomLevel ends holding the row
+            // for 3 rows the items are 1, 2, 3. entryNumber ends holding the row
             // count.
             int rowCount = mainTable != null ? mainTable.Rows.Count : 0;
             historyStatusCombo.Properties.Items.Clear();
-            zoomLevel = 0;
+            entryNumber = 0;
             for (int rowIndex = 0; rowIndex < rowCount; rowIndex++)
             {
-                zoomLevel++;
-                int itemIndex = historyStatusCombo.Properties.Items.Add(zoomLevel);
+                entryNumber++;
+                int itemIndex = historyStatusCombo.Properties.Items.Add(entryNumber);
             }
         }
 

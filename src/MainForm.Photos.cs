@@ -16,7 +16,7 @@ namespace Reports
     {
         /// <summary>
         /// Print handler. Printing goes ahead only when mainTable holds rows, and the report mode
-        /// comes from sortColumn.
+        /// comes from layoutMode.
         /// </summary>
         private void CheckRecordsLoaded(
           object sender,
@@ -25,9 +25,9 @@ namespace Reports
             // An empty table does not print. It opens the "License" error dialog instead.
             if (this.mainTable.Rows.Count != 0)
             {
-                // A sortColumn of 0 selects report mode 0. Any other value, negative ones
+                // A layoutMode of 0 selects report mode 0. Any other value, negative ones
                 // included, selects mode 1.
-                if (this.sortColumn == 0)
+                if (this.layoutMode == 0)
                 {
                     this.PrintReport(0);
                 }
@@ -171,12 +171,12 @@ namespace Reports
                         this.frontPhoto.Image.Dispose();
                         this.frontPhoto.Image = null;
                     }
-                    this.logFile = new System.IO.FileInfo(openFileDialog.FileName);
-                    this.frontPhoto.Image = Image.FromFile(this.logFile.FullName);
-                    this.contactEmail = this.logFile.FullName;
+                    this.imageFile = new System.IO.FileInfo(openFileDialog.FileName);
+                    this.frontPhoto.Image = Image.FromFile(this.imageFile.FullName);
+                    this.frontImagePath = this.imageFile.FullName;
                     // resultTable must already hold a row here. Otherwise the indexer throws, and
                     // the catch below rewraps the error.
-                    this.resultTable.Rows[0]["Custom1_Photo"] = this.contactEmail;
+                    this.resultTable.Rows[0]["Custom1_Photo"] = this.frontImagePath;
                     this.frontTab.Show();
                     // imageCount goes up only after the image and path are stored. A cancelled
                     // dialog or a failed load leaves it unchanged.
@@ -210,10 +210,10 @@ namespace Reports
                         this.galleryBox5.Image.Dispose();
                         this.galleryBox5.Image = null;
                     }
-                    this.logFile = new System.IO.FileInfo(openFileDialog.FileName);
-                    this.galleryBox5.Image = Image.FromFile(this.logFile.FullName);
-                    this.companyName = this.logFile.FullName;
-                    this.resultTable.Rows[0]["Custom2_Photo"] = this.companyName;
+                    this.imageFile = new System.IO.FileInfo(openFileDialog.FileName);
+                    this.galleryBox5.Image = Image.FromFile(this.imageFile.FullName);
+                    this.sideImagePath = this.imageFile.FullName;
+                    this.resultTable.Rows[0]["Custom2_Photo"] = this.sideImagePath;
                     this.galleryPage5.Show();
                     ++this.imageCount;
                 }
@@ -243,9 +243,9 @@ namespace Reports
                         this.backPhoto.Image.Dispose();
                         this.backPhoto.Image = null;
                     }
-                    this.logFile = new System.IO.FileInfo(openFileDialog.FileName);
-                    this.backPhoto.Image = Image.FromFile(this.logFile.FullName);
-                    this.backImagePath = this.logFile.FullName;
+                    this.imageFile = new System.IO.FileInfo(openFileDialog.FileName);
+                    this.backPhoto.Image = Image.FromFile(this.imageFile.FullName);
+                    this.backImagePath = this.imageFile.FullName;
                     this.resultTable.Rows[0]["Custom3_Photo"] = this.backImagePath;
                     this.backTab.Show();
                     ++this.imageCount;
@@ -394,7 +394,7 @@ namespace Reports
             this.alertStatusCombo.Properties.Items.Clear();
             this.historyStatusCombo.Properties.Items.Clear();
             this.logBox.Clear();
-            this.rowCount = 0;
+            this.panelTotal = 0;
             this.itemsLayer.Data = new MapItemStorage();
         }
     }

@@ -50,7 +50,7 @@ namespace Reports
 			{
 				try
 				{
-					sortColumn = 1;
+					layoutMode = 1;
 					string[] fileNames = openFileDialog.FileNames;
 					foreach (string path in fileNames)
 					{
@@ -228,8 +228,8 @@ namespace Reports
 					codeEdit.Text = fileInfo.Name;
 					toolTips.SetToolTip(nameEdit, fileInfo.DirectoryName);
 					toolTips.SetToolTip(codeEdit, fileInfo.Name);
-					startHour = 0;
-					endHour = 0;
+					linesRead = 0;
+					channelSection = 0;
 					string line;
 					char[] separator = StringTable.ReadString(6272).ToCharArray();
 					int lineNumber = 0;
@@ -237,7 +237,7 @@ namespace Reports
 					while ((line = streamReader.ReadLine()) != null)
 					{
 						// After the loop this holds the last raw line read, before decryption.
-						routeName = line;
+						lastLine = line;
 						if (lineNumber == 0)
 						{
 							// The first line is decrypted with the default IV and holds the
@@ -261,7 +261,7 @@ namespace Reports
 						}
 						// This counts every line, including the IV header, so a header plus 10
 						// records gives 11.
-						startHour++;
+						linesRead++;
 						logBox.ScrollToCaret();
 						logBox.AppendText(line);
 						logBox.AppendText(Environment.NewLine);
@@ -297,15 +297,15 @@ namespace Reports
 						imageBox1.Image.Dispose();
 						imageBox1.Image = null;
 					}
-					logFile = new FileInfo(openFileDialog.FileName);
-					imageBox1.Image = Image.FromFile(logFile.FullName);
-					startAddress = logFile.FullName;
+					imageFile = new FileInfo(openFileDialog.FileName);
+					imageBox1.Image = Image.FromFile(imageFile.FullName);
+					firstPicturePath = imageFile.FullName;
 					// The column keeps the picture's full path, not the image data.
-					resultTable.Rows[0][StringTable.ReadString(1398)] = startAddress;
+					resultTable.Rows[0][StringTable.ReadString(1398)] = firstPicturePath;
 					imagePage1.Show();
 					// This increments on every successful load, including when a picture replaces
 					// one already in this slot.
-					tripCount++;
+					pictureCount++;
 				}
 				catch (Exception ex)
 				{
@@ -344,14 +344,14 @@ namespace Reports
 						imageBox2.Image.Dispose();
 						imageBox2.Image = null;
 					}
-					logFile = new FileInfo(openFileDialog.FileName);
-					imageBox2.Image = Image.FromFile(logFile.FullName);
-					driverName = logFile.FullName;
+					imageFile = new FileInfo(openFileDialog.FileName);
+					imageBox2.Image = Image.FromFile(imageFile.FullName);
+					secondPicturePath = imageFile.FullName;
 					// This is the same pattern as the first picture, for slot two and its own
 					// result column.
-					resultTable.Rows[0][StringTable.ReadString(1811)] = driverName;
+					resultTable.Rows[0][StringTable.ReadString(1811)] = secondPicturePath;
 					imagePage2.Show();
-					tripCount++;
+					pictureCount++;
 				}
 				catch (Exception ex)
 				{
@@ -388,13 +388,13 @@ namespace Reports
 						imageBox3.Image.Dispose();
 						imageBox3.Image = null;
 					}
-					logFile = new FileInfo(openFileDialog.FileName);
-					imageBox3.Image = Image.FromFile(logFile.FullName);
-					endAddress = logFile.FullName;
+					imageFile = new FileInfo(openFileDialog.FileName);
+					imageBox3.Image = Image.FromFile(imageFile.FullName);
+					thirdPicturePath = imageFile.FullName;
 					// This is the same pattern as the first picture, for slot three.
-					resultTable.Rows[0][StringTable.ReadString(1439)] = endAddress;
+					resultTable.Rows[0][StringTable.ReadString(1439)] = thirdPicturePath;
 					imagePage3.Show();
-					tripCount++;
+					pictureCount++;
 				}
 				catch (Exception ex)
 				{
@@ -431,13 +431,13 @@ namespace Reports
 						imageBox4.Image.Dispose();
 						imageBox4.Image = null;
 					}
-					logFile = new FileInfo(openFileDialog.FileName);
-					imageBox4.Image = Image.FromFile(logFile.FullName);
-					plateNumber = logFile.FullName;
+					imageFile = new FileInfo(openFileDialog.FileName);
+					imageBox4.Image = Image.FromFile(imageFile.FullName);
+					fourthPicturePath = imageFile.FullName;
 					// This is the same pattern as the first picture, for slot four.
-					resultTable.Rows[0][StringTable.ReadString(1770)] = plateNumber;
+					resultTable.Rows[0][StringTable.ReadString(1770)] = fourthPicturePath;
 					imagePage4.Show();
-					tripCount++;
+					pictureCount++;
 				}
 				catch (Exception ex)
 				{
@@ -474,14 +474,14 @@ namespace Reports
 						galleryBox8.Image.Dispose();
 						galleryBox8.Image = null;
 					}
-					logFile = new FileInfo(openFileDialog.FileName);
-					galleryBox8.Image = Image.FromFile(logFile.FullName);
-					comment = logFile.FullName;
+					imageFile = new FileInfo(openFileDialog.FileName);
+					galleryBox8.Image = Image.FromFile(imageFile.FullName);
+					fifthPicturePath = imageFile.FullName;
 					// The fifth picture goes into galleryBox8 and galleryPage8, and its path goes
 					// into its own result column.
-					resultTable.Rows[0][StringTable.ReadString(1715)] = comment;
+					resultTable.Rows[0][StringTable.ReadString(1715)] = fifthPicturePath;
 					galleryPage8.Show();
-					tripCount++;
+					pictureCount++;
 				}
 				catch (Exception ex)
 				{

@@ -522,9 +522,9 @@ splashManager.CloseWaitForm();
 				customerDoc.CreateDocument();
 				}
 				}
-				// The four-trip threshold chooses between the two invoice layouts, and the merge
+				// The four-picture threshold chooses between the two invoice layouts, and the merge
 				// calls before the preview test the same threshold. Keep the two tests in step.
-				if (tripCount > 4)
+				if (pictureCount > 4)
 				{
 				invoiceDoc = new AnalysisReport2();
 				if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
@@ -591,7 +591,7 @@ splashManager.CloseWaitForm();
 			}
 			else
 			{
-				// With four trips or fewer, only the invoice report is built and merged, and the
+				// With four pictures or fewer, only the invoice report is built and merged, and the
 				// item-sheet report is skipped.
 				invoiceDoc = new AnalysisReport2();
 				if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
@@ -738,9 +738,9 @@ splashManager.CloseWaitForm();
 				searchOptions.CreateDocument();
 splashManager.CloseWaitForm();
 				
-				// This must mirror the tripCount > 4 test above. With more trips, both the invoice
+				// This must mirror the pictureCount > 4 test above. With more pictures, both the invoice
 				// and item-sheet pages are merged, and with fewer only the invoice pages.
-				if (tripCount > 4)
+				if (pictureCount > 4)
 				{
 					searchOptions.ModifyDocument(AddInvoicePages);
 					searchOptions.ModifyDocument(AddSummaryPages);
@@ -758,7 +758,7 @@ splashManager.CloseWaitForm();
 					}
 					
 					// Page number visibility on the main report is set only when there are four
-					// trips or fewer. With more trips, the template's own setting is used.
+					// pictures or fewer. With more pictures, the template's own setting is used.
 					if (NorreRio.Properties.Settings.Default.includePageNumbers == StringTable.ReadString(5311))
 					{
 						searchOptions.pageNumber.Visible = true;

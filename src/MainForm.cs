@@ -31,42 +31,42 @@ namespace Reports
         // the values of the IV line and of a channel row.
         string splitter;
         string splitter2;
-        int startHour;
-        int endHour;
-        int totalPages;
+        int linesRead;
+        int channelSection;
+        int headerRowNumber;
         DataRow currentRow;
-        int pageSize;
-        int rowCount;
-        string routeName;
-        string departureText;
-        string arrivalText;
-        string searchText;
-        string vehicleText;
-        string notesText;
+        int channelRecordId;
+        int panelTotal;
+        string lastLine;
+        string extractDateTime;
+        string sdPosition;
+        string sdInstalled;
+        string firmware;
+        string validDr;
         DataTable resultTable = new DataTable();
         DataTable mainTable = new DataTable();
-        int sortColumn;
+        int layoutMode;
         int imageCount;
-        int tripCount;
-        int zoomLevel;
+        int pictureCount;
+        int entryNumber;
         double originLatitude;
         double originLongitude;
-        ListViewItemComparer routeState;
+        ListViewItemComparer fileListSorter;
         CryptoLicense license;
         string customerName;
         string customerEmail;
         string machineCode;
         int DaysLeft;
-        FileInfo logFile;
+        FileInfo imageFile;
         FileInfo exportFile;
-        string contactEmail;
-        string companyName;
+        string frontImagePath;
+        string sideImagePath;
         string backImagePath;
-        string startAddress;
-        string driverName;
-        string endAddress;
-        string plateNumber;
-        string comment;
+        string firstPicturePath;
+        string secondPicturePath;
+        string thirdPicturePath;
+        string fourthPicturePath;
+        string fifthPicturePath;
         DevExpress.XtraSplashScreen.SplashScreenManager splashManager;
         DevExpress.XtraSplashScreen.SplashScreenManager progressSplash;
         DataTableReport2 billingDoc;
@@ -93,8 +93,8 @@ namespace Reports
             InitializeMap();
             // The sorter is attached after InitializeComponent because fileList does not exist
             // before it.
-            routeState = new ListViewItemComparer();
-            fileList.ListViewItemSorter = routeState;
+            fileListSorter = new ListViewItemComparer();
+            fileList.ListViewItemSorter = fileListSorter;
         }
 
         /// <summary>
@@ -536,7 +536,7 @@ namespace Reports
                 originLongitude = 0;
                 refreshButton.Enabled = false;
                 exitButton.Enabled = false;
-                rowCount = 0;
+                panelTotal = 0;
                 alertGrid.DataSource = null;
                 columnsGrid.DataSource = null;
                 fileList.Items.Clear();

@@ -141,12 +141,12 @@ public class ChannelEditTests
 
     // Click beside a map dot: nothing; on it: point filled in (hidden format "" gives "").
     [Theory, InlineData(0, "coordinateInputBox", "saveNoteButton"), InlineData(1, "exportWidthEdit", "exportRunButton")]
-    public void MapDotClickFillsPoint(int sortColumn, string box, string button)
+    public void MapDotClickFillsPoint(int layoutMode, string box, string button)
     {
         string s = "";
         Run(0, f =>
         {
-            typeof(MainForm).GetField("sortColumn", Any).SetValue(f, sortColumn);
+            typeof(MainForm).GetField("layoutMode", Any).SetValue(f, layoutMode);
             MapControl map = F(f, "mapControl");
             map.Dock = DockStyle.None; map.Size = new Size(400, 300);
             F(f, "itemsLayer").Data.Items.Add(new MapDot { Location = map.CenterPoint, Size = 20 });

@@ -57,13 +57,13 @@ namespace NorreRio.Tests
 
         // A failed print (no combo chosen) closes the wait form shown at its start.
         [Theory, InlineData(0), InlineData(1)]
-        public void FailedPrintClosesTheWaitForm(int sortColumn)
+        public void FailedPrintClosesTheWaitForm(int layoutMode)
         {
             bool waiting = true;
             var seen = Dialogs.Run(() =>
             {
                 var form = new MainForm();
-                typeof(MainForm).GetField("sortColumn", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, sortColumn);
+                typeof(MainForm).GetField("layoutMode", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, layoutMode);
                 var table = Field<DataTable>(form, "mainTable");
                 table.Columns.Add(); table.Rows.Add(1);
                 Click(form, "zoomInButton");
