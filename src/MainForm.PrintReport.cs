@@ -29,113 +29,113 @@ namespace Reports {
 			try
 			{
 				splashManager.ShowWaitForm();
-				billingDoc = new DataTableReport2(mainTable);
+				siteTableReport = new DataTableReport2(mainTable);
 				// An empty setting leaves the template's own logo in place. A non-empty path that
 				// does not point to a readable image makes new Bitmap throw, and the catch below
 				// turns that into the error dialog.
 				if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
 				{
-					billingDoc.logoPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
+					siteTableReport.logoPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
 				if (NorreRio.Properties.Settings.Default.UKASLogo != "")
 				{
-					billingDoc.footerStampPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.UKASLogo);
+					siteTableReport.footerStampPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.UKASLogo);
 				}
 				if (NorreRio.Properties.Settings.Default.CompanyAddress != "")
 				{
-					billingDoc.notesLabel.Text = NorreRio.Properties.Settings.Default.CompanyAddress;
+					siteTableReport.notesLabel.Text = NorreRio.Properties.Settings.Default.CompanyAddress;
 				}
 				if (NorreRio.Properties.Settings.Default.staffSignature != "")
 				{
-					billingDoc.footerLogoPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.staffSignature);
+					siteTableReport.footerLogoPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.staffSignature);
 				}
 				if (NorreRio.Properties.Settings.Default.staffName != "")
 				{
-					billingDoc.footerAddressLabel.Text = NorreRio.Properties.Settings.Default.staffName;
+					siteTableReport.footerAddressLabel.Text = NorreRio.Properties.Settings.Default.staffName;
 				}
 				if (NorreRio.Properties.Settings.Default.staffPosition != "")
 				{
-					billingDoc.footerPhoneLabel.Text = NorreRio.Properties.Settings.Default.staffPosition;
+					siteTableReport.footerPhoneLabel.Text = NorreRio.Properties.Settings.Default.staffPosition;
 				}
 				// Each optional label is set only when its text is non-empty, so a blank field
 				// keeps the template's text instead of blanking it.
 				if (timeEdit.Text != "")
 				{
-				billingDoc.topTitleLabel.Text = timeEdit.Text;
+				siteTableReport.topTitleLabel.Text = timeEdit.Text;
 				}
 				if (commentMemo.Text != "")
 				{
-				billingDoc.topNotesLabel.Text = commentMemo.Text;
+				siteTableReport.topNotesLabel.Text = commentMemo.Text;
 				}
 				// The print timestamp is taken when the report is built and formatted with a
 				// format string read from the string table.
-				billingDoc.footerLabelRight.Text = System.DateTime.Now.ToString(StringTable.ReadString(5283));
-				billingDoc.topLabelRight.Text = stopCodeEdit.Text;
+				siteTableReport.footerLabelRight.Text = System.DateTime.Now.ToString(StringTable.ReadString(5283));
+				siteTableReport.topLabelRight.Text = stopCodeEdit.Text;
 				// SelectedItem.ToString() throws when a combo has no selection. Every combo read
 				// here therefore needs a selection, or the whole report stops at the error dialog.
-				billingDoc.pageNumberLabel.Text = stopTypeCombo.SelectedItem.ToString();
-				billingDoc.headerLabelMiddle.Text = stopNameEdit.Text;
-				billingDoc.headerCellOneC.Text = addressEdit.Text;
-				billingDoc.headerCellOneD.Text = languageCombo.SelectedItem.ToString();
-				billingDoc.headerCellTwoC.Text = zipEdit.Text;
-				billingDoc.headerCellTwoE.Text = fromDateEdit.Text;
-				billingDoc.headerCellTwoD.Text = speedCombo.SelectedItem.ToString();
-				billingDoc.headerCellThreeD.Text = driverEdit.Text;
-				billingDoc.headerCellThreeE.Text = noteDateEdit.Text;
-				billingDoc.headerCellThreeF.Text = sortCombo.SelectedItem.ToString();
-				billingDoc.headerCellFourE.Text = countryEdit.Text;
-				billingDoc.headerCellFourG.Text = modeCombo.SelectedItem.ToString();
+				siteTableReport.pageNumberLabel.Text = stopTypeCombo.SelectedItem.ToString();
+				siteTableReport.headerLabelMiddle.Text = stopNameEdit.Text;
+				siteTableReport.headerCellOneC.Text = addressEdit.Text;
+				siteTableReport.headerCellOneD.Text = languageCombo.SelectedItem.ToString();
+				siteTableReport.headerCellTwoC.Text = zipEdit.Text;
+				siteTableReport.headerCellTwoE.Text = fromDateEdit.Text;
+				siteTableReport.headerCellTwoD.Text = speedCombo.SelectedItem.ToString();
+				siteTableReport.headerCellThreeD.Text = driverEdit.Text;
+				siteTableReport.headerCellThreeE.Text = noteDateEdit.Text;
+				siteTableReport.headerCellThreeF.Text = sortCombo.SelectedItem.ToString();
+				siteTableReport.headerCellFourE.Text = countryEdit.Text;
+				siteTableReport.headerCellFourG.Text = modeCombo.SelectedItem.ToString();
 				// Easting and northing are joined into one cell, with a separator read from the
 				// string table between them.
-				billingDoc.headerCellFourF.Text = eastingBox.Text + 
+				siteTableReport.headerCellFourF.Text = eastingBox.Text + 
 					StringTable.ReadString(5306) + northingBox.Text;
 				// A picture editor's Text is used as the signal that an image has been loaded.
 				// When it is empty, the template's picture is left unchanged.
 				if (extraPhoto.Text != "")
 				{
-				billingDoc.itemBackgroundPicture.Image = extraPhoto.Image;
+				siteTableReport.itemBackgroundPicture.Image = extraPhoto.Image;
 				}
 				// Page numbers appear only when the stored setting matches this string-table value
 				// exactly. Any other value clears the format, so no number is printed.
 				if (NorreRio.Properties.Settings.Default.includePageNumbers == StringTable.ReadString(5311))
 				{
-					billingDoc.pageNumberInfo.TextFormatString = StringTable.ReadString(5314);
+					siteTableReport.pageNumberInfo.TextFormatString = StringTable.ReadString(5314);
 				}
 				else
 				{
-					billingDoc.pageNumberInfo.TextFormatString = "";
+					siteTableReport.pageNumberInfo.TextFormatString = "";
 				}
-				billingDoc.CreateDocument();
+				siteTableReport.CreateDocument();
 				if (includeMapCheck.Checked)
 				{
 				// The map page report is built only when the map checkbox is ticked, and the merge
 				// calls before the preview check the same box.
-				customerDoc = new PageReport();
+				mapPageReport = new PageReport();
 				if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
 				{
-					customerDoc.LogoImage.Image = new Bitmap(
+					mapPageReport.LogoImage.Image = new Bitmap(
 						NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
 				if (NorreRio.Properties.Settings.Default.UKASLogo != "")
 				{
-				customerDoc.FooterLogo.Image = new Bitmap(NorreRio.Properties.Settings.Default.UKASLogo);
+				mapPageReport.FooterLogo.Image = new Bitmap(NorreRio.Properties.Settings.Default.UKASLogo);
 				}
 				if (NorreRio.Properties.Settings.Default.CompanyAddress != "")
 				{
-				customerDoc.FooterNoteLabel.Text = NorreRio.Properties.Settings.Default.CompanyAddress;
+				mapPageReport.FooterNoteLabel.Text = NorreRio.Properties.Settings.Default.CompanyAddress;
 				}
 				if (timeEdit.Text != "")
 				{
-				customerDoc.NameLabel.Text = timeEdit.Text;
+				mapPageReport.NameLabel.Text = timeEdit.Text;
 				}
 				if (commentMemo.Text != "")
 				{
-				customerDoc.AddressLabel.Text = commentMemo.Text;
+				mapPageReport.AddressLabel.Text = commentMemo.Text;
 				}
-				customerDoc.ValueCell.Text = countryEdit.Text;
-				customerDoc.ReportTitleLabel.Text = stopCodeEdit.Text;
-				customerDoc.PageNumberInfo.TextFormatString = StringTable.ReadString(5314);
-				customerDoc.HiddenLabel.Visible = false;
+				mapPageReport.ValueCell.Text = countryEdit.Text;
+				mapPageReport.ReportTitleLabel.Text = stopCodeEdit.Text;
+				mapPageReport.PageNumberInfo.TextFormatString = StringTable.ReadString(5314);
+				mapPageReport.HiddenLabel.Visible = false;
 				if (includeMapCheck.Checked)
 				{
 						// The map is rendered at the control's current on-screen size, so a larger
@@ -157,10 +157,10 @@ namespace Reports {
 								// rewound to the start here. Without this, DXImage.FromStream
 								// would read from the end and find no image data.
 								long position = mapStream.Seek(0, System.IO.SeekOrigin.Begin);
-								customerDoc.ContentImage.Image = (System.Drawing.Image)DevExpress.Drawing.DXImage.FromStream(mapStream);
+								mapPageReport.ContentImage.Image = (System.Drawing.Image)DevExpress.Drawing.DXImage.FromStream(mapStream);
 							}
 						}
-				customerDoc.CreateDocument();
+				mapPageReport.CreateDocument();
 				}
 				}
 				// The five-image threshold chooses which catalog template is built and which
@@ -169,213 +169,213 @@ namespace Reports {
 				// that was built.
 				if (imageCount <= 5)
 				{
-						importOptions = new CatalogReport2();
+						smallCatalogReport = new CatalogReport2();
 						if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
 						{
-							importOptions.HeaderLogo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
+							smallCatalogReport.HeaderLogo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 						}
 						if (NorreRio.Properties.Settings.Default.UKASLogo != "")
 						{
-							importOptions.LogoPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.UKASLogo);
+							smallCatalogReport.LogoPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.UKASLogo);
 						}
 						if (NorreRio.Properties.Settings.Default.CompanyAddress != "")
 						{
-							importOptions.NoteLabel.Text = NorreRio.Properties.Settings.Default.CompanyAddress;
+							smallCatalogReport.NoteLabel.Text = NorreRio.Properties.Settings.Default.CompanyAddress;
 						}
 						if (timeEdit.Text != "")
 						{
-							importOptions.RightUpperLabel.Text = timeEdit.Text;
+							smallCatalogReport.RightUpperLabel.Text = timeEdit.Text;
 						}
 						if (commentMemo.Text != "")
 						{
-							importOptions.RightLowerLabel.Text = commentMemo.Text;
+							smallCatalogReport.RightLowerLabel.Text = commentMemo.Text;
 						}
-						importOptions.HeaderTextCell.Text = countryEdit.Text;
-						importOptions.HeaderValueLabel.Text = stopCodeEdit.Text;
+						smallCatalogReport.HeaderTextCell.Text = countryEdit.Text;
+						smallCatalogReport.HeaderValueLabel.Text = stopCodeEdit.Text;
 						// Each gallery slot is copied only when its editor holds an image, so
 						// empty slots keep the template's picture.
 						if (galleryBox1.Text != "")
 						{
-							importOptions.FirstImage.Image = galleryBox1.Image;
+							smallCatalogReport.FirstImage.Image = galleryBox1.Image;
 						}
 						if (galleryBox2.Text != "")
 						{
-							importOptions.SecondImage.Image = galleryBox2.Image;
+							smallCatalogReport.SecondImage.Image = galleryBox2.Image;
 						}
 						if (galleryBox3.Text != "")
 						{
-							importOptions.LeftImage.Image = galleryBox3.Image;
+							smallCatalogReport.LeftImage.Image = galleryBox3.Image;
 						}
 						if (frontPhoto.Text != "")
 						{
-							importOptions.RightImage.Image = frontPhoto.Image;
+							smallCatalogReport.RightImage.Image = frontPhoto.Image;
 						}
 						if (galleryBox5.Text != "")
 						{
-							importOptions.RightImage.Image = galleryBox5.Image;
-							importOptions.FourthCaptionCell.Text = StringTable.ReadString(5331);
+							smallCatalogReport.RightImage.Image = galleryBox5.Image;
+							smallCatalogReport.FourthCaptionCell.Text = StringTable.ReadString(5331);
 						}
-						importOptions.CreateDocument();
+						smallCatalogReport.CreateDocument();
 						// ModifyDocument runs only on a document that has already been generated,
 						// so CreateDocument must come first. The callback then works on the pages
 						// that were just built.
-						importOptions.ModifyDocument(MergeBillingPages);
+						smallCatalogReport.ModifyDocument(MergeSiteTablePages);
 				}
 				else
 				{
 						// The larger catalog also carries the image name and uses two more picture
 						// slots than the five-image layout.
-						positionInfo = new CatalogReport();
-						positionInfo.sixthRightCell.Text = imageNameEdit.Text;
+						catalogReport = new CatalogReport();
+						catalogReport.sixthRightCell.Text = imageNameEdit.Text;
 						if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
 						{
-							positionInfo.headerLogo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
+							catalogReport.headerLogo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 						}
 						if (NorreRio.Properties.Settings.Default.UKASLogo != "")
 						{
-							positionInfo.footerLogo.Image = new Bitmap(NorreRio.Properties.Settings.Default.UKASLogo);
+							catalogReport.footerLogo.Image = new Bitmap(NorreRio.Properties.Settings.Default.UKASLogo);
 						}
 						if (NorreRio.Properties.Settings.Default.CompanyAddress != "")
 						{
-							positionInfo.footerLabel.Text = NorreRio.Properties.Settings.Default.CompanyAddress;
+							catalogReport.footerLabel.Text = NorreRio.Properties.Settings.Default.CompanyAddress;
 						}
 						if (timeEdit.Text != "")
 						{
-							positionInfo.nameLabel.Text = timeEdit.Text;
+							catalogReport.nameLabel.Text = timeEdit.Text;
 						}
 						if (commentMemo.Text != "")
 						{
-							positionInfo.addressLabel.Text = commentMemo.Text;
+							catalogReport.addressLabel.Text = commentMemo.Text;
 						}
-						positionInfo.headerTextCell.Text = countryEdit.Text;
-						positionInfo.headerLabel1.Text = stopCodeEdit.Text;
+						catalogReport.headerTextCell.Text = countryEdit.Text;
+						catalogReport.headerLabel1.Text = stopCodeEdit.Text;
 						if (galleryBox1.Text != "")
 						{
-							positionInfo.firstLeftImage.Image = galleryBox1.Image;
+							catalogReport.firstLeftImage.Image = galleryBox1.Image;
 						}
 						if (galleryBox2.Text != "")
 						{
-							positionInfo.firstRightImage.Image = galleryBox2.Image;
+							catalogReport.firstRightImage.Image = galleryBox2.Image;
 						}
 						if (galleryBox3.Text != "")
 						{
-							positionInfo.secondLeftImage.Image = galleryBox3.Image;
+							catalogReport.secondLeftImage.Image = galleryBox3.Image;
 						}
 						if (frontPhoto.Text != "")
 						{
-							positionInfo.secondRightImage.Image = frontPhoto.Image;
+							catalogReport.secondRightImage.Image = frontPhoto.Image;
 						}
 						if (galleryBox5.Text != "")
 						{
-							positionInfo.fifthLeftImage.Image = galleryBox5.Image;
+							catalogReport.fifthLeftImage.Image = galleryBox5.Image;
 						}
 						if (backPhoto.Text != "")
 						{
-							positionInfo.fifthRightImage.Image = backPhoto.Image;
+							catalogReport.fifthRightImage.Image = backPhoto.Image;
 						}
-						positionInfo.CreateDocument();
+						catalogReport.CreateDocument();
 						// Same order rule as the smaller catalog: generate the pages first, then
 						// run the callback on the finished document.
-						positionInfo.ModifyDocument(AppendBillingPages);
+						catalogReport.ModifyDocument(AppendSiteTablePages);
 				}
-				reportSettings = new AnalysisReport();
+				siteReport = new AnalysisReport();
 				if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
 				{
-					reportSettings.LogoPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
+					siteReport.LogoPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
 				if (NorreRio.Properties.Settings.Default.UKASLogo != "")
 				{
-					reportSettings.FooterPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.UKASLogo);
+					siteReport.FooterPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.UKASLogo);
 				}
 				if (NorreRio.Properties.Settings.Default.CompanyAddress != "")
 				{
-					reportSettings.FooterNotesLabel.Text = NorreRio.Properties.Settings.Default.CompanyAddress;
+					siteReport.FooterNotesLabel.Text = NorreRio.Properties.Settings.Default.CompanyAddress;
 				}
 				if (timeEdit.Text != "")
 				{
-					reportSettings.ValueLabel1.Text = timeEdit.Text;
+					siteReport.ValueLabel1.Text = timeEdit.Text;
 				}
 				if (commentMemo.Text != "")
 				{
-					reportSettings.ValueLabel2.Text = commentMemo.Text;
+					siteReport.ValueLabel2.Text = commentMemo.Text;
 				}
-				reportSettings.HeaderTitleLabel.Text = stopCodeEdit.Text;
-				reportSettings.HeaderRow1Cell2.Text = addressEdit.Text;
-				reportSettings.HeaderRow2Cell2.Text = zipEdit.Text;
-				reportSettings.HeaderRow3Cell2.Text = countryEdit.Text;
-				reportSettings.HeaderRow2Cell4.Text = phoneEdit.Text;
-				reportSettings.HeaderRow3Cell4.Text = cityEdit.Text;
-				reportSettings.HeaderRow4Cell2.Text = noteDateEdit.Text;
-				reportSettings.HeaderRow4Cell4.Text = fromDateEdit.Text;
-				reportSettings.HeaderRow5Cell2.Text = languageCombo.SelectedItem.ToString();
-				reportSettings.HeaderRow5Cell4.Text = sortCombo.SelectedItem.ToString();
-				reportSettings.HeaderRow6Cell2.Text = speedCombo.SelectedItem.ToString();
-				reportSettings.HeaderRow6Cell4.Text = modeCombo.SelectedItem.ToString();
-				reportSettings.HeaderRow7Cell2.Text = driverEdit.Text;
-				reportSettings.HeaderRow7Cell4.Text = eastingBox.Text + StringTable.ReadString(5306) + northingBox.Text;
-				reportSettings.HeaderRow8Cell2.Text = searchEdit.Text;
-				reportSettings.HeaderRow8Cell4.Text = zoneEdit.Text;
-				reportSettings.HeaderRow9Cell2.Text = filterCombo.SelectedItem.ToString();
-				reportSettings.HeaderRow9Cell4.Text = unitCombo.SelectedItem.ToString();
-				reportSettings.DetailRow1Cell2.Text = typeCombo.SelectedItem.ToString();
+				siteReport.HeaderTitleLabel.Text = stopCodeEdit.Text;
+				siteReport.HeaderRow1Cell2.Text = addressEdit.Text;
+				siteReport.HeaderRow2Cell2.Text = zipEdit.Text;
+				siteReport.HeaderRow3Cell2.Text = countryEdit.Text;
+				siteReport.HeaderRow2Cell4.Text = phoneEdit.Text;
+				siteReport.HeaderRow3Cell4.Text = cityEdit.Text;
+				siteReport.HeaderRow4Cell2.Text = noteDateEdit.Text;
+				siteReport.HeaderRow4Cell4.Text = fromDateEdit.Text;
+				siteReport.HeaderRow5Cell2.Text = languageCombo.SelectedItem.ToString();
+				siteReport.HeaderRow5Cell4.Text = sortCombo.SelectedItem.ToString();
+				siteReport.HeaderRow6Cell2.Text = speedCombo.SelectedItem.ToString();
+				siteReport.HeaderRow6Cell4.Text = modeCombo.SelectedItem.ToString();
+				siteReport.HeaderRow7Cell2.Text = driverEdit.Text;
+				siteReport.HeaderRow7Cell4.Text = eastingBox.Text + StringTable.ReadString(5306) + northingBox.Text;
+				siteReport.HeaderRow8Cell2.Text = searchEdit.Text;
+				siteReport.HeaderRow8Cell4.Text = zoneEdit.Text;
+				siteReport.HeaderRow9Cell2.Text = filterCombo.SelectedItem.ToString();
+				siteReport.HeaderRow9Cell4.Text = unitCombo.SelectedItem.ToString();
+				siteReport.DetailRow1Cell2.Text = typeCombo.SelectedItem.ToString();
 				// The width value is printed only when the switch is on. When it is off, the width
 				// cell keeps its template text.
 				if (autoSaveSwitch.IsOn)
 				{
-					reportSettings.DetailRow2Cell2.Text = StringTable.ReadString(5384);
-					reportSettings.DetailRow2Cell4.Text = widthEdit.Text;
+					siteReport.DetailRow2Cell2.Text = StringTable.ReadString(5384);
+					siteReport.DetailRow2Cell4.Text = widthEdit.Text;
 				}
 				else
 				{
-					reportSettings.DetailRow2Cell2.Text = StringTable.ReadString(5391);
+					siteReport.DetailRow2Cell2.Text = StringTable.ReadString(5391);
 				}
 				// This switch runs the other way from the one above: the height value is printed
 				// only when the switch is off.
 				if (soundSwitch.IsOn)
 				{
-					reportSettings.DetailRow3Cell2.Text = StringTable.ReadString(5384);
+					siteReport.DetailRow3Cell2.Text = StringTable.ReadString(5384);
 				}
 				else
 				{
-					reportSettings.DetailRow3Cell2.Text = StringTable.ReadString(5391);
-					reportSettings.DetailRow3Cell4.Text = heightEdit.Text;
+					siteReport.DetailRow3Cell2.Text = StringTable.ReadString(5391);
+					siteReport.DetailRow3Cell4.Text = heightEdit.Text;
 				}
 				// Exactly one of the four layout cells gets the marker and the other three are
 				// cleared. Index 3, or any other value including -1 when nothing is selected,
 				// lands in the last cell.
 				if (layoutGroup.SelectedIndex == 0)
 				{
-					reportSettings.DetailRow5Cell2.Text = StringTable.ReadString(5384);
-					reportSettings.DetailRow5Cell3.Text = "";
-					reportSettings.DetailRow5Cell4.Text = "";
-					reportSettings.DetailRow5Cell5.Text = "";
+					siteReport.DetailRow5Cell2.Text = StringTable.ReadString(5384);
+					siteReport.DetailRow5Cell3.Text = "";
+					siteReport.DetailRow5Cell4.Text = "";
+					siteReport.DetailRow5Cell5.Text = "";
 				}
 				else if (layoutGroup.SelectedIndex == 1)
 				{
-					reportSettings.DetailRow5Cell3.Text = StringTable.ReadString(5384);
-					reportSettings.DetailRow5Cell2.Text = "";
-					reportSettings.DetailRow5Cell4.Text = "";
-					reportSettings.DetailRow5Cell5.Text = "";
+					siteReport.DetailRow5Cell3.Text = StringTable.ReadString(5384);
+					siteReport.DetailRow5Cell2.Text = "";
+					siteReport.DetailRow5Cell4.Text = "";
+					siteReport.DetailRow5Cell5.Text = "";
 				}
 				else if (layoutGroup.SelectedIndex == 2)
 				{
-					reportSettings.DetailRow5Cell4.Text = StringTable.ReadString(5384);
-					reportSettings.DetailRow5Cell2.Text = "";
-					reportSettings.DetailRow5Cell3.Text = "";
-					reportSettings.DetailRow5Cell5.Text = "";
+					siteReport.DetailRow5Cell4.Text = StringTable.ReadString(5384);
+					siteReport.DetailRow5Cell2.Text = "";
+					siteReport.DetailRow5Cell3.Text = "";
+					siteReport.DetailRow5Cell5.Text = "";
 				}
 				else
 				{
-					reportSettings.DetailRow5Cell5.Text = StringTable.ReadString(5384);
-					reportSettings.DetailRow5Cell2.Text = "";
-					reportSettings.DetailRow5Cell3.Text = "";
-					reportSettings.DetailRow5Cell4.Text = "";
+					siteReport.DetailRow5Cell5.Text = StringTable.ReadString(5384);
+					siteReport.DetailRow5Cell2.Text = "";
+					siteReport.DetailRow5Cell3.Text = "";
+					siteReport.DetailRow5Cell4.Text = "";
 				}
-				reportSettings.DetailRow6Cell2.Text = footerEdit.Text;
-				reportSettings.DetailRow7Cell2.Text = marginEdit.Text;
-				reportSettings.DetailRow8Cell2.Text = sourceCombo.SelectedItem.ToString();
-				reportSettings.DetailRow9Cell2.Text = regionEdit.Text;
-				reportSettings.CreateDocument();
+				siteReport.DetailRow6Cell2.Text = footerEdit.Text;
+				siteReport.DetailRow7Cell2.Text = marginEdit.Text;
+				siteReport.DetailRow8Cell2.Text = sourceCombo.SelectedItem.ToString();
+				siteReport.DetailRow9Cell2.Text = regionEdit.Text;
+				siteReport.CreateDocument();
 // The wait form is closed after the last CreateDocument and before the merge callbacks and the
 // preview form run.
 splashManager.CloseWaitForm();
@@ -384,24 +384,24 @@ splashManager.CloseWaitForm();
 				// page set added here matches the catalog template chosen there.
 				if (imageCount > 5)
 				{
-					// The extra reports are merged into reportSettings one after another, and the
+					// The extra reports are merged into siteReport one after another, and the
 					// map pages are added last. This call order sets the order of the sections in
 					// the preview.
-					reportSettings.ModifyDocument(AddShippingPages);
+					siteReport.ModifyDocument(AddCatalogPages);
 					if (includeMapCheck.Checked)
 					{
-						reportSettings.ModifyDocument(AddCustomerPages);
+						siteReport.ModifyDocument(AddMapPages);
 					}
 				}
 				else
 				{
-					reportSettings.ModifyDocument(AddProductPages);
+					siteReport.ModifyDocument(AddSmallCatalogPages);
 					if (includeMapCheck.Checked)
 					{
-						reportSettings.ModifyDocument(AppendCustomerPages);
+						siteReport.ModifyDocument(AppendMapPages);
 					}
 				}
-				ReportPrintTool printTool = new ReportPrintTool(reportSettings, false);
+				ReportPrintTool printTool = new ReportPrintTool(siteReport, false);
 				// The preview opens showing two pages across and one page down.
 				printTool.PreviewForm.PrintControl.SetPageView(2, 1);
 				printTool.ShowRibbonPreview();
@@ -428,82 +428,82 @@ splashManager.CloseWaitForm();
 				// Unlike the site report, the export/gallery report takes only the company logo
 				// from settings and puts the report version in the footers.
 				splashManager.ShowWaitForm();
-				orderDoc = new DataTableReport(mainTable);
+				exportTableReport = new DataTableReport(mainTable);
 				if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
 				{
-					orderDoc.LogoPictureBox.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
+					exportTableReport.LogoPictureBox.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
-				orderDoc.HeaderRow1Cell2.Text = galleryNameEdit.Text;
-				orderDoc.HeaderRow2Cell2.Text = galleryPathEdit.Text;
-				orderDoc.HeaderRow1Cell4.Text = exportScaleCombo.SelectedItem.ToString();
-				orderDoc.HeaderRow2Cell4.Text = exportPageCombo.SelectedItem.ToString();
-				orderDoc.HeaderRow3Cell4.Text = fromDateEdit.Text;
-				orderDoc.HeaderRow4Cell2.Text = exportCompressEdit.Text;
-				orderDoc.HeaderRow3Cell2.Text = exportDateEdit.Text;
-				orderDoc.HeaderRow3Cell6.Text = exportCreatorCombo.SelectedItem.ToString();
-				orderDoc.HeaderRow4Cell6.Text = exportColorCombo.SelectedItem.ToString();
-				orderDoc.HeaderRow4Cell4.Text = gallerySizeEdit.Text;
-				orderDoc.SubTableCell3.Text = historyTypeCombo.SelectedItem.ToString();
-				orderDoc.SubTableCell4.Text = reportCombo.SelectedItem.ToString();
-				orderDoc.RightFooterLabel.Text = NorreRio.Properties.Settings.Default.reportVersion;
+				exportTableReport.HeaderRow1Cell2.Text = galleryNameEdit.Text;
+				exportTableReport.HeaderRow2Cell2.Text = galleryPathEdit.Text;
+				exportTableReport.HeaderRow1Cell4.Text = exportScaleCombo.SelectedItem.ToString();
+				exportTableReport.HeaderRow2Cell4.Text = exportPageCombo.SelectedItem.ToString();
+				exportTableReport.HeaderRow3Cell4.Text = fromDateEdit.Text;
+				exportTableReport.HeaderRow4Cell2.Text = exportCompressEdit.Text;
+				exportTableReport.HeaderRow3Cell2.Text = exportDateEdit.Text;
+				exportTableReport.HeaderRow3Cell6.Text = exportCreatorCombo.SelectedItem.ToString();
+				exportTableReport.HeaderRow4Cell6.Text = exportColorCombo.SelectedItem.ToString();
+				exportTableReport.HeaderRow4Cell4.Text = gallerySizeEdit.Text;
+				exportTableReport.SubTableCell3.Text = historyTypeCombo.SelectedItem.ToString();
+				exportTableReport.SubTableCell4.Text = reportCombo.SelectedItem.ToString();
+				exportTableReport.RightFooterLabel.Text = NorreRio.Properties.Settings.Default.reportVersion;
 
 				// The tag field is printed only for the report type named by this string-table
 				// entry. Every other type gets a fixed text from the table.
 				if (reportCombo.SelectedItem.ToString() == StringTable.ReadString(5504))
 				{
-					orderDoc.SubTableCell5.Text = galleryTagEdit.Text;
+					exportTableReport.SubTableCell5.Text = galleryTagEdit.Text;
 				}
 				else
 				{
-				orderDoc.SubTableCell5.Text = StringTable.ReadString(5521);
+				exportTableReport.SubTableCell5.Text = StringTable.ReadString(5521);
 				}
 				if (imageBox4.Text != "")
 				{
-				orderDoc.SubBandPictureBox.Image = imageBox4.Image;
+				exportTableReport.SubBandPictureBox.Image = imageBox4.Image;
 				}
-				orderDoc.CreateDocument();
+				exportTableReport.CreateDocument();
 				if (NorreRio.Properties.Settings.Default.includePageNumbers == StringTable.ReadString(5311))
 				{
-					orderDoc.PageNumberInfo.Visible = true;
-					orderDoc.PageNumberInfo.TextFormatString = StringTable.ReadString(5528);
+					exportTableReport.PageNumberInfo.Visible = true;
+					exportTableReport.PageNumberInfo.TextFormatString = StringTable.ReadString(5528);
 				}
 				else
 				{
-					orderDoc.PageNumberInfo.Visible = false;
-					orderDoc.PageNumberInfo.TextFormatString = "";
+					exportTableReport.PageNumberInfo.Visible = false;
+					exportTableReport.PageNumberInfo.TextFormatString = "";
 				}
 				
 				if (includeMapCheck.Checked)
 				{
-				customerDoc = new PageReport();
+				mapPageReport = new PageReport();
 				if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
 				{
-					customerDoc.LogoImage.Image = new Bitmap(
+					mapPageReport.LogoImage.Image = new Bitmap(
 						NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
 				// In this variant the map page hides its title, code, date and address fields.
 				// HiddenLabel is made visible and carries the report version.
-				customerDoc.ReportTitleLabel.Visible = false;
-				customerDoc.CodeLabel.Visible = false;
-				customerDoc.HeaderPageInfo.Visible = false;
-				customerDoc.FieldLabel.Visible = false;
-				customerDoc.DateLabel.Visible = false;
-				customerDoc.AddressLabel.Visible = false;
-				customerDoc.PageNumberInfo.TextFormatString = StringTable.ReadString(5528);
-				customerDoc.HiddenLabel.Visible = true;
-				customerDoc.ValueCell.Text = exportCompressEdit.Text;
-				customerDoc.HiddenLabel.Text = NorreRio.Properties.Settings.Default
+				mapPageReport.ReportTitleLabel.Visible = false;
+				mapPageReport.CodeLabel.Visible = false;
+				mapPageReport.HeaderPageInfo.Visible = false;
+				mapPageReport.FieldLabel.Visible = false;
+				mapPageReport.DateLabel.Visible = false;
+				mapPageReport.AddressLabel.Visible = false;
+				mapPageReport.PageNumberInfo.TextFormatString = StringTable.ReadString(5528);
+				mapPageReport.HiddenLabel.Visible = true;
+				mapPageReport.ValueCell.Text = exportCompressEdit.Text;
+				mapPageReport.HiddenLabel.Text = NorreRio.Properties.Settings.Default
 					.reportVersion;
 
 				// These are set even though AddressLabel was hidden just above, so the comment
 				// text does not show on this page.
 				if (timeEdit.Text != "")
 				{
-				customerDoc.NameLabel.Text = timeEdit.Text;
+				mapPageReport.NameLabel.Text = timeEdit.Text;
 				}
 				if (commentMemo.Text != "")
 				{
-				customerDoc.AddressLabel.Text = commentMemo.Text;
+				mapPageReport.AddressLabel.Text = commentMemo.Text;
 				}
 				if (includeMapCheck.Checked)
 				{
@@ -516,263 +516,263 @@ splashManager.CloseWaitForm();
 									mapStream,
 									System.Drawing.Imaging.ImageFormat.Png);
 								long position = mapStream.Seek(0, System.IO.SeekOrigin.Begin);
-								customerDoc.ContentImage.Image = (System.Drawing.Image)DevExpress.Drawing.DXImage.FromStream(mapStream);
+								mapPageReport.ContentImage.Image = (System.Drawing.Image)DevExpress.Drawing.DXImage.FromStream(mapStream);
 							}
 						}
-				customerDoc.CreateDocument();
+				mapPageReport.CreateDocument();
 				}
 				}
-				// The four-picture threshold chooses between the two invoice layouts, and the merge
+				// The four-picture threshold chooses between the two picture-report layouts, and the merge
 				// calls before the preview test the same threshold. Keep the two tests in step.
 				if (pictureCount > 4)
 				{
-				invoiceDoc = new AnalysisReport2();
+				pictureReport = new AnalysisReport2();
 				if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
 				{
-				invoiceDoc.logo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
+				pictureReport.logo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
-				invoiceDoc.headerSecondCell.Text = exportCompressEdit.Text;
-				invoiceDoc.headerFourthCell.Text = galleryDateEdit.Text;
-				invoiceDoc.footerLabel.Text = NorreRio.Properties.Settings.Default
+				pictureReport.headerSecondCell.Text = exportCompressEdit.Text;
+				pictureReport.headerFourthCell.Text = galleryDateEdit.Text;
+				pictureReport.footerLabel.Text = NorreRio.Properties.Settings.Default
 					.reportVersion;
 
 				if (imageBox1.Text != "")
 				{
-					invoiceDoc.firstPicture.Image = imageBox1.Image;
+					pictureReport.firstPicture.Image = imageBox1.Image;
 				}
 				if (imageBox2.Text != "")
 				{
-					invoiceDoc.secondPicture.Image = imageBox2.Image;
+					pictureReport.secondPicture.Image = imageBox2.Image;
 				}
 				if (imageBox3.Text != "")
 				{
-					invoiceDoc.thirdPicture.Image = imageBox3.Image;
+					pictureReport.thirdPicture.Image = imageBox3.Image;
 				}
-				invoiceDoc.CreateDocument();
+				pictureReport.CreateDocument();
 				
 				if (NorreRio.Properties.Settings.Default.includePageNumbers == StringTable.ReadString(5311))
 				{
-					invoiceDoc.pageInfo.Visible = true;
-					invoiceDoc.pageInfo.TextFormatString = StringTable.ReadString(5528);
+					pictureReport.pageInfo.Visible = true;
+					pictureReport.pageInfo.TextFormatString = StringTable.ReadString(5528);
 				}
 				else
 				{
-					invoiceDoc.pageInfo.Visible = false;
-					invoiceDoc.pageInfo.TextFormatString = "";
+					pictureReport.pageInfo.Visible = false;
+					pictureReport.pageInfo.TextFormatString = "";
 				}
-				invoiceDoc.ModifyDocument(AddOrderPages);
+				pictureReport.ModifyDocument(AddExportTablePages);
 				
-				routeOptions = new ItemSheetReport();
+				itemSheetReport = new ItemSheetReport();
 				if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
 				{
-				routeOptions.LogoPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
+				itemSheetReport.LogoPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
-				routeOptions.HeaderValueCell.Text = exportCompressEdit.Text;
-				routeOptions.HeaderRemarkCell.Text = galleryDateEdit.Text;
-				routeOptions.FooterNoteLabel.Text = NorreRio.Properties.Settings.Default
+				itemSheetReport.HeaderValueCell.Text = exportCompressEdit.Text;
+				itemSheetReport.HeaderRemarkCell.Text = galleryDateEdit.Text;
+				itemSheetReport.FooterNoteLabel.Text = NorreRio.Properties.Settings.Default
 					.reportVersion;
 
 				if (galleryBox8.Text != "")
 				{
-				routeOptions.ItemImage.Image = galleryBox8.Image;
+				itemSheetReport.ItemImage.Image = galleryBox8.Image;
 				}
-				routeOptions.CreateDocument();
-				routeOptions.ModifyDocument(MergeOrderPages);
+				itemSheetReport.CreateDocument();
+				itemSheetReport.ModifyDocument(MergeExportTablePages);
 				if (NorreRio.Properties.Settings.Default.includePageNumbers == StringTable.ReadString(5311))
 				{
-					routeOptions.PageNumberInfo.Visible = true;
-					routeOptions.PageNumberInfo.TextFormatString = StringTable.ReadString(5528);
+					itemSheetReport.PageNumberInfo.Visible = true;
+					itemSheetReport.PageNumberInfo.TextFormatString = StringTable.ReadString(5528);
 				}
 				else
 				{
-					routeOptions.PageNumberInfo.Visible = false;
-					routeOptions.PageNumberInfo.TextFormatString = "";
+					itemSheetReport.PageNumberInfo.Visible = false;
+					itemSheetReport.PageNumberInfo.TextFormatString = "";
 				}
 			}
 			else
 			{
-				// With four pictures or fewer, only the invoice report is built and merged, and the
+				// With four pictures or fewer, only the picture report is built and merged, and the
 				// item-sheet report is skipped.
-				invoiceDoc = new AnalysisReport2();
+				pictureReport = new AnalysisReport2();
 				if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
 				{
-				invoiceDoc.logo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
+				pictureReport.logo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
-				invoiceDoc.headerSecondCell.Text = exportCompressEdit.Text;
-				invoiceDoc.headerFourthCell.Text = galleryDateEdit.Text;
-				invoiceDoc.footerLabel.Text = NorreRio.Properties.Settings.Default
+				pictureReport.headerSecondCell.Text = exportCompressEdit.Text;
+				pictureReport.headerFourthCell.Text = galleryDateEdit.Text;
+				pictureReport.footerLabel.Text = NorreRio.Properties.Settings.Default
 					.reportVersion;
 
 				if (imageBox1.Text != "")
 				{
-					invoiceDoc.firstPicture.Image = imageBox1.Image;
+					pictureReport.firstPicture.Image = imageBox1.Image;
 				}
 				if (imageBox2.Text != "")
 				{
-					invoiceDoc.secondPicture.Image = imageBox2.Image;
+					pictureReport.secondPicture.Image = imageBox2.Image;
 				}
 				if (imageBox3.Text != "")
 				{
-					invoiceDoc.thirdPicture.Image = imageBox3.Image;
+					pictureReport.thirdPicture.Image = imageBox3.Image;
 				}
 
-				invoiceDoc.CreateDocument();
-				invoiceDoc.ModifyDocument(ApplyOrderPages);
+				pictureReport.CreateDocument();
+				pictureReport.ModifyDocument(ApplyExportTablePages);
 				if (NorreRio.Properties.Settings.Default.includePageNumbers == StringTable.ReadString(5311))
 				{
-					invoiceDoc.pageInfo.Visible = true;
-					invoiceDoc.pageInfo.TextFormatString = StringTable.ReadString(5528);
+					pictureReport.pageInfo.Visible = true;
+					pictureReport.pageInfo.TextFormatString = StringTable.ReadString(5528);
 				}
 				else
 				{
-					invoiceDoc.pageInfo.Visible = false;
-					invoiceDoc.pageInfo.TextFormatString = "";
+					pictureReport.pageInfo.Visible = false;
+					pictureReport.pageInfo.TextFormatString = "";
 				}
 				}
 				// The main export report carries both signature blocks. Staff details go on the
 				// left and manager details on the right, each filled only when its setting is
 				// non-empty.
-				searchOptions = new ReportTemplate();
+				exportReport = new ReportTemplate();
 				if (NorreRio.Properties.Settings.Default.CompanyLogo != "")
 				{
-					searchOptions.HeaderLogo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
+					exportReport.HeaderLogo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
 				if (NorreRio.Properties.Settings.Default.staffSignature != "")
 				{
-					searchOptions.LeftImage.Image = new Bitmap(NorreRio.Properties.Settings.Default.staffSignature);
+					exportReport.LeftImage.Image = new Bitmap(NorreRio.Properties.Settings.Default.staffSignature);
 				}
 				if (NorreRio.Properties.Settings.Default.staffName != "")
 				{
-					searchOptions.LeftTopLabel.Text = NorreRio.Properties.Settings.Default.staffName;
+					exportReport.LeftTopLabel.Text = NorreRio.Properties.Settings.Default.staffName;
 				}
 				if (NorreRio.Properties.Settings.Default.staffPosition != "")
 				{
-					searchOptions.LeftMiddleLabel.Text = NorreRio.Properties.Settings.Default.staffPosition;
+					exportReport.LeftMiddleLabel.Text = NorreRio.Properties.Settings.Default.staffPosition;
 				}
 				if (NorreRio.Properties.Settings.Default.managerSignature != "")
 				{
-					searchOptions.RightImage.Image = new Bitmap(NorreRio.Properties.Settings.Default.managerSignature);
+					exportReport.RightImage.Image = new Bitmap(NorreRio.Properties.Settings.Default.managerSignature);
 				}
 				if (NorreRio.Properties.Settings.Default.ManagerName != "")
 				{
-					searchOptions.RightTopLabel.Text = NorreRio.Properties.Settings.Default.ManagerName;
+					exportReport.RightTopLabel.Text = NorreRio.Properties.Settings.Default.ManagerName;
 				}
 				if (NorreRio.Properties.Settings.Default.ManagerPosition != "")
 				{
-					searchOptions.RightBottomLabel.Text = NorreRio.Properties.Settings.Default.ManagerPosition;
+					exportReport.RightBottomLabel.Text = NorreRio.Properties.Settings.Default.ManagerPosition;
 				}
-				searchOptions.InfoRow1Cell2.Text = phoneEdit.Text;
-				searchOptions.InfoRow1Cell4.Text = cityEdit.Text;
-				searchOptions.InfoRow2Cell2.Text = galleryPathEdit.Text;
-				searchOptions.InfoRow2Cell4.Text = galleryNameEdit.Text;
-				searchOptions.InfoRow2Cell2.Text = galleryPathEdit.Text;
-				searchOptions.InfoRow3Cell2.Text = galleryDateEdit.Text;
-				searchOptions.InfoRow7Cell2.Text = gallerySizeEdit.Text;
-				searchOptions.InfoRow3Cell4.Text = exportCompressEdit.Text;
-				searchOptions.InfoRow3Cell6.Text = exportNameEdit.Text;
-				searchOptions.InfoRow4Cell4.Text = exportDpiEdit.Text;
-				searchOptions.InfoRow4Cell2.Text = exportDateEdit.Text;
-				searchOptions.InfoRow5Cell2.Text = exportScaleCombo.SelectedItem.ToString();
-				searchOptions.InfoRow5Cell4.Text = exportCreatorCombo.SelectedItem.ToString();
-				searchOptions.InfoRow6Cell2.Text = exportPageCombo.SelectedItem.ToString();
-				searchOptions.InfoRow6Cell4.Text = exportColorCombo.SelectedItem.ToString();
-				searchOptions.InfoRow8Cell2.Text = exportAuthorEdit.Text;
-				searchOptions.InfoRow8Cell4.Text = exportPasswordEdit.Text;
-				searchOptions.InfoRow9Cell2.Text = exportTypeCombo.SelectedItem.ToString();
-				searchOptions.InfoRow9Cell4.Text = exportCompressCombo.SelectedItem.ToString();
-				searchOptions.DetailRow1Cell2.Text = exportQualityCombo.SelectedItem.ToString();
-				searchOptions.footerLabel.Text = NorreRio.Properties.Settings.Default.reportVersion;
+				exportReport.InfoRow1Cell2.Text = phoneEdit.Text;
+				exportReport.InfoRow1Cell4.Text = cityEdit.Text;
+				exportReport.InfoRow2Cell2.Text = galleryPathEdit.Text;
+				exportReport.InfoRow2Cell4.Text = galleryNameEdit.Text;
+				exportReport.InfoRow2Cell2.Text = galleryPathEdit.Text;
+				exportReport.InfoRow3Cell2.Text = galleryDateEdit.Text;
+				exportReport.InfoRow7Cell2.Text = gallerySizeEdit.Text;
+				exportReport.InfoRow3Cell4.Text = exportCompressEdit.Text;
+				exportReport.InfoRow3Cell6.Text = exportNameEdit.Text;
+				exportReport.InfoRow4Cell4.Text = exportDpiEdit.Text;
+				exportReport.InfoRow4Cell2.Text = exportDateEdit.Text;
+				exportReport.InfoRow5Cell2.Text = exportScaleCombo.SelectedItem.ToString();
+				exportReport.InfoRow5Cell4.Text = exportCreatorCombo.SelectedItem.ToString();
+				exportReport.InfoRow6Cell2.Text = exportPageCombo.SelectedItem.ToString();
+				exportReport.InfoRow6Cell4.Text = exportColorCombo.SelectedItem.ToString();
+				exportReport.InfoRow8Cell2.Text = exportAuthorEdit.Text;
+				exportReport.InfoRow8Cell4.Text = exportPasswordEdit.Text;
+				exportReport.InfoRow9Cell2.Text = exportTypeCombo.SelectedItem.ToString();
+				exportReport.InfoRow9Cell4.Text = exportCompressCombo.SelectedItem.ToString();
+				exportReport.DetailRow1Cell2.Text = exportQualityCombo.SelectedItem.ToString();
+				exportReport.footerLabel.Text = NorreRio.Properties.Settings.Default.reportVersion;
 				// The keyword is printed only when embedding is on. When it is off, the keyword
 				// cell keeps its template text.
 				if (exportEmbedSwitch.IsOn)
 				{
-					searchOptions.DetailRow2Cell2.Text = StringTable.ReadString(5384);
-					searchOptions.detailRow3Cell4.Text = exportKeywordEdit.Text;
+					exportReport.DetailRow2Cell2.Text = StringTable.ReadString(5384);
+					exportReport.detailRow3Cell4.Text = exportKeywordEdit.Text;
 				}
 				else
 				{
-					searchOptions.DetailRow2Cell2.Text = StringTable.ReadString(5391);
+					exportReport.DetailRow2Cell2.Text = StringTable.ReadString(5391);
 				}
 				if (exportOpenSwitch.IsOn)
 				{
-					searchOptions.DetailRow3Cell2.Text = StringTable.ReadString(5384);
+					exportReport.DetailRow3Cell2.Text = StringTable.ReadString(5384);
 				}
 				else
 				{
-					searchOptions.DetailRow3Cell2.Text = StringTable.ReadString(5391);
+					exportReport.DetailRow3Cell2.Text = StringTable.ReadString(5391);
 				}
 				// This works like the site report's layout row: one of four cells gets the marker
 				// and the rest are cleared. Any index other than 0 to 2 selects the last cell.
 				if (formatGroup.SelectedIndex == 0)
 				{
-					searchOptions.DetailRow5Cell2.Text = StringTable.ReadString(5559);
-					searchOptions.DetailRow5Cell3.Text = "";
-					searchOptions.DetailRow5Cell4.Text = "";
-					searchOptions.DetailRow5Cell5.Text = "";
+					exportReport.DetailRow5Cell2.Text = StringTable.ReadString(5559);
+					exportReport.DetailRow5Cell3.Text = "";
+					exportReport.DetailRow5Cell4.Text = "";
+					exportReport.DetailRow5Cell5.Text = "";
 				}
 				else if (formatGroup.SelectedIndex == 1)
 				{
-					searchOptions.DetailRow5Cell3.Text = StringTable.ReadString(5559);
-					searchOptions.DetailRow5Cell2.Text = "";
-					searchOptions.DetailRow5Cell4.Text = "";
-					searchOptions.DetailRow5Cell5.Text = "";
+					exportReport.DetailRow5Cell3.Text = StringTable.ReadString(5559);
+					exportReport.DetailRow5Cell2.Text = "";
+					exportReport.DetailRow5Cell4.Text = "";
+					exportReport.DetailRow5Cell5.Text = "";
 				}
 				else if (formatGroup.SelectedIndex == 2)
 				{
-					searchOptions.DetailRow5Cell4.Text = StringTable.ReadString(5559);
-					searchOptions.DetailRow5Cell2.Text = "";
-					searchOptions.DetailRow5Cell3.Text = "";
-					searchOptions.DetailRow5Cell5.Text = "";
+					exportReport.DetailRow5Cell4.Text = StringTable.ReadString(5559);
+					exportReport.DetailRow5Cell2.Text = "";
+					exportReport.DetailRow5Cell3.Text = "";
+					exportReport.DetailRow5Cell5.Text = "";
 				}
 				else
 				{
-					searchOptions.DetailRow5Cell5.Text = StringTable.ReadString(5559);
-					searchOptions.DetailRow5Cell2.Text = "";
-					searchOptions.DetailRow5Cell3.Text = "";
-					searchOptions.DetailRow5Cell4.Text = "";
+					exportReport.DetailRow5Cell5.Text = StringTable.ReadString(5559);
+					exportReport.DetailRow5Cell2.Text = "";
+					exportReport.DetailRow5Cell3.Text = "";
+					exportReport.DetailRow5Cell4.Text = "";
 				}
-				searchOptions.DetailRow6Cell2.Text = exportTitleEdit.Text;
-				searchOptions.DetailRow7Cell2.Text = exportPageEdit.Text;
-				searchOptions.DetailRow8Cell2.Text = columnSortCombo.SelectedItem.ToString();
-				searchOptions.DetailRow9Cell2.Text = columnFilterEdit.Text;
-				searchOptions.CreateDocument();
+				exportReport.DetailRow6Cell2.Text = exportTitleEdit.Text;
+				exportReport.DetailRow7Cell2.Text = exportPageEdit.Text;
+				exportReport.DetailRow8Cell2.Text = columnSortCombo.SelectedItem.ToString();
+				exportReport.DetailRow9Cell2.Text = columnFilterEdit.Text;
+				exportReport.CreateDocument();
 splashManager.CloseWaitForm();
 				
-				// This must mirror the pictureCount > 4 test above. With more pictures, both the invoice
-				// and item-sheet pages are merged, and with fewer only the invoice pages.
+				// This must mirror the pictureCount > 4 test above. With more pictures, both the picture
+				// and item-sheet pages are merged, and with fewer only the picture pages.
 				if (pictureCount > 4)
 				{
-					searchOptions.ModifyDocument(AddInvoicePages);
-					searchOptions.ModifyDocument(AddSummaryPages);
+					exportReport.ModifyDocument(AddPicturePages);
+					exportReport.ModifyDocument(AddItemSheetPages);
 					if (includeMapCheck.Checked)
 					{
-						searchOptions.ModifyDocument(ApplyCustomerPages);
+						exportReport.ModifyDocument(ApplyMapPages);
 					}
 				}
 				else
 				{
-					searchOptions.ModifyDocument(ApplyInvoicePages);
+					exportReport.ModifyDocument(ApplyPicturePages);
 					if (includeMapCheck.Checked)
 					{
-						searchOptions.ModifyDocument(ReplaceCustomerPages);
+						exportReport.ModifyDocument(MergeMapPages);
 					}
 					
 					// Page number visibility on the main report is set only when there are four
 					// pictures or fewer. With more pictures, the template's own setting is used.
 					if (NorreRio.Properties.Settings.Default.includePageNumbers == StringTable.ReadString(5311))
 					{
-						searchOptions.pageNumber.Visible = true;
-						searchOptions.pageNumber.TextFormatString = StringTable.ReadString(5528);
+						exportReport.pageNumber.Visible = true;
+						exportReport.pageNumber.TextFormatString = StringTable.ReadString(5528);
 					}
 					else
 					{
-						searchOptions.pageNumber.Visible = false;
-						searchOptions.pageNumber.TextFormatString = "";
+						exportReport.pageNumber.Visible = false;
+						exportReport.pageNumber.TextFormatString = "";
 					}
 				}
-				// The preview is built on searchOptions, which by this point holds all the merged
+				// The preview is built on exportReport, which by this point holds all the merged
 				// sections.
-				ReportPrintTool printTool = new ReportPrintTool(searchOptions, false);
+				ReportPrintTool printTool = new ReportPrintTool(exportReport, false);
 				printTool.PreviewForm.PrintControl.SetPageView(2, 1);
 				printTool.ShowRibbonPreview();
 			}
@@ -802,102 +802,102 @@ splashManager.CloseWaitForm();
 
 		[DebuggerStepThrough]
 		[DebuggerNonUserCode]
-		private void AppendBillingPages(IDocumentModifier document)
+		private void AppendSiteTablePages(IDocumentModifier document)
 		{
-			// Appends every page of billingDoc to the target document. Calling this more than once
+			// Appends every page of siteTableReport to the target document. Calling this more than once
 			// adds the same pages again.
-			document.AddPages(this.billingDoc.Pages);
+			document.AddPages(this.siteTableReport.Pages);
 		}
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void MergeBillingPages(IDocumentModifier document)
+		private void MergeSiteTablePages(IDocumentModifier document)
 		{
-			document.AddPages(this.billingDoc.Pages);
+			document.AddPages(this.siteTableReport.Pages);
 		}
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void AddShippingPages(IDocumentModifier document)
+		private void AddCatalogPages(IDocumentModifier document)
 		{
-			document.AddPages(this.positionInfo.Pages);
+			document.AddPages(this.catalogReport.Pages);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerNonUserCode]
-		private void AddCustomerPages(IDocumentModifier document)
+		private void AddMapPages(IDocumentModifier document)
 		{
-			document.AddPages(this.customerDoc.Pages);
+			document.AddPages(this.mapPageReport.Pages);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerNonUserCode]
-		private void AddProductPages(IDocumentModifier document)
+		private void AddSmallCatalogPages(IDocumentModifier document)
 		{
-			document.AddPages(this.importOptions.Pages);
+			document.AddPages(this.smallCatalogReport.Pages);
 		}
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void AppendCustomerPages(IDocumentModifier document)
+		private void AppendMapPages(IDocumentModifier document)
 		{
-			document.AddPages(this.customerDoc.Pages);
+			document.AddPages(this.mapPageReport.Pages);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerNonUserCode]
-		private void AddOrderPages(IDocumentModifier document)
+		private void AddExportTablePages(IDocumentModifier document)
 		{
-			document.AddPages(this.orderDoc.Pages);
+			document.AddPages(this.exportTableReport.Pages);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerNonUserCode]
-		private void MergeOrderPages(IDocumentModifier document)
+		private void MergeExportTablePages(IDocumentModifier document)
 		{
-			document.AddPages(this.orderDoc.Pages);
+			document.AddPages(this.exportTableReport.Pages);
 		}
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void ApplyOrderPages(IDocumentModifier document)
+		private void ApplyExportTablePages(IDocumentModifier document)
 		{
-			document.AddPages(this.orderDoc.Pages);
+			document.AddPages(this.exportTableReport.Pages);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerNonUserCode]
-		private void AddInvoicePages(IDocumentModifier document)
+		private void AddPicturePages(IDocumentModifier document)
 		{
-			document.AddPages(this.invoiceDoc.Pages);
+			document.AddPages(this.pictureReport.Pages);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerNonUserCode]
-		private void AddSummaryPages(IDocumentModifier document)
+		private void AddItemSheetPages(IDocumentModifier document)
 		{
-			document.AddPages(this.routeOptions.Pages);
+			document.AddPages(this.itemSheetReport.Pages);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerNonUserCode]
-		private void ApplyCustomerPages(IDocumentModifier document)
+		private void ApplyMapPages(IDocumentModifier document)
 		{
-			document.AddPages(this.customerDoc.Pages);
+			document.AddPages(this.mapPageReport.Pages);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerNonUserCode]
-		private void ApplyInvoicePages(IDocumentModifier document)
+		private void ApplyPicturePages(IDocumentModifier document)
 		{
-			document.AddPages(this.invoiceDoc.Pages);
+			document.AddPages(this.pictureReport.Pages);
 		}
 
 		[DebuggerStepThrough]
 		[DebuggerNonUserCode]
-		private void ReplaceCustomerPages(IDocumentModifier document)
+		private void MergeMapPages(IDocumentModifier document)
 		{
-			document.AddPages(this.customerDoc.Pages);
+			document.AddPages(this.mapPageReport.Pages);
 		}
 	}
 }

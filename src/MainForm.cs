@@ -69,15 +69,15 @@ namespace Reports
         string fifthPicturePath;
         DevExpress.XtraSplashScreen.SplashScreenManager splashManager;
         DevExpress.XtraSplashScreen.SplashScreenManager progressSplash;
-        DataTableReport2 billingDoc;
-        PageReport customerDoc;
-        CatalogReport2 importOptions;
-        CatalogReport positionInfo;
-        AnalysisReport reportSettings;
-        DataTableReport orderDoc;
-        AnalysisReport2 invoiceDoc;
-        ItemSheetReport routeOptions;
-        ReportTemplate searchOptions;
+        DataTableReport2 siteTableReport;
+        PageReport mapPageReport;
+        CatalogReport2 smallCatalogReport;
+        CatalogReport catalogReport;
+        AnalysisReport siteReport;
+        DataTableReport exportTableReport;
+        AnalysisReport2 pictureReport;
+        ItemSheetReport itemSheetReport;
+        ReportTemplate exportReport;
 
         public MainForm()
         {
