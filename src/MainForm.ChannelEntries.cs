@@ -28,7 +28,7 @@ namespace Reports
             this.PrepareEntry();
             if (alertNameEdit.Text == StringTable.ReadString(13379))
             {
-                var result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(8595), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
+                System.Windows.Forms.MessageBox.Show(StringTable.ReadString(8595), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
                 alertNameEdit.BackColor = System.Drawing.Color.Yellow;
                 return;
@@ -45,7 +45,7 @@ namespace Reports
             var lastEndValue = rowCount == 0 ? (short)0 : Convert.ToInt16(mainTable.Rows[ rowCount - 1][StringTable.ReadString(1976)]);
             if (startValue != lastEndValue)
             {
-                var result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(8729), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
+                System.Windows.Forms.MessageBox.Show(StringTable.ReadString(8729), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
                 alertThresholdEdit.BackColor = System.Drawing.Color.Yellow;
                 return;
@@ -55,14 +55,14 @@ namespace Reports
             // nonzero length.
             if (startValue == Convert.ToInt16(alertNameEdit.Text))
             {
-                var result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(8941), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
+                System.Windows.Forms.MessageBox.Show(StringTable.ReadString(8941), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
                 alertNameEdit.BackColor = System.Drawing.Color.Yellow;
                 return;
             }
             if ( alertDateCombo.Text == StringTable.ReadString(13379))
             {
-                var result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(9137), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
+                System.Windows.Forms.MessageBox.Show(StringTable.ReadString(9137), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
                 alertDateCombo.BackColor = System.Drawing.Color.Yellow;
                 return;
@@ -70,28 +70,28 @@ namespace Reports
 
             if (alertLevelCombo.Text == StringTable.ReadString(13379))
             {
-                var result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(9267), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
+                System.Windows.Forms.MessageBox.Show(StringTable.ReadString(9267), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
                 alertLevelCombo.BackColor = System.Drawing.Color.Yellow;
                 return;
             }
             if (alertUnitCombo.Text == StringTable.ReadString(13379))
             {
-                var result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(9392), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
+                System.Windows.Forms.MessageBox.Show(StringTable.ReadString(9392), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
                 alertUnitCombo.BackColor = System.Drawing.Color.Yellow;
                 return;
             }
             if ( alertLimitEdit.Text == StringTable.ReadString(13379))
             {
-                var result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(9511), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
+                System.Windows.Forms.MessageBox.Show(StringTable.ReadString(9511), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
                  alertLimitEdit.BackColor = System.Drawing.Color.Yellow;
                 return;
             }
             if ( alertLimitCombo.Text == StringTable.ReadString(13379))
             {
-                var result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(9630), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
+                System.Windows.Forms.MessageBox.Show(StringTable.ReadString(9630), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
                  alertLimitCombo.BackColor = System.Drawing.Color.Yellow;
                 return;
@@ -112,7 +112,7 @@ namespace Reports
             // Entries are numbered from 1. With 3 rows, the new entry becomes number 4, and the
             // same number is added to the selector list.
             entryNumber = rowCount + 1;
-            var itemIndex = alertStatusCombo.Properties.Items.Add(entryNumber);
+            alertStatusCombo.Properties.Items.Add(entryNumber);
 
             var row = this.mainTable.NewRow();
             row[StringTable.ReadString(1916)] = entryNumber;
@@ -210,7 +210,7 @@ namespace Reports
                     alertStatusCombo.SelectedIndex = 0;
                 }
                 alertStatusCombo.Focus();
-                var result = DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9825), StringTable.ReadString(2208),
+                DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9825), StringTable.ReadString(2208),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }
         }
@@ -271,7 +271,7 @@ namespace Reports
                 // Reselecting the same index keeps the editor on the row that was just changed.
                 alertStatusCombo.SelectedIndex = selectedIndex;
                 alertStatusCombo.Focus();
-                var result = DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9880), StringTable.ReadString(2208),
+                DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9880), StringTable.ReadString(2208),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }
             else
@@ -302,7 +302,7 @@ namespace Reports
                 columnsGrid.Refresh();
                 alertStatusCombo.SelectedIndex = index;
                 alertStatusCombo.Focus();
-                var result = DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9880), StringTable.ReadString(2208),
+                DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9880), StringTable.ReadString(2208),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }
         }

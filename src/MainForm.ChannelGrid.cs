@@ -55,10 +55,10 @@ namespace Reports {
                     historyToEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1381)]);
                 }
 
-            } catch (System.Exception bp) {
+            } catch (System.Exception ex) {
                 // The original exception, with its stack, is wrapped as text in an
                 // ApplicationException.
-                throw new System.ApplicationException(bp.ToString());
+                throw new System.ApplicationException(ex.ToString());
             }
         }
 
@@ -119,8 +119,8 @@ namespace Reports {
                     historyToEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1381)]);
                 }
 
-            } catch (System.Exception bp) {
-                throw new System.ApplicationException(bp.ToString());
+            } catch (System.Exception ex) {
+                throw new System.ApplicationException(ex.ToString());
             }
         }
 
@@ -153,7 +153,7 @@ namespace Reports {
                 // the editors stay in step with it.
                 historyStatusCombo.SelectedIndex = selectedIndex;
                 historyStatusCombo.Focus();
-                DialogResult dd = DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11404), StringTable.ReadString(2208), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11404), StringTable.ReadString(2208), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             } else {
 
@@ -191,7 +191,7 @@ namespace Reports {
                 alertGrid.Refresh();
                 historyStatusCombo.SelectedIndex = selectedIndex;
                 historyStatusCombo.Focus();
-                DialogResult dd = DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11325), StringTable.ReadString(2208), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11325), StringTable.ReadString(2208), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
     }

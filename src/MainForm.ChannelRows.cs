@@ -13,13 +13,13 @@ namespace Reports {
         private void InsertRowAfterSelected(object sender, System.EventArgs e)
         {
             double length;
-            if (((double.TryParse(((System.Windows.Forms.Control)this.reportDescEdit).Text, out length) == false) || (length == 0.0)))
+            if (((double.TryParse(this.reportDescEdit.Text, out length) == false) || (length == 0.0)))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11501), StringTable.ReadString(2208), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-                ((System.Windows.Forms.Control)this.reportNameEdit).Focus();
+                this.reportNameEdit.Focus();
                 return;
             }
-            string dateText = ((System.Windows.Forms.Control)this.dateEdit).Text;
+            string dateText = this.dateEdit.Text;
             int selectedIndex = this.alertStatusCombo.SelectedIndex;
             if (((selectedIndex == -1) && (this.reportSortCheck.Checked == true)))
             {
@@ -75,12 +75,12 @@ namespace Reports {
                         }
                     }
                 }
-                newRow[StringTable.ReadString(1969)] = System.Convert.ToInt16(((System.Windows.Forms.Control)this.alertThresholdEdit).Text);
-                newRow[StringTable.ReadString(1976)] = (System.Convert.ToInt16(((System.Windows.Forms.Control)this.alertThresholdEdit).Text) + length);
+                newRow[StringTable.ReadString(1969)] = System.Convert.ToInt16(this.alertThresholdEdit.Text);
+                newRow[StringTable.ReadString(1976)] = (System.Convert.ToInt16(this.alertThresholdEdit.Text) + length);
                 newRow[StringTable.ReadString(1989)] = length;
                 newRow[StringTable.ReadString(2008)] = StringTable.ReadString(11626);
                 newRow[StringTable.ReadString(2025)] = StringTable.ReadString(11651);
-                newRow[StringTable.ReadString(2057)] = System.Convert.ToInt16(((System.Windows.Forms.Control)this.alertLevelCombo).Text);
+                newRow[StringTable.ReadString(2057)] = System.Convert.ToInt16(this.alertLevelCombo.Text);
                 newRow[StringTable.ReadString(2084)] = StringTable.ReadString(11678);
                 newRow[StringTable.ReadString(2044)] = StringTable.ReadString(5391);
                 newRow[StringTable.ReadString(2111)] = StringTable.ReadString(5391);
@@ -95,19 +95,19 @@ namespace Reports {
                 }
                 this.alertGrid.Refresh();
                 this.alertStatusCombo.SelectedIndex = (selectedIndex + 1);
-                ((System.Windows.Forms.Control)this.alertStatusCombo).Focus();
+                this.alertStatusCombo.Focus();
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11683), StringTable.ReadString(2208), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
             else
             {
-                newRow[StringTable.ReadString(1969)] = System.Convert.ToInt16(((System.Windows.Forms.Control)this.alertNameEdit).Text);
-                newRow[StringTable.ReadString(1976)] = (System.Convert.ToInt16(((System.Windows.Forms.Control)this.alertNameEdit).Text) + length);
+                newRow[StringTable.ReadString(1969)] = System.Convert.ToInt16(this.alertNameEdit.Text);
+                newRow[StringTable.ReadString(1976)] = (System.Convert.ToInt16(this.alertNameEdit.Text) + length);
                 newRow[StringTable.ReadString(1989)] = length;
                 newRow[StringTable.ReadString(2008)] = StringTable.ReadString(11626);
                 newRow[StringTable.ReadString(2025)] = StringTable.ReadString(11651);
                 newRow[StringTable.ReadString(2044)] = StringTable.ReadString(5391);
-                newRow[StringTable.ReadString(2057)] = System.Convert.ToInt16(((System.Windows.Forms.Control)this.alertLevelCombo).Text);
+                newRow[StringTable.ReadString(2057)] = System.Convert.ToInt16(this.alertLevelCombo.Text);
                 newRow[StringTable.ReadString(2084)] = StringTable.ReadString(11678);
                 newRow[StringTable.ReadString(2111)] = StringTable.ReadString(5391);
                 newRow[StringTable.ReadString(1381)] = "";
@@ -117,8 +117,8 @@ namespace Reports {
                 {
                     if ((rowIndex == (selectedIndex + 1)))
                     {
-                        this.mainTable.Rows[rowIndex][StringTable.ReadString(1969)] = System.Convert.ToInt16(((System.Windows.Forms.Control)this.alertNameEdit).Text);
-                        this.mainTable.Rows[rowIndex][StringTable.ReadString(1976)] = (System.Convert.ToInt16(((System.Windows.Forms.Control)this.alertNameEdit).Text) + length);
+                        this.mainTable.Rows[rowIndex][StringTable.ReadString(1969)] = System.Convert.ToInt16(this.alertNameEdit.Text);
+                        this.mainTable.Rows[rowIndex][StringTable.ReadString(1976)] = (System.Convert.ToInt16(this.alertNameEdit.Text) + length);
                         this.mainTable.Rows[rowIndex][StringTable.ReadString(1989)] = length;
                     }
                     else
@@ -142,7 +142,7 @@ namespace Reports {
                 }
                 this.columnsGrid.Refresh();
                 this.alertStatusCombo.SelectedIndex = (selectedIndex + 1);
-                ((System.Windows.Forms.Control)this.alertStatusCombo).Focus();
+                this.alertStatusCombo.Focus();
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11768), StringTable.ReadString(2208), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
@@ -157,28 +157,28 @@ namespace Reports {
             {
                 return;
             }
-            ((System.Windows.Forms.Control)this.dateEdit).Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1958)].ToString();
-            ((System.Windows.Forms.Control)this.alertThresholdEdit).Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1969)].ToString();
-            ((System.Windows.Forms.Control)this.alertNameEdit).Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1976)].ToString();
-            ((System.Windows.Forms.Control)this.alertDescEdit).Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1989)].ToString();
-            ((System.Windows.Forms.Control)this.alertDateCombo).Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2008)].ToString();
-            ((System.Windows.Forms.Control)this.alertLimitEdit).Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2025)].ToString();
-            ((System.Windows.Forms.Control)this.alertLevelCombo).Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2057)].ToString();
-            ((System.Windows.Forms.Control)this.alertUnitCombo).Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2084)].ToString();
-            ((System.Windows.Forms.Control)this.alertLimitCombo).Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2044)].ToString();
-            ((System.Windows.Forms.Control)this.alertOperatorCombo).Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2111)].ToString();
-            ((System.Windows.Forms.Control)this.alertValueEdit).Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1381)].ToString();
-            ((System.Windows.Forms.Control)this.alertAddButton).Enabled = true;
-            ((System.Windows.Forms.Control)this.reportRefreshButton).Enabled = true;
+            this.dateEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1958)].ToString();
+            this.alertThresholdEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1969)].ToString();
+            this.alertNameEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1976)].ToString();
+            this.alertDescEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1989)].ToString();
+            this.alertDateCombo.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2008)].ToString();
+            this.alertLimitEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2025)].ToString();
+            this.alertLevelCombo.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2057)].ToString();
+            this.alertUnitCombo.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2084)].ToString();
+            this.alertLimitCombo.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2044)].ToString();
+            this.alertOperatorCombo.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2111)].ToString();
+            this.alertValueEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1381)].ToString();
+            this.alertAddButton.Enabled = true;
+            this.reportRefreshButton.Enabled = true;
             if ((this.reportSortCheck.Checked == false))
             {
-                ((System.Windows.Forms.Control)this.reportCloseButton).Enabled = true;
+                this.reportCloseButton.Enabled = true;
             }
             else
             {
-                ((System.Windows.Forms.Control)this.reportCloseButton).Enabled = false;
+                this.reportCloseButton.Enabled = false;
             }
-            ((System.Windows.Forms.Control)this.alertRemoveButton).Enabled = true;
+            this.alertRemoveButton.Enabled = true;
             this.columnsGrid.ClearSelection();
             this.columnsGrid.Rows[selectedIndex].Selected = true;
             this.columnsGrid.FirstDisplayedScrollingRowIndex = selectedIndex;
@@ -258,7 +258,7 @@ namespace Reports {
                 {
                     this.historyStatusCombo.SelectedIndex = 0;
                 }
-                ((System.Windows.Forms.Control)this.historyStatusCombo).Focus();
+                this.historyStatusCombo.Focus();
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9825), StringTable.ReadString(2208), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }
         }

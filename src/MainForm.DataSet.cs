@@ -35,14 +35,14 @@ namespace Reports
             {
                 // An empty separator array makes Split break on any whitespace character; a run of
                 // spaces counts as one, and a single number converts nothing.
-                System.Char[] separator12 = "".ToCharArray();
-                string[] temparray = coordinateInputBox.Text.Split(separator12, StringSplitOptions.RemoveEmptyEntries);
-                if (temparray.Length < 2)
+                System.Char[] separators = "".ToCharArray();
+                string[] parts = coordinateInputBox.Text.Split(separators, StringSplitOptions.RemoveEmptyEntries);
+                if (parts.Length < 2)
                 {
                     return;
                 }
-                latitudeBox.Text = temparray[0];
-                longitudeBox.Text = temparray[1];
+                latitudeBox.Text = parts[0];
+                longitudeBox.Text = parts[1];
 
                 LatitudeLongitude point = new LatitudeLongitude(Convert.ToDouble(latitudeBox.Text), Convert.ToDouble(longitudeBox.Text));
                 // Builds cartesian coordinates on the WGS84 ellipsoid and applies the datum
@@ -73,10 +73,10 @@ namespace Reports
             {
                 // Matches the exact runtime type name, so types derived from MapCallout are not
                 // tagged.
-                if (item.GetType().Name.ToString() == "MapCallout")
+                if (item.GetType().Name == "MapCallout")
                 {
                     MapCallout mapCallout = item as MapCallout;
-                    ((MapItemTextStyle)(item as MapCallout).Layer.ItemStyle).TextColor = Color.DarkBlue;
+                    ((MapItemTextStyle)mapCallout.Layer.ItemStyle).TextColor = Color.DarkBlue;
                     mapCallout.Text = "<a mask='\u00A3;n2;.'>" + rentalValue;
                     mapCallout.ToolTipPattern = rentalValue + "<Line><a mask = '##.######'>" + latitude + "<Line><a mask='##.######'>" + longitude;
                     // Every callout writes the same value to the first row, so the result does not
@@ -104,15 +104,13 @@ namespace Reports
                         // and keep the column types.
                         dataSet.WriteXml(sw, XmlWriteMode.WriteSchema);
                         string result = sw.ToString();
-                        string selectedFilePath = dialog.FileName;
-                        string savedLocation = dialog.FileName;
                         // The chosen extension is replaced, so "C:\a\data.csv" is written as
                         // "C:\a\data.docs".
-                        string path = System.IO.Path.ChangeExtension(selectedFilePath, ".docs");
+                        string path = System.IO.Path.ChangeExtension(dialog.FileName, ".docs");
 
-                        Byte[] methodArray = UTF8Encoding.UTF8.GetBytes(StringTable.ReadString(10224));
-                        Byte[] KeyArray = UTF8Encoding.UTF8.GetBytes(StringTable.ReadString(2134));
-                        EncryptTextToFile(result, path, methodArray, KeyArray);
+                        Byte[] keyBytes = UTF8Encoding.UTF8.GetBytes(StringTable.ReadString(10224));
+                        Byte[] ivBytes = UTF8Encoding.UTF8.GetBytes(StringTable.ReadString(2134));
+                        EncryptTextToFile(result, path, keyBytes, ivBytes);
                     }
                 }
             }
@@ -134,13 +132,13 @@ namespace Reports
                     using (XmlReader reader = XmlReader.Create(dialog.FileName, settings))
                     {
                         // ReadSchema relies on the inline schema that export writes.
-                        var xr = readSet.ReadXml(reader, XmlReadMode.ReadSchema);
+                        readSet.ReadXml(reader, XmlReadMode.ReadSchema);
                     }
                     dataSet = readSet;
                 }
                 catch (Exception ex)
                 {
-                    DialogResult inputResult = MessageBox.Show("This file could not be read as a non-encrypted docs file. Exception Message: " + ex.Message);
+                    MessageBox.Show("This file could not be read as a non-encrypted docs file. Exception Message: " + ex.Message);
                 }
             }
         }

@@ -45,23 +45,23 @@ namespace Reports
             string[] Words;
             string[] Words2;
             string inputLine;
-            DataSchema RCAData = new DataSchema();
-            dataSet = RCAData.SchemaSet;
+            DataSchema schema = new DataSchema();
+            dataSet = schema.SchemaSet;
             resultTable = dataSet.Tables["DalraDorHeaderTbl"];
             mainTable = dataSet.Tables["DalraDorChannelTbl"];
             DataColumn[] keys = new DataColumn[1];
             keys[0] = mainTable.Columns["RecordID"];
             mainTable.PrimaryKey = keys;
             //Configure the relationship here.
-            DataColumn Headercol = dataSet.Tables["DalraDorHeaderTbl"].Columns["RecordID"];
-            DataColumn ChildColumn = dataSet.Tables["DalraDorChannelTbl"].Columns["ParentRecordID"];
-            DataRelation relCustOrder = new DataRelation("Relationship", Headercol, ChildColumn);
-            dataSet.Tables["DalraDorChannelTbl"].ParentRelations.Add(relCustOrder);
+            DataColumn headerColumn = dataSet.Tables["DalraDorHeaderTbl"].Columns["RecordID"];
+            DataColumn channelColumn = dataSet.Tables["DalraDorChannelTbl"].Columns["ParentRecordID"];
+            DataRelation relation = new DataRelation("Relationship", headerColumn, channelColumn);
+            dataSet.Tables["DalraDorChannelTbl"].ParentRelations.Add(relation);
             // Constraints are switched off so channel rows can be added while keys or parent links
             // are not yet consistent.
             dataSet.EnforceConstraints = false;
             int i = 0;
-            byte[] bdata = new byte[16];
+            byte[] iv = new byte[16];
             // The reader is released however the loop ends, a failed line included.
             using (sr)
             while ((inputLine = sr.ReadLine()) != null)
@@ -71,13 +71,13 @@ namespace Reports
                 {
                     // The first line carries the IV for every later line, so it is decrypted with
                     // the default IV and its separator2-split values are parsed as bytes into
-                    // bdata. More than 16 values overflow bdata, and a value outside 0 to 255
+                    // iv. More than 16 values overflow iv, and a value outside 0 to 255
                     // makes Convert.ToByte throw.
                     inputLine = DecryptWithDefaultIV(inputLine);
-                    string[] Sundata = inputLine.Split(separator2);
-                    for (int o = 0; o <= Sundata.GetUpperBound(0); o++)
+                    string[] ivValues = inputLine.Split(separator2);
+                    for (int o = 0; o <= ivValues.GetUpperBound(0); o++)
                     {
-                        bdata[o] = Convert.ToByte(Sundata[o]);
+                        iv[o] = Convert.ToByte(ivValues[o]);
                     }
                     i++;
                 }
@@ -85,7 +85,7 @@ namespace Reports
                 {
                     // Every line after the first is decrypted with the IV read from line one, so
                     // the order of lines in the file must be kept.
-                    inputLine = DecryptWithIV(bdata, inputLine);
+                    inputLine = DecryptWithIV(iv, inputLine);
                     i++;
                 }
 
@@ -130,9 +130,9 @@ namespace Reports
                     // Split is limited to two parts at the first ':' so the app value can itself
                     // contain colons. A line without a colon gives an empty value.
                     Words = inputLine.Split(new[] { ':' }, 2); // Splits at first ':'
-                    string valueAfterValidVersion = Words.Length > 1 ? Words[1].Trim() : string.Empty;
-                    noteDateEdit.Text = valueAfterValidVersion;
-                    resultTable.Rows[headerRowNumber - 1]["GendorApp"] = valueAfterValidVersion;
+                    string appValue = Words.Length > 1 ? Words[1].Trim() : string.Empty;
+                    noteDateEdit.Text = appValue;
+                    resultTable.Rows[headerRowNumber - 1]["GendorApp"] = appValue;
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatAppID.ToString()))
@@ -422,9 +422,9 @@ namespace Reports
             sr.Dispose();
             // Grid columns are bound by position, so the grid's column order must match the first
             // columns of mainTable. The grid must not have more columns than the table.
-            for (int kk = 0; kk < columnsGrid.ColumnCount; kk++)
+            for (int columnIndex = 0; columnIndex < columnsGrid.ColumnCount; columnIndex++)
             {
-                columnsGrid.Columns[kk].DataPropertyName = mainTable.Columns[kk].ColumnName;
+                columnsGrid.Columns[columnIndex].DataPropertyName = mainTable.Columns[columnIndex].ColumnName;
             }
 
             gridBindingSource.DataSource = mainTable;

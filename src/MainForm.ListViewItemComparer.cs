@@ -68,22 +68,20 @@ namespace Reports
                 // Both arguments must be ListViewItem; any other type throws InvalidCastException
                 // here.
                 ListViewItem listViewItem = (ListViewItem)x;
-                int num;
                 ListViewItem listViewItem2 = (ListViewItem)y;
                 // Culture-sensitive, case-sensitive ordinal-free comparison of the chosen column's
                 // text; numbers and dates sort as strings, so "10" comes before "9". SortColumn
                 // must be a valid sub-item index on both rows or indexing throws.
-                num = string.Compare(listViewItem.SubItems[this.SortColumn].Text, listViewItem2.SubItems[this.SortColumn].Text);
+                int result = string.Compare(listViewItem.SubItems[this.SortColumn].Text, listViewItem2.SubItems[this.SortColumn].Text);
                 if (this.Order == SortOrder.Ascending)
                 {
-                    return num;
+                    return result;
                 }
-                bool flag = this.Order == SortOrder.Descending;
-                if (flag)
+                if (this.Order == SortOrder.Descending)
                 {
                     // Negating flips the ascending result; string.Compare never returns
                     // int.MinValue, so the negation cannot overflow.
-                    return -num;
+                    return -result;
                 }
                 // With Order left at None, every pair compares equal, so a sort leaves the rows in
                 // an unspecified order rather than their original one.

@@ -29,7 +29,7 @@ namespace Reports
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private MapItem[] CreateLocationCallout(ref MainForm.LocationArgs location, ref MainForm.TooltipTemplate tooltip)
+		private MapItem[] CreateLocationCallout(ref LocationArgs location, ref TooltipTemplate tooltip)
 		{
 			// Builds a one-item array holding a single callout at the given coordinates. Latitude
 			// and longitude are parsed with the current culture, so text using the other decimal
@@ -61,7 +61,7 @@ namespace Reports
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private MapItem[] CreateFallbackCallout(ref MainForm.LocationState state)
+		private MapItem[] CreateFallbackCallout(ref LocationState state)
 		{
 			MapItem[] result = new MapItem[]
 			{
@@ -90,7 +90,7 @@ namespace Reports
 
 		[DebuggerStepThrough]
 		[DebuggerNonUserCode]
-		private MapItem[] CreateCalloutFromTextBoxes(ref MainForm.PointCalloutArgs args)
+		private MapItem[] CreateCalloutFromTextBoxes(ref PointCalloutArgs args)
 		{
 			MapItem[] result = new MapItem[]
 			{

@@ -310,7 +310,7 @@ namespace Reports
                                 for (int rowIndex = 0; rowIndex < legacyRowCount; rowIndex++)
                                 {
                                     entryNumber++;
-                                    int itemIndex = alertStatusCombo.Properties.Items.Add(entryNumber);
+                                    alertStatusCombo.Properties.Items.Add(entryNumber);
                                 }
 
                                 if (alertStatusCombo.Properties.Items.Count > 0)
@@ -404,7 +404,7 @@ namespace Reports
                             // already been reset at this point, so it stays blank.
                             TextExportControl missingDataDialog = new TextExportControl(codeEdit.Text);
                             missingDataDialog.contentMemo.Text = StringTable.ReadString(11173);
-                            DialogResult missingDataResult = XtraDialog.Show(missingDataDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
+                            XtraDialog.Show(missingDataDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
                         }
                     }
                 }
@@ -416,7 +416,7 @@ namespace Reports
                     // The full exception text, including the stack trace, is shown so the failing
                     // step can be told apart, such as decryption, XML parsing or a missing column.
                     errorDialog.contentMemo.Text = ex.ToString();
-                    DialogResult result = XtraDialog.Show(errorDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
+                    XtraDialog.Show(errorDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
                 }
             }
         }
@@ -448,7 +448,7 @@ namespace Reports
             for (int rowIndex = 0; rowIndex < rowCount; rowIndex++)
             {
                 entryNumber++;
-                int itemIndex = historyStatusCombo.Properties.Items.Add(entryNumber);
+                historyStatusCombo.Properties.Items.Add(entryNumber);
             }
         }
 

@@ -260,8 +260,8 @@ namespace Reports
           object sender,
           DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            PdfViewerForm masterGraphForm = new PdfViewerForm();
-            masterGraphForm.Show();
+            PdfViewerForm pdfViewerForm = new PdfViewerForm();
+            pdfViewerForm.Show();
         }
       
     

@@ -85,7 +85,7 @@ namespace Reports
 				{
 					TextExportControl errorDialog = new TextExportControl(openFileDialog.FileName);
 					errorDialog.contentMemo.Text = ex.ToString();
-					DialogResult dialogResult = XtraDialog.Show(errorDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
+					XtraDialog.Show(errorDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
 				}
 			}
 		}
@@ -94,22 +94,22 @@ namespace Reports
 		[DebuggerStepThrough]
 		private void UpdateMapCallouts(object sender, EventArgs e)
 		{
-			string text = exportCompressEdit.Text;
-			string text2 = exportPathEdit.Text;
-			string text3 = exportHeightEdit.Text;
+			string calloutText = exportCompressEdit.Text;
+			string latitude = exportPathEdit.Text;
+			string longitude = exportHeightEdit.Text;
 			foreach (MapItem sourceItem in itemsLayer.Data.SourceItems)
 			{
 				// Only items whose runtime type name matches the table string get the restyle and
 				// the new text.
-				if (sourceItem.GetType().Name.ToString() == StringTable.ReadString(10002))
+				if (sourceItem.GetType().Name == StringTable.ReadString(10002))
 				{
 					MapCallout callout = sourceItem as MapCallout;
 					((MapItemTextStyle)callout.Layer.ItemStyle).TextColor = Color.DarkBlue;
-					callout.Text = StringTable.ReadString(10023) + text;
-					callout.ToolTipPattern = text + StringTable.ReadString(10032) + text2 + StringTable.ReadString(10055) + text3;
+					callout.Text = StringTable.ReadString(10023) + calloutText;
+					callout.ToolTipPattern = calloutText + StringTable.ReadString(10032) + latitude + StringTable.ReadString(10055) + longitude;
 					// Row 0 of the result table keeps this text, and ShowLocationOnMap reads it
 					// back for its title.
-					resultTable.Rows[0][StringTable.ReadString(800)] = text;
+					resultTable.Rows[0][StringTable.ReadString(800)] = calloutText;
 				}
 			}
 		}
@@ -125,7 +125,7 @@ namespace Reports
 		[DebuggerStepThrough]
 		private void ShowLocationOnMap(object sender, EventArgs e)
 		{
-			MainForm.LocationState state = new MainForm.LocationState();
+			LocationState state = new LocationState();
 			state.Owner = this;
 			object obj = resultTable.Rows[0][StringTable.ReadString(800)];
 			state.TitleText = StringTable.ReadString(4802) + ((obj != null) ? obj.ToString() : null);
@@ -137,7 +137,7 @@ namespace Reports
 			// The layer's storage is replaced as a whole. The callouts built here and the dot
 			// added below are the only items the layer shows afterwards.
 			MapItem[] items = CreateFallbackCallout(ref state);
-			storage.Items.AddRange((ICollection)items);
+			storage.Items.AddRange(items);
 			itemsLayer.Data = storage;
 			MapDot dot = new MapDot();
 			// Both coordinate boxes must hold numbers parsed in the current culture. An empty box
@@ -167,13 +167,13 @@ namespace Reports
 			{
 				char[] separator = StringTable.ReadString(6272).ToCharArray();
 				// Separators in a row count as one; text with no separator converts nothing.
-				string[] array = exportWidthEdit.Text.Split(separator, StringSplitOptions.RemoveEmptyEntries);
-				if (array.Length < 2)
+				string[] parts = exportWidthEdit.Text.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+				if (parts.Length < 2)
 				{
 					return;
 				}
-				exportPathEdit.Text = array[0];
-				exportHeightEdit.Text = array[1];
+				exportPathEdit.Text = parts[0];
+				exportHeightEdit.Text = parts[1];
 				LatitudeLongitude latLon = new LatitudeLongitude(Convert.ToDouble(exportPathEdit.Text), Convert.ToDouble(exportHeightEdit.Text));
 				// The order is latitude/longitude to WGS84 cartesian, then a datum transform, then
 				// Airy 1830 on the British National Grid projection. Changing a step changes the
@@ -273,7 +273,7 @@ namespace Reports
 				{
 					TextExportControl errorDialog = new TextExportControl(openFileDialog.FileName);
 					errorDialog.contentMemo.Text = ex.ToString();
-					DialogResult dialogResult = XtraDialog.Show(errorDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
+					XtraDialog.Show(errorDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
 				}
 			}
 		}

@@ -156,7 +156,7 @@ namespace Reports {
 								// Saving the PNG leaves the stream positioned at its end, so it is
 								// rewound to the start here. Without this, DXImage.FromStream
 								// would read from the end and find no image data.
-								long position = mapStream.Seek(0, System.IO.SeekOrigin.Begin);
+								mapStream.Seek(0, System.IO.SeekOrigin.Begin);
 								mapPageReport.ContentImage.Image = (System.Drawing.Image)DevExpress.Drawing.DXImage.FromStream(mapStream);
 							}
 						}
@@ -418,7 +418,7 @@ splashManager.CloseWaitForm();
 					TextExportControl errorDialog = new TextExportControl(
 						StringTable.ReadString(5396));
 					errorDialog.contentMemo.Text = ex.ToString();
-					System.Windows.Forms.DialogResult result = DevExpress.XtraEditors.XtraDialog.Show(
+					DevExpress.XtraEditors.XtraDialog.Show(
 						errorDialog, StringTable.ReadString(5443), 
 						System.Windows.Forms.MessageBoxButtons.OKCancel);
 				}
@@ -515,7 +515,7 @@ splashManager.CloseWaitForm();
 								mapBitmap.Save(
 									mapStream,
 									System.Drawing.Imaging.ImageFormat.Png);
-								long position = mapStream.Seek(0, System.IO.SeekOrigin.Begin);
+								mapStream.Seek(0, System.IO.SeekOrigin.Begin);
 								mapPageReport.ContentImage.Image = (System.Drawing.Image)DevExpress.Drawing.DXImage.FromStream(mapStream);
 							}
 						}
@@ -785,7 +785,7 @@ splashManager.CloseWaitForm();
 				TextExportControl errorDialog = new TextExportControl(
 					StringTable.ReadString(5396));
 				errorDialog.contentMemo.Text = ex.ToString();
-				System.Windows.Forms.DialogResult result = DevExpress.XtraEditors.XtraDialog.Show(
+				DevExpress.XtraEditors.XtraDialog.Show(
 					errorDialog, StringTable.ReadString(5443), 
 					System.Windows.Forms.MessageBoxButtons.OKCancel);
 			}

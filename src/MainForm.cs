@@ -285,8 +285,8 @@ namespace Reports
 
         private void OnShowChildFormClick(object sender, ItemClickEventArgs e)
         {
-            ChildForm form3 = new ChildForm();
-            form3.Show();
+            ChildForm childForm = new ChildForm();
+            childForm.Show();
         }
 
         private void OnEmptyClick(object sender, EventArgs e)
