@@ -327,7 +327,7 @@ namespace Reports
                 }
                 else
                 {
-                    exportWidthEdit.Text = string.Format(StringTable.ReadString(9985), Math.Round(point.Latitude, 8), Math.Round(point.Longitude, 8));
+                    exportCoordinateEdit.Text = string.Format(StringTable.ReadString(9985), Math.Round(point.Latitude, 8), Math.Round(point.Longitude, 8));
                     exportRunButton.Enabled = true;
                 }
             }

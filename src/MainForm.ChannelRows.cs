@@ -268,15 +268,15 @@ namespace Reports {
         private void ApplyChoiceToFirstRow(object sender, System.EventArgs e)
         {
             string choice = "";
-            if ((this.layoutGroup.SelectedIndex == 0))
+            if ((this.syncScheduleGroup.SelectedIndex == 0))
             {
                 choice = StringTable.ReadString(6881);
             }
-            else if ((this.layoutGroup.SelectedIndex == 1))
+            else if ((this.syncScheduleGroup.SelectedIndex == 1))
             {
                 choice = StringTable.ReadString(6890);
             }
-            else if ((this.layoutGroup.SelectedIndex == 2))
+            else if ((this.syncScheduleGroup.SelectedIndex == 2))
             {
                 choice = StringTable.ReadString(6909);
             }

@@ -20,10 +20,10 @@ namespace Reports
             {
                 sr = new StreamReader(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream($"{FileFolderTypes.Application}.{DataFiles.DalraDorSampleFile}"));
                 this.Text = "NorreRio - Demo";
-                codeEdit.Text = "DALRADOR chanel validator sample file (not all data fields displayed).rco";
-                nameEdit.Text = "n/a";
-                toolTips.SetToolTip(nameEdit, nameEdit.Text);
-                toolTips.SetToolTip(codeEdit, codeEdit.Text);
+                fileNameEdit.Text = "DALRADOR chanel validator sample file (not all data fields displayed).rco";
+                directoryEdit.Text = "n/a";
+                toolTips.SetToolTip(directoryEdit, directoryEdit.Text);
+                toolTips.SetToolTip(fileNameEdit, fileNameEdit.Text);
             }
             else
             {
@@ -32,10 +32,10 @@ namespace Reports
                 this.Text = "NorreRio - " + fi.Name;
                 fromDateEdit.DateTime = fi.CreationTime.Date;
 
-                nameEdit.Text = fi.DirectoryName;
-                codeEdit.Text = fi.Name;
-                toolTips.SetToolTip(nameEdit, fi.DirectoryName);
-                toolTips.SetToolTip(codeEdit, fi.Name);
+                directoryEdit.Text = fi.DirectoryName;
+                fileNameEdit.Text = fi.Name;
+                toolTips.SetToolTip(directoryEdit, fi.DirectoryName);
+                toolTips.SetToolTip(fileNameEdit, fi.Name);
             }
 
             linesRead = 0;
@@ -96,7 +96,7 @@ namespace Reports
                 if (inputLine.StartsWith(CKey.SAData_Extr.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    addressEdit.Text = Words[1];
+                    extractDateEdit.Text = Words[1];
                     // headerRowNumber becomes the 1-based index of the header row being added. Every
                     // later field key writes into resultTable.Rows[headerRowNumber - 1], so a field key
                     // that comes before any SAData_Extr line fails with an index error.
@@ -111,7 +111,7 @@ namespace Reports
                 if (inputLine.StartsWith(CKey.SA_StatSdPos.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    phoneEdit.Text = Words[1];
+                    sdPositionEdit.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["SDPosition"] = Words[1];
                     sdPosition = Words[1];
                 }
@@ -119,7 +119,7 @@ namespace Reports
                 if (inputLine.StartsWith(CKey.SA_StatSdIn.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    zipEdit.Text = Words[1];
+                    sdInstalledEdit.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["SDInstalled"] = Words[1];
                     sdInstalled = Words[1];
                 }
@@ -145,7 +145,7 @@ namespace Reports
                 if (inputLine.StartsWith(CKey.SA_StatFW.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    cityEdit.Text = Words[1];
+                    firmwareEdit.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["FW"] = Words[1];
                     firmware = Words[1];
                 }
@@ -189,56 +189,56 @@ namespace Reports
                 if (inputLine.StartsWith(CKey.SA_Stataux12SD.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    languageCombo.Text = Words[1];
+                    aux12SdCombo.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["auxSdSda"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_Stataux13SD.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    sortCombo.Text = Words[1];
+                    aux13SdCombo.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["auxSdSdIde"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_Stataux21SD.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    speedCombo.Text = Words[1];
+                    aux21SdCombo.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["aux1SdIde"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_Stataux22SD.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    modeCombo.Text = Words[1];
+                    aux22SdCombo.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["aux1SdSda"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_Stataux23SD.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    footerEdit.Text = Words[1];
+                    aux23SdEdit.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["aux1SdHd"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatFileSys.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    marginEdit.Text = Words[1];
+                    fileSystemEdit.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["FsResult"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatSdSup.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    zoneEdit.Text = Words[1];
+                    sdSupportedEdit.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["SDSupported"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatSdRem.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    unitCombo.Text = Words[1];
+                    sdRemovableCombo.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["SDRemoveable"] = Words[1];
                 }
 
@@ -249,12 +249,12 @@ namespace Reports
                     // "No".
                     if (Words[1].Contains("Yes"))
                     {
-                        autoSaveSwitch.IsOn = true;
+                        wifiPresentSwitch.IsOn = true;
                         resultTable.Rows[headerRowNumber - 1]["WFIPresent"] = "Yes";
                     }
                     else
                     {
-                        autoSaveSwitch.IsOn = false;
+                        wifiPresentSwitch.IsOn = false;
                         resultTable.Rows[headerRowNumber - 1]["WFIPresent"] = "No";
                     }
                 }
@@ -262,7 +262,7 @@ namespace Reports
                 if (inputLine.StartsWith(CKey.SA_StatWFiExist.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    widthEdit.Text = Words[1];
+                    wifiExistsEdit.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["WFiExists"] = Words[1];
                 }
 
@@ -271,16 +271,16 @@ namespace Reports
                     Words = inputLine.Split(separator);
                     if (Words[1].Contains("Yes"))
                     {
-                        soundSwitch.IsOn = true;
+                        wifiEnabledSwitch.IsOn = true;
                         resultTable.Rows[headerRowNumber - 1]["WFEnd"] = "Yes";
                     }
                     else
                     {
-                        soundSwitch.IsOn = false;
+                        wifiEnabledSwitch.IsOn = false;
                         // The first three characters of the value are dropped before it is stored
                         // as the status. A value shorter than three characters makes Remove throw.
                         resultTable.Rows[headerRowNumber - 1]["WFEnd"] = Words[1].Remove(0, 3);
-                        heightEdit.Text = Words[1].Remove(0, 3);
+                        wifiStatusEdit.Text = Words[1].Remove(0, 3);
                         resultTable.Rows[headerRowNumber - 1]["WFiStatus"] = Words[1].Remove(0, 3);
                     }
                 }
@@ -288,14 +288,14 @@ namespace Reports
                 if (inputLine.StartsWith(CKey.SA_StatWFiMac.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    filterCombo.Text = Words[1];
+                    wifiMacCombo.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["WFiMac"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatWFiBSS.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    searchEdit.Text = Words[1];
+                    wifiBssEdit.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["WFiBSS"] = Words[1];
                 }
 
@@ -306,19 +306,19 @@ namespace Reports
                     // Weekly. Any other value selects index 3.
                     if (Words[1].Contains(Syncs.Disabled))
                     {
-                        layoutGroup.SelectedIndex = 0;
+                        syncScheduleGroup.SelectedIndex = 0;
                     }
                     else if (Words[1].Contains(Syncs.Daily))
                     {
-                        layoutGroup.SelectedIndex = 1;
+                        syncScheduleGroup.SelectedIndex = 1;
                     }
                     else if (Words[1].Contains(Syncs.Weekly))
                     {
-                        layoutGroup.SelectedIndex = 2;
+                        syncScheduleGroup.SelectedIndex = 2;
                     }
                     else
                     {
-                        layoutGroup.SelectedIndex = 3;
+                        syncScheduleGroup.SelectedIndex = 3;
                     }
 
                     resultTable.Rows[headerRowNumber - 1]["SyncOp"] = Words[1];
@@ -327,14 +327,14 @@ namespace Reports
                 if (inputLine.StartsWith(CKey.SA_StatSAip.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    sourceCombo.Text = Words[1];
+                    saIpCombo.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["SAIp"] = Words[1];
                 }
 
                 if (inputLine.StartsWith(CKey.SA_StatCDNIp.ToString()))
                 {
                     Words = inputLine.Split(separator);
-                    regionEdit.Text = Words[1];
+                    cdnIpEdit.Text = Words[1];
                     resultTable.Rows[headerRowNumber - 1]["auxC"] = Words[1];
                 }
 
@@ -399,20 +399,20 @@ namespace Reports
        splitter
    }, StringSplitOptions.None);
 
-                    noteMemo.Text = Words[0];
+                    appSettingsMemo.Text = Words[0];
                     string NewLine = System.Environment.NewLine;
                     // The memo is cleared before the loop, which overwrites the first piece
                     // assigned just above it.
-                    noteMemo.Text = "";
+                    appSettingsMemo.Text = "";
 
 
 
                     for (int o = 1; o < Words.Length - 1; o++)
                     {
-                        noteMemo.AppendText(Words[o] + NewLine);
+                        appSettingsMemo.AppendText(Words[o] + NewLine);
                     }
 
-                    resultTable.Rows[headerRowNumber - 1]["AppSettings"] = noteMemo.Text;
+                    resultTable.Rows[headerRowNumber - 1]["AppSettings"] = appSettingsMemo.Text;
                 }
 
             }

@@ -32,7 +32,7 @@ namespace Reports
                     // Clears the form before a second import so values from the previous file do
                     // not remain in controls that the new file leaves untouched, such as photo
                     // boxes or date editors whose value does not parse.
-                    if (codeEdit.Text.Length > 0) { ResetForm(); }
+                    if (fileNameEdit.Text.Length > 0) { ResetForm(); }
                     string fileName = openFileDialog.FileName;
                     // Key and IV are taken as the UTF-8 bytes of stored strings, so their byte
                     // lengths must match what DecryptFileToText expects; a change to either string
@@ -56,7 +56,7 @@ namespace Reports
                         // error dialog.
                         resultTable = dataSet.Tables[StringTable.ReadString(468)];
                         mainTable = dataSet.Tables[StringTable.ReadString(493)];
-                        codeEdit.Text = Path.GetFileName(fileName);
+                        fileNameEdit.Text = Path.GetFileName(fileName);
 
                         // An empty or absent result table cannot fill the form, so it gets a
                         // separate missing-data message instead of the exception dialog.
@@ -68,11 +68,11 @@ namespace Reports
                             // older layout.
                             if (version != null && version.ToString() == StringTable.ReadString(10452))
                             {
-                                exportCompressEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(800)]);
-                                exportPathEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(885)]);
-                                exportHeightEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(866)]);
-                                exportNameEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(902)]);
-                                exportDpiEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(919)]);
+                                exportRentalValueEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(800)]);
+                                exportLatitudeEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(885)]);
+                                exportLongitudeEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(866)]);
+                                exportEastingEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(902)]);
+                                exportNorthingEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(919)]);
                                 DateTime exportDate;
                                 // TryParse keeps the editor's previous date when the stored text
                                 // is blank or unparsable, instead of throwing and stopping the
@@ -239,60 +239,60 @@ namespace Reports
                                 { 
                                     noteDateEdit.DateTime = noteDate; 
                                 }
-                                searchEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1321)]);
-                                filterCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1306)]);
-                                languageCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(938)]);
+                                wifiBssEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1321)]);
+                                wifiMacCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1306)]);
+                                aux12SdCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(938)]);
                                 DateTime legacyFromDate;
                                 if (DateTime.TryParse(Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1866)]), out legacyFromDate)) { fromDateEdit.DateTime = legacyFromDate; }
-                                sortCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1026)]);
-                                speedCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1047)]);
-                                modeCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1074)]);
+                                aux13SdCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1026)]);
+                                aux21SdCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1047)]);
+                                aux22SdCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1074)]);
                                 driverEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(737)]);
-                                zoneEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1099)]);
-                                unitCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1124)]);
+                                sdSupportedEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1099)]);
+                                sdRemovableCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1124)]);
                                 // typeCombo and legacyStatus below are both read from the same
                                 // column.
                                 typeCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1237)]);
 
                                 if (Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1145)]) == StringTable.ReadString(5384))
                                 {
-                                    autoSaveSwitch.IsOn = true;
-                                    widthEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1160)]);
+                                    wifiPresentSwitch.IsOn = true;
+                                    wifiExistsEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1160)]);
                                 } else
                                 {
-                                    autoSaveSwitch.IsOn = false;
+                                    wifiPresentSwitch.IsOn = false;
                                 }
                                 if (Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1185)]) == StringTable.ReadString(5384))
                                 {
-                                    soundSwitch.IsOn = true;
+                                    wifiEnabledSwitch.IsOn = true;
                                 } else
                                 {
-                                    soundSwitch.IsOn = false;
+                                    wifiEnabledSwitch.IsOn = false;
                                 }
 
-                                heightEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1208)]);
+                                wifiStatusEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1208)]);
                                 string legacyStatus = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1237)]);
                                 if (legacyStatus == StringTable.ReadString(6881))
                                 {
-                                    layoutGroup.SelectedIndex = 0;
+                                    syncScheduleGroup.SelectedIndex = 0;
                                 }
                                 else if (legacyStatus == StringTable.ReadString(6890))
                                 {
-                                    layoutGroup.SelectedIndex = 1;
+                                    syncScheduleGroup.SelectedIndex = 1;
                                 }
                                 else if (legacyStatus == StringTable.ReadString(6909))
                                 {
-                                    layoutGroup.SelectedIndex = 2;
+                                    syncScheduleGroup.SelectedIndex = 2;
                                 }
                                 else
                                 {
-                                    layoutGroup.SelectedIndex = 3;
+                                    syncScheduleGroup.SelectedIndex = 3;
                                 }
-                                footerEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1285)]);
-                                marginEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1264)]);
-                                sourceCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1346)]);
-                                regionEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1381)]);
-                                noteMemo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1903)]);
+                                aux23SdEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1285)]);
+                                fileSystemEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1264)]);
+                                saIpCombo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1346)]);
+                                cdnIpEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1381)]);
+                                appSettingsMemo.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1903)]);
                                 // Same positional binding as in the current layout, but for
                                 // columnsGrid; mainTable needs at least as many columns as
                                 // columnsGrid.
@@ -338,43 +338,43 @@ namespace Reports
                                 if (legacyPhoto1 != "")
                                 {
                                     try { galleryBox1.Image = Image.FromFile(legacyPhoto1); }
-                                    catch (Exception) { noteMemo.AppendText(StringTable.ReadString(10469) + legacyPhoto1 + Environment.NewLine); }
+                                    catch (Exception) { appSettingsMemo.AppendText(StringTable.ReadString(10469) + legacyPhoto1 + Environment.NewLine); }
                                 }
                                 string legacyPhoto2 = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1482)]);
                                 if (legacyPhoto2 != "")
                                 {
                                     try { galleryBox3.Image = Image.FromFile(legacyPhoto2); }
-                                    catch (Exception) { noteMemo.AppendText(StringTable.ReadString(10838) + legacyPhoto2 + Environment.NewLine); }
+                                    catch (Exception) { appSettingsMemo.AppendText(StringTable.ReadString(10838) + legacyPhoto2 + Environment.NewLine); }
                                 }
                                 string legacyPhoto3 = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1439)]);
                                 if (legacyPhoto3 != "")
                                 {
                                     try { galleryBox2.Image = Image.FromFile(legacyPhoto3); }
-                                    catch (Exception) { noteMemo.AppendText(StringTable.ReadString(10639) + legacyPhoto3 + Environment.NewLine); }
+                                    catch (Exception) { appSettingsMemo.AppendText(StringTable.ReadString(10639) + legacyPhoto3 + Environment.NewLine); }
                                 }
                                 string legacyPhoto4 = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1564)]);
                                 if (legacyPhoto4 != "")
                                 {
                                     try { frontPhoto.Image = Image.FromFile(legacyPhoto4); }
-                                    catch (Exception) { noteMemo.AppendText(StringTable.ReadString(10915) + legacyPhoto4 + Environment.NewLine); }
+                                    catch (Exception) { appSettingsMemo.AppendText(StringTable.ReadString(10915) + legacyPhoto4 + Environment.NewLine); }
                                 }
                                 string legacyPhoto5 = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1605)]);
                                 if (legacyPhoto5 != "")
                                 {
                                     try { galleryBox5.Image = Image.FromFile(legacyPhoto5); }
-                                    catch (Exception) { noteMemo.AppendText(StringTable.ReadString(10966) + legacyPhoto5 + Environment.NewLine); }
+                                    catch (Exception) { appSettingsMemo.AppendText(StringTable.ReadString(10966) + legacyPhoto5 + Environment.NewLine); }
                                 }
                                 string legacyPhoto6 = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1668)]);
                                 if (legacyPhoto6 != "")
                                 {
                                     try { backPhoto.Image = Image.FromFile(legacyPhoto6); }
-                                    catch (Exception) { noteMemo.AppendText(StringTable.ReadString(11047) + legacyPhoto6 + Environment.NewLine); }
+                                    catch (Exception) { appSettingsMemo.AppendText(StringTable.ReadString(11047) + legacyPhoto6 + Environment.NewLine); }
                                 }
                                 string legacyPhoto7 = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1523)]);
                                 if (legacyPhoto7 != "")
                                 {
                                     try { extraPhoto.Image = Image.FromFile(legacyPhoto7); }
-                                    catch (Exception) { noteMemo.AppendText(StringTable.ReadString(11112) + legacyPhoto7 + Environment.NewLine); }
+                                    catch (Exception) { appSettingsMemo.AppendText(StringTable.ReadString(11112) + legacyPhoto7 + Environment.NewLine); }
                                 }
                                 loadButton.Enabled = true;
                                 reportCloseButton.Enabled = true;
@@ -402,7 +402,7 @@ namespace Reports
                         {
                             // Shown when the result table is missing or empty. The form has
                             // already been reset at this point, so it stays blank.
-                            TextExportControl missingDataDialog = new TextExportControl(codeEdit.Text);
+                            TextExportControl missingDataDialog = new TextExportControl(fileNameEdit.Text);
                             missingDataDialog.contentMemo.Text = StringTable.ReadString(11173);
                             XtraDialog.Show(missingDataDialog, StringTable.ReadString(4365), MessageBoxButtons.OKCancel);
                         }
@@ -485,7 +485,7 @@ namespace Reports
         /// </summary>
         private void ShowLegacyLocationOnMap(object sender, EventArgs e)
         {
-            PointCalloutArgs args = new PointCalloutArgs { Owner = this, TitleText = codeEdit.Text, DetailText = latitudeBox.Text, FooterText = longitudeBox.Text };
+            PointCalloutArgs args = new PointCalloutArgs { Owner = this, TitleText = fileNameEdit.Text, DetailText = latitudeBox.Text, FooterText = longitudeBox.Text };
             DevExpress.XtraMap.MapItemStorage storage = new DevExpress.XtraMap.MapItemStorage();
             storage.Items.AddRange(CreateCalloutFromTextBoxes(ref args));
             itemsLayer.Data = storage;

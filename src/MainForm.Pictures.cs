@@ -37,7 +37,7 @@ namespace Reports
 		private void OpenImageFilesItemClick(object sender, ItemClickEventArgs e)
 		{
 			// A loaded session is reset before the list is filled again.
-			if (codeEdit.Text.Length > 0)
+			if (fileNameEdit.Text.Length > 0)
 			{
 				ResetSession();
 			}
@@ -94,9 +94,9 @@ namespace Reports
 		[DebuggerStepThrough]
 		private void UpdateMapCallouts(object sender, EventArgs e)
 		{
-			string calloutText = exportCompressEdit.Text;
-			string latitude = exportPathEdit.Text;
-			string longitude = exportHeightEdit.Text;
+			string rentalValue = exportRentalValueEdit.Text;
+			string latitude = exportLatitudeEdit.Text;
+			string longitude = exportLongitudeEdit.Text;
 			foreach (MapItem sourceItem in itemsLayer.Data.SourceItems)
 			{
 				// Only items whose runtime type name matches the table string get the restyle and
@@ -105,11 +105,11 @@ namespace Reports
 				{
 					MapCallout callout = sourceItem as MapCallout;
 					((MapItemTextStyle)callout.Layer.ItemStyle).TextColor = Color.DarkBlue;
-					callout.Text = StringTable.ReadString(10023) + calloutText;
-					callout.ToolTipPattern = calloutText + StringTable.ReadString(10032) + latitude + StringTable.ReadString(10055) + longitude;
+					callout.Text = StringTable.ReadString(10023) + rentalValue;
+					callout.ToolTipPattern = rentalValue + StringTable.ReadString(10032) + latitude + StringTable.ReadString(10055) + longitude;
 					// Row 0 of the result table keeps this text, and ShowLocationOnMap reads it
 					// back for its title.
-					resultTable.Rows[0][StringTable.ReadString(800)] = calloutText;
+					resultTable.Rows[0][StringTable.ReadString(800)] = rentalValue;
 				}
 			}
 		}
@@ -129,8 +129,8 @@ namespace Reports
 			state.Owner = this;
 			object obj = resultTable.Rows[0][StringTable.ReadString(800)];
 			state.TitleText = StringTable.ReadString(4802) + ((obj != null) ? obj.ToString() : null);
-			state.DetailText = exportPathEdit.Text;
-			state.FooterText = exportHeightEdit.Text;
+			state.DetailText = exportLatitudeEdit.Text;
+			state.FooterText = exportLongitudeEdit.Text;
 			itemList.Clear();
 			itemList.Add(1);
 			MapItemStorage storage = new MapItemStorage();
@@ -142,7 +142,7 @@ namespace Reports
 			MapDot dot = new MapDot();
 			// Both coordinate boxes must hold numbers parsed in the current culture. An empty box
 			// throws FormatException.
-			dot.Location = new GeoPoint(Convert.ToDouble(exportPathEdit.Text), Convert.ToDouble(exportHeightEdit.Text));
+			dot.Location = new GeoPoint(Convert.ToDouble(exportLatitudeEdit.Text), Convert.ToDouble(exportLongitudeEdit.Text));
 			dot.Size = 20.0;
 			dot.Stroke = Color.Blue;
 			dot.Fill = Color.Green;
@@ -156,25 +156,25 @@ namespace Reports
 			storage.Items.Add(dot);
 			// Zoom 19 is close street level, centred on the same point as the dot.
 			mapControl.ZoomLevel = 19.0;
-			mapControl.CenterPoint = new GeoPoint(Convert.ToDouble(exportPathEdit.Text), Convert.ToDouble(exportHeightEdit.Text));
+			mapControl.CenterPoint = new GeoPoint(Convert.ToDouble(exportLatitudeEdit.Text), Convert.ToDouble(exportLongitudeEdit.Text));
 		}
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
 		private void ConvertGridReference(object sender, EventArgs e)
 		{
-			if (exportWidthEdit.Text != "")
+			if (exportCoordinateEdit.Text != "")
 			{
 				char[] separator = StringTable.ReadString(6272).ToCharArray();
 				// Separators in a row count as one; text with no separator converts nothing.
-				string[] parts = exportWidthEdit.Text.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+				string[] parts = exportCoordinateEdit.Text.Split(separator, StringSplitOptions.RemoveEmptyEntries);
 				if (parts.Length < 2)
 				{
 					return;
 				}
-				exportPathEdit.Text = parts[0];
-				exportHeightEdit.Text = parts[1];
-				LatitudeLongitude latLon = new LatitudeLongitude(Convert.ToDouble(exportPathEdit.Text), Convert.ToDouble(exportHeightEdit.Text));
+				exportLatitudeEdit.Text = parts[0];
+				exportLongitudeEdit.Text = parts[1];
+				LatitudeLongitude latLon = new LatitudeLongitude(Convert.ToDouble(exportLatitudeEdit.Text), Convert.ToDouble(exportLongitudeEdit.Text));
 				// The order is latitude/longitude to WGS84 cartesian, then a datum transform, then
 				// Airy 1830 on the British National Grid projection. Changing a step changes the
 				// grid reference.
@@ -183,8 +183,8 @@ namespace Reports
 				EastingNorthing eastingNorthing = GeoUK.Convert.ToEastingNorthing(new Airy1830(), new BritishNationalGrid(), toBng);
 				// The result is rounded to one decimal place in metres, so an easting of
 				// 530034.567 shows as 530034.6.
-				exportNameEdit.Text = Math.Round(eastingNorthing.Easting, 1).ToString();
-				exportDpiEdit.Text = Math.Round(eastingNorthing.Northing, 1).ToString();
+				exportEastingEdit.Text = Math.Round(eastingNorthing.Easting, 1).ToString();
+				exportNorthingEdit.Text = Math.Round(eastingNorthing.Northing, 1).ToString();
 			}
 		}
 
@@ -224,10 +224,10 @@ namespace Reports
 					// The creation time is formatted and then parsed back, so the date keeps only
 					// the precision of that format string.
 					fromDateEdit.DateTime = Convert.ToDateTime(fileInfo.CreationTime.ToString(StringTable.ReadString(6250)));
-					nameEdit.Text = fileInfo.DirectoryName;
-					codeEdit.Text = fileInfo.Name;
-					toolTips.SetToolTip(nameEdit, fileInfo.DirectoryName);
-					toolTips.SetToolTip(codeEdit, fileInfo.Name);
+					directoryEdit.Text = fileInfo.DirectoryName;
+					fileNameEdit.Text = fileInfo.Name;
+					toolTips.SetToolTip(directoryEdit, fileInfo.DirectoryName);
+					toolTips.SetToolTip(fileNameEdit, fileInfo.Name);
 					linesRead = 0;
 					channelSection = 0;
 					string line;
@@ -509,12 +509,12 @@ namespace Reports
 		{
 			LoadImportFile(filePath, isDemo);
 			BindChannelsToCurrentLayout();
-			exportFileEdit.Text = codeEdit.Text;
+			exportFileEdit.Text = fileNameEdit.Text;
 			exportDateEdit.DateTime = fromDateEdit.DateTime;
-			exportPathEdit.Text = latitudeBox.Text;
-			exportHeightEdit.Text = longitudeBox.Text;
-			exportNameEdit.Text = eastingBox.Text;
-			exportDpiEdit.Text = northingBox.Text;
+			exportLatitudeEdit.Text = latitudeBox.Text;
+			exportLongitudeEdit.Text = longitudeBox.Text;
+			exportEastingEdit.Text = eastingBox.Text;
+			exportNorthingEdit.Text = northingBox.Text;
 		}
 
 		/// <summary>

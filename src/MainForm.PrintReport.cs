@@ -75,16 +75,16 @@ namespace Reports {
 				// here therefore needs a selection, or the whole report stops at the error dialog.
 				siteTableReport.pageNumberLabel.Text = stopTypeCombo.SelectedItem.ToString();
 				siteTableReport.headerLabelMiddle.Text = stopNameEdit.Text;
-				siteTableReport.headerCellOneC.Text = addressEdit.Text;
-				siteTableReport.headerCellOneD.Text = languageCombo.SelectedItem.ToString();
-				siteTableReport.headerCellTwoC.Text = zipEdit.Text;
+				siteTableReport.headerCellOneC.Text = extractDateEdit.Text;
+				siteTableReport.headerCellOneD.Text = aux12SdCombo.SelectedItem.ToString();
+				siteTableReport.headerCellTwoC.Text = sdInstalledEdit.Text;
 				siteTableReport.headerCellTwoE.Text = fromDateEdit.Text;
-				siteTableReport.headerCellTwoD.Text = speedCombo.SelectedItem.ToString();
+				siteTableReport.headerCellTwoD.Text = aux21SdCombo.SelectedItem.ToString();
 				siteTableReport.headerCellThreeD.Text = driverEdit.Text;
 				siteTableReport.headerCellThreeE.Text = noteDateEdit.Text;
-				siteTableReport.headerCellThreeF.Text = sortCombo.SelectedItem.ToString();
+				siteTableReport.headerCellThreeF.Text = aux13SdCombo.SelectedItem.ToString();
 				siteTableReport.headerCellFourE.Text = countryEdit.Text;
-				siteTableReport.headerCellFourG.Text = modeCombo.SelectedItem.ToString();
+				siteTableReport.headerCellFourG.Text = aux22SdCombo.SelectedItem.ToString();
 				// Easting and northing are joined into one cell, with a separator read from the
 				// string table between them.
 				siteTableReport.headerCellFourF.Text = eastingBox.Text + 
@@ -300,64 +300,64 @@ namespace Reports {
 					siteReport.ValueLabel2.Text = commentMemo.Text;
 				}
 				siteReport.HeaderTitleLabel.Text = stopCodeEdit.Text;
-				siteReport.HeaderRow1Cell2.Text = addressEdit.Text;
-				siteReport.HeaderRow2Cell2.Text = zipEdit.Text;
+				siteReport.HeaderRow1Cell2.Text = extractDateEdit.Text;
+				siteReport.HeaderRow2Cell2.Text = sdInstalledEdit.Text;
 				siteReport.HeaderRow3Cell2.Text = countryEdit.Text;
-				siteReport.HeaderRow2Cell4.Text = phoneEdit.Text;
-				siteReport.HeaderRow3Cell4.Text = cityEdit.Text;
+				siteReport.HeaderRow2Cell4.Text = sdPositionEdit.Text;
+				siteReport.HeaderRow3Cell4.Text = firmwareEdit.Text;
 				siteReport.HeaderRow4Cell2.Text = noteDateEdit.Text;
 				siteReport.HeaderRow4Cell4.Text = fromDateEdit.Text;
-				siteReport.HeaderRow5Cell2.Text = languageCombo.SelectedItem.ToString();
-				siteReport.HeaderRow5Cell4.Text = sortCombo.SelectedItem.ToString();
-				siteReport.HeaderRow6Cell2.Text = speedCombo.SelectedItem.ToString();
-				siteReport.HeaderRow6Cell4.Text = modeCombo.SelectedItem.ToString();
+				siteReport.HeaderRow5Cell2.Text = aux12SdCombo.SelectedItem.ToString();
+				siteReport.HeaderRow5Cell4.Text = aux13SdCombo.SelectedItem.ToString();
+				siteReport.HeaderRow6Cell2.Text = aux21SdCombo.SelectedItem.ToString();
+				siteReport.HeaderRow6Cell4.Text = aux22SdCombo.SelectedItem.ToString();
 				siteReport.HeaderRow7Cell2.Text = driverEdit.Text;
 				siteReport.HeaderRow7Cell4.Text = eastingBox.Text + StringTable.ReadString(5306) + northingBox.Text;
-				siteReport.HeaderRow8Cell2.Text = searchEdit.Text;
-				siteReport.HeaderRow8Cell4.Text = zoneEdit.Text;
-				siteReport.HeaderRow9Cell2.Text = filterCombo.SelectedItem.ToString();
-				siteReport.HeaderRow9Cell4.Text = unitCombo.SelectedItem.ToString();
+				siteReport.HeaderRow8Cell2.Text = wifiBssEdit.Text;
+				siteReport.HeaderRow8Cell4.Text = sdSupportedEdit.Text;
+				siteReport.HeaderRow9Cell2.Text = wifiMacCombo.SelectedItem.ToString();
+				siteReport.HeaderRow9Cell4.Text = sdRemovableCombo.SelectedItem.ToString();
 				siteReport.DetailRow1Cell2.Text = typeCombo.SelectedItem.ToString();
-				// The width value is printed only when the switch is on. When it is off, the width
+				// The WiFi-exists value is printed only when the switch is on. When it is off, its
 				// cell keeps its template text.
-				if (autoSaveSwitch.IsOn)
+				if (wifiPresentSwitch.IsOn)
 				{
 					siteReport.DetailRow2Cell2.Text = StringTable.ReadString(5384);
-					siteReport.DetailRow2Cell4.Text = widthEdit.Text;
+					siteReport.DetailRow2Cell4.Text = wifiExistsEdit.Text;
 				}
 				else
 				{
 					siteReport.DetailRow2Cell2.Text = StringTable.ReadString(5391);
 				}
-				// This switch runs the other way from the one above: the height value is printed
+				// This switch runs the other way from the one above: the WiFi status is printed
 				// only when the switch is off.
-				if (soundSwitch.IsOn)
+				if (wifiEnabledSwitch.IsOn)
 				{
 					siteReport.DetailRow3Cell2.Text = StringTable.ReadString(5384);
 				}
 				else
 				{
 					siteReport.DetailRow3Cell2.Text = StringTable.ReadString(5391);
-					siteReport.DetailRow3Cell4.Text = heightEdit.Text;
+					siteReport.DetailRow3Cell4.Text = wifiStatusEdit.Text;
 				}
-				// Exactly one of the four layout cells gets the marker and the other three are
+				// Exactly one of the four sync-schedule cells gets the marker and the other three are
 				// cleared. Index 3, or any other value including -1 when nothing is selected,
 				// lands in the last cell.
-				if (layoutGroup.SelectedIndex == 0)
+				if (syncScheduleGroup.SelectedIndex == 0)
 				{
 					siteReport.DetailRow5Cell2.Text = StringTable.ReadString(5384);
 					siteReport.DetailRow5Cell3.Text = "";
 					siteReport.DetailRow5Cell4.Text = "";
 					siteReport.DetailRow5Cell5.Text = "";
 				}
-				else if (layoutGroup.SelectedIndex == 1)
+				else if (syncScheduleGroup.SelectedIndex == 1)
 				{
 					siteReport.DetailRow5Cell3.Text = StringTable.ReadString(5384);
 					siteReport.DetailRow5Cell2.Text = "";
 					siteReport.DetailRow5Cell4.Text = "";
 					siteReport.DetailRow5Cell5.Text = "";
 				}
-				else if (layoutGroup.SelectedIndex == 2)
+				else if (syncScheduleGroup.SelectedIndex == 2)
 				{
 					siteReport.DetailRow5Cell4.Text = StringTable.ReadString(5384);
 					siteReport.DetailRow5Cell2.Text = "";
@@ -371,10 +371,10 @@ namespace Reports {
 					siteReport.DetailRow5Cell3.Text = "";
 					siteReport.DetailRow5Cell4.Text = "";
 				}
-				siteReport.DetailRow6Cell2.Text = footerEdit.Text;
-				siteReport.DetailRow7Cell2.Text = marginEdit.Text;
-				siteReport.DetailRow8Cell2.Text = sourceCombo.SelectedItem.ToString();
-				siteReport.DetailRow9Cell2.Text = regionEdit.Text;
+				siteReport.DetailRow6Cell2.Text = aux23SdEdit.Text;
+				siteReport.DetailRow7Cell2.Text = fileSystemEdit.Text;
+				siteReport.DetailRow8Cell2.Text = saIpCombo.SelectedItem.ToString();
+				siteReport.DetailRow9Cell2.Text = cdnIpEdit.Text;
 				siteReport.CreateDocument();
 // The wait form is closed after the last CreateDocument and before the merge callbacks and the
 // preview form run.
@@ -438,7 +438,7 @@ splashManager.CloseWaitForm();
 				exportTableReport.HeaderRow1Cell4.Text = exportScaleCombo.SelectedItem.ToString();
 				exportTableReport.HeaderRow2Cell4.Text = exportPageCombo.SelectedItem.ToString();
 				exportTableReport.HeaderRow3Cell4.Text = fromDateEdit.Text;
-				exportTableReport.HeaderRow4Cell2.Text = exportCompressEdit.Text;
+				exportTableReport.HeaderRow4Cell2.Text = exportRentalValueEdit.Text;
 				exportTableReport.HeaderRow3Cell2.Text = exportDateEdit.Text;
 				exportTableReport.HeaderRow3Cell6.Text = exportCreatorCombo.SelectedItem.ToString();
 				exportTableReport.HeaderRow4Cell6.Text = exportColorCombo.SelectedItem.ToString();
@@ -491,7 +491,7 @@ splashManager.CloseWaitForm();
 				mapPageReport.AddressLabel.Visible = false;
 				mapPageReport.PageNumberInfo.TextFormatString = StringTable.ReadString(5528);
 				mapPageReport.HiddenLabel.Visible = true;
-				mapPageReport.ValueCell.Text = exportCompressEdit.Text;
+				mapPageReport.ValueCell.Text = exportRentalValueEdit.Text;
 				mapPageReport.HiddenLabel.Text = NorreRio.Properties.Settings.Default
 					.reportVersion;
 
@@ -531,7 +531,7 @@ splashManager.CloseWaitForm();
 				{
 				pictureReport.logo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
-				pictureReport.headerSecondCell.Text = exportCompressEdit.Text;
+				pictureReport.headerSecondCell.Text = exportRentalValueEdit.Text;
 				pictureReport.headerFourthCell.Text = galleryDateEdit.Text;
 				pictureReport.footerLabel.Text = NorreRio.Properties.Settings.Default
 					.reportVersion;
@@ -567,7 +567,7 @@ splashManager.CloseWaitForm();
 				{
 				itemSheetReport.LogoPicture.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
-				itemSheetReport.HeaderValueCell.Text = exportCompressEdit.Text;
+				itemSheetReport.HeaderValueCell.Text = exportRentalValueEdit.Text;
 				itemSheetReport.HeaderRemarkCell.Text = galleryDateEdit.Text;
 				itemSheetReport.FooterNoteLabel.Text = NorreRio.Properties.Settings.Default
 					.reportVersion;
@@ -598,7 +598,7 @@ splashManager.CloseWaitForm();
 				{
 				pictureReport.logo.Image = new Bitmap(NorreRio.Properties.Settings.Default.CompanyLogo);
 				}
-				pictureReport.headerSecondCell.Text = exportCompressEdit.Text;
+				pictureReport.headerSecondCell.Text = exportRentalValueEdit.Text;
 				pictureReport.headerFourthCell.Text = galleryDateEdit.Text;
 				pictureReport.footerLabel.Text = NorreRio.Properties.Settings.Default
 					.reportVersion;
@@ -661,16 +661,16 @@ splashManager.CloseWaitForm();
 				{
 					exportReport.RightBottomLabel.Text = NorreRio.Properties.Settings.Default.ManagerPosition;
 				}
-				exportReport.InfoRow1Cell2.Text = phoneEdit.Text;
-				exportReport.InfoRow1Cell4.Text = cityEdit.Text;
+				exportReport.InfoRow1Cell2.Text = sdPositionEdit.Text;
+				exportReport.InfoRow1Cell4.Text = firmwareEdit.Text;
 				exportReport.InfoRow2Cell2.Text = galleryPathEdit.Text;
 				exportReport.InfoRow2Cell4.Text = galleryNameEdit.Text;
 				exportReport.InfoRow2Cell2.Text = galleryPathEdit.Text;
 				exportReport.InfoRow3Cell2.Text = galleryDateEdit.Text;
 				exportReport.InfoRow7Cell2.Text = gallerySizeEdit.Text;
-				exportReport.InfoRow3Cell4.Text = exportCompressEdit.Text;
-				exportReport.InfoRow3Cell6.Text = exportNameEdit.Text;
-				exportReport.InfoRow4Cell4.Text = exportDpiEdit.Text;
+				exportReport.InfoRow3Cell4.Text = exportRentalValueEdit.Text;
+				exportReport.InfoRow3Cell6.Text = exportEastingEdit.Text;
+				exportReport.InfoRow4Cell4.Text = exportNorthingEdit.Text;
 				exportReport.InfoRow4Cell2.Text = exportDateEdit.Text;
 				exportReport.InfoRow5Cell2.Text = exportScaleCombo.SelectedItem.ToString();
 				exportReport.InfoRow5Cell4.Text = exportCreatorCombo.SelectedItem.ToString();
@@ -701,7 +701,7 @@ splashManager.CloseWaitForm();
 				{
 					exportReport.DetailRow3Cell2.Text = StringTable.ReadString(5391);
 				}
-				// This works like the site report's layout row: one of four cells gets the marker
+				// This works like the site report's sync-schedule row: one of four cells gets the marker
 				// and the rest are cleared. Any index other than 0 to 2 selects the last cell.
 				if (formatGroup.SelectedIndex == 0)
 				{

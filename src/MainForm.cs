@@ -129,7 +129,7 @@ namespace Reports
             originLatitude = Convert.ToDouble(lat);
             originLongitude = Convert.ToDouble(lon);
             LocationArgs location = new LocationArgs { Owner = this, Latitude = lat, Longitude = lon };
-            TooltipTemplate tooltip = new TooltipTemplate { TitleText = codeEdit.Text, DetailText = lat, FooterText = lon };
+            TooltipTemplate tooltip = new TooltipTemplate { TitleText = fileNameEdit.Text, DetailText = lat, FooterText = lon };
             DevExpress.XtraMap.MapItemStorage storage = new DevExpress.XtraMap.MapItemStorage();
             storage.Items.AddRange(CreateLocationCallout(ref location, ref tooltip));
             itemsLayer.Data = storage;
@@ -270,7 +270,7 @@ namespace Reports
             DialogResult result = folderDialog.ShowDialog();
             if (result == DialogResult.OK)
             {
-                nameEdit.Text = folderDialog.SelectedPath;
+                directoryEdit.Text = folderDialog.SelectedPath;
             }
             else
             {
@@ -278,7 +278,7 @@ namespace Reports
                 // unchanged.
                 if (result == DialogResult.Cancel)
                 {
-                    nameEdit.Text = "";
+                    directoryEdit.Text = "";
                 }
             }
         }
@@ -296,14 +296,14 @@ namespace Reports
 
         private void OnToggleEnabledChanged(object sender, EventArgs e)
         {
-            // The width editor is usable only while the auto-save switch is on.
-            if (autoSaveSwitch.IsOn)
+            // The WiFi-exists editor is usable only while the WiFi-present switch is on.
+            if (wifiPresentSwitch.IsOn)
             {
-                widthEdit.Enabled = true;
+                wifiExistsEdit.Enabled = true;
             }
             else
             {
-                widthEdit.Enabled = false;
+                wifiExistsEdit.Enabled = false;
             }
         }
 
@@ -526,7 +526,7 @@ namespace Reports
             // Data is cleared only when the code field is non-empty. The import reset below runs
             // in every case. The data set and table are disposed and then kept as fields, so they
             // must not be reused for binding without being recreated.
-            if (codeEdit.Text.Length > 0)
+            if (fileNameEdit.Text.Length > 0)
             {
                 dataSet.Clear();
                 dataSet.Dispose();

@@ -60,9 +60,9 @@ namespace NorreRio.Tests
                 Field<Control>(form, "mainTabs").Enabled = Field<Control>(form, "detailTabs").Enabled = true;
                 Field<TabControl>(form, "mainTabs").SelectedTab = Field<TabPage>(form, "documentPage");
                 Field<TabControl>(form, "detailTabs").SelectedTab = Field<TabPage>(form, "exportPage");
-                Field<Control>(form, "exportWidthEdit").Text = point;
+                Field<Control>(form, "exportCoordinateEdit").Text = point;
                 Field<Button>(form, "exportRunButton").PerformClick();
-                e = Field<Control>(form, "exportNameEdit").Text; n = Field<Control>(form, "exportDpiEdit").Text;
+                e = Field<Control>(form, "exportEastingEdit").Text; n = Field<Control>(form, "exportNorthingEdit").Text;
             });
             Assert.Empty(seen);
             Assert.Equal((easting, northing), (e, n));
