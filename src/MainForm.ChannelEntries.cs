@@ -11,12 +11,12 @@ namespace Reports
         }
         private void ResetInputs()
         {
-            alertDescEdit.Text = StringTable.ReadString(13379);
+            lengthEdit.Text = StringTable.ReadString(13379);
             // The end value is copied into the start field before the end field is cleared, so the
             // next entry starts where this one ended. Swapping these two lines would copy the
             // already cleared text instead.
-            alertThresholdEdit.Text = alertNameEdit.Text;
-            alertNameEdit.Text = StringTable.ReadString(13379);
+            startEdit.Text = endEdit.Text;
+            endEdit.Text = StringTable.ReadString(13379);
             alertDateCombo.Text = StringTable.ReadString(13379);
             alertLimitEdit.Text = StringTable.ReadString(13379);
             alertLimitCombo.Text = StringTable.ReadString(13379);
@@ -26,11 +26,11 @@ namespace Reports
         private void AddEntry(object sender, EventArgs e)
         {
             this.PrepareEntry();
-            if (alertNameEdit.Text == StringTable.ReadString(13379))
+            if (endEdit.Text == StringTable.ReadString(13379))
             {
                 System.Windows.Forms.MessageBox.Show(StringTable.ReadString(8595), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
-                alertNameEdit.BackColor = System.Drawing.Color.Yellow;
+                endEdit.BackColor = System.Drawing.Color.Yellow;
                 return;
             }
             int rowCount = this.mainTable.Rows.Count;
@@ -38,7 +38,7 @@ namespace Reports
             // Convert.ToInt16 throws a FormatException on non-numeric text and an
             // OverflowException outside -32768..32767. The same applies to every Int16 conversion
             // below.
-            var startValue = Convert.ToInt16(alertThresholdEdit.Text);
+            var startValue = Convert.ToInt16(startEdit.Text);
             // Continuity rule: the new start must equal the end column of the last row. For
             // example, if the last row ends at 150, the next entry must start at 150.
             // The first entry of an empty table starts at 0, as the first row does after a delete.
@@ -47,17 +47,17 @@ namespace Reports
             {
                 System.Windows.Forms.MessageBox.Show(StringTable.ReadString(8729), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
-                alertThresholdEdit.BackColor = System.Drawing.Color.Yellow;
+                startEdit.BackColor = System.Drawing.Color.Yellow;
                 return;
             }
 
             // This rejects a section whose end equals its start, so every stored section has a
             // nonzero length.
-            if (startValue == Convert.ToInt16(alertNameEdit.Text))
+            if (startValue == Convert.ToInt16(endEdit.Text))
             {
                 System.Windows.Forms.MessageBox.Show(StringTable.ReadString(8941), StringTable.ReadString(8702), System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Warning);
-                alertNameEdit.BackColor = System.Drawing.Color.Yellow;
+                endEdit.BackColor = System.Drawing.Color.Yellow;
                 return;
             }
             if ( alertDateCombo.Text == StringTable.ReadString(13379))
@@ -99,8 +99,8 @@ namespace Reports
             // Highlights are only cleared once every check has passed. Each failed check returns
             // at the first problem, so one field turns yellow per attempt, and earlier yellow
             // fields stay marked until a successful add.
-            alertThresholdEdit.BackColor = System.Drawing.Color.White;
-            alertNameEdit.BackColor = System.Drawing.Color.White;
+            startEdit.BackColor = System.Drawing.Color.White;
+            endEdit.BackColor = System.Drawing.Color.White;
             alertDateCombo.BackColor = System.Drawing.Color.White;
             alertLevelCombo.BackColor = System.Drawing.Color.White;
 
@@ -119,9 +119,9 @@ namespace Reports
             row[StringTable.ReadString(1929)] = active;
             row[StringTable.ReadString(1958)] = entryNumber;
             // The length is end minus start, for example 150 - 120 = 30.
-            row[StringTable.ReadString(1989)] = Convert.ToInt16(alertNameEdit.Text) - Convert.ToInt16(alertThresholdEdit.Text);
-            row[StringTable.ReadString(1969)] = Convert.ToInt16(alertThresholdEdit.Text);
-            row[StringTable.ReadString(1976)] = Convert.ToInt16(alertNameEdit.Text);
+            row[StringTable.ReadString(1989)] = Convert.ToInt16(endEdit.Text) - Convert.ToInt16(startEdit.Text);
+            row[StringTable.ReadString(1969)] = Convert.ToInt16(startEdit.Text);
+            row[StringTable.ReadString(1976)] = Convert.ToInt16(endEdit.Text);
             row[StringTable.ReadString(2008)] = alertDateCombo.Text;
             row[StringTable.ReadString(2025)] = alertLimitEdit.Text;
             row[StringTable.ReadString(2057)] = Convert.ToInt16(alertLevelCombo.Text);
@@ -232,8 +232,8 @@ namespace Reports
                 {
                     if (index == selectedIndex)
                     {
-                        this.mainTable.Rows[index][StringTable.ReadString(1969)] = Convert.ToInt16(alertThresholdEdit.Text);
-                        this.mainTable.Rows[index][StringTable.ReadString(1976)] = Convert.ToInt16(alertNameEdit.Text);
+                        this.mainTable.Rows[index][StringTable.ReadString(1969)] = Convert.ToInt16(startEdit.Text);
+                        this.mainTable.Rows[index][StringTable.ReadString(1976)] = Convert.ToInt16(endEdit.Text);
                         // The length column is always end minus start of the same row. For
                         // example, 40 - 25 = 15.
                         this.mainTable.Rows[index][StringTable.ReadString(1989)] =
@@ -279,8 +279,8 @@ namespace Reports
                 // Here only the selected row is written. The next row's start is not adjusted, so
                 // continuity with the following section is not enforced.
                 var index = alertStatusCombo.SelectedIndex;
-                this.mainTable.Rows[index][StringTable.ReadString(1969)] = Convert.ToInt16(alertThresholdEdit.Text);
-                this.mainTable.Rows[index][StringTable.ReadString(1976)] = Convert.ToInt16(alertNameEdit.Text);
+                this.mainTable.Rows[index][StringTable.ReadString(1969)] = Convert.ToInt16(startEdit.Text);
+                this.mainTable.Rows[index][StringTable.ReadString(1976)] = Convert.ToInt16(endEdit.Text);
                 this.mainTable.Rows[index][StringTable.ReadString(1989)] =
                             Convert.ToInt16(this.mainTable.Rows[index][StringTable.ReadString(1976)]) - Convert.ToInt16(
                                 this.mainTable.Rows[index][StringTable.ReadString(1969)]);

@@ -44,9 +44,9 @@ namespace Reports {
                     // different set of editors from the same row.
                     historyStatusCombo.SelectedIndex = e.RowIndex;
                     dateEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1958)]);
-                    alertThresholdEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1969)]);
-                    alertNameEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1976)]);
-                    alertDescEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1989)]);
+                    startEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1969)]);
+                    endEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1976)]);
+                    lengthEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1989)]);
                     alertLevelCombo.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(2057)]);
                     alertTypeCombo.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(2008)]);
                     historyVehicleCombo.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(2084)]);
@@ -70,9 +70,9 @@ namespace Reports {
             if (selectedIndex == -1) { return; }
 
             readingCodeEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(1958)].ToString();
-            historyNoteEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(1969)].ToString();
+            startReadingEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(1969)].ToString();
             endReadingEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(1976)].ToString();
-            alertTextEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(1989)].ToString();
+            readingLengthEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(1989)].ToString();
             alertTypeCombo.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(2008)].ToString();
             alertSourceEdit.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(2025)].ToString();
             categoryCombo.Text = mainTable.Rows[selectedIndex][StringTable.ReadString(2057)].ToString();
@@ -108,9 +108,9 @@ namespace Reports {
                 if (rowIndex >= 0 & rowIndex < historyStatusCombo.Properties.Items.Count) {
                     historyStatusCombo.SelectedIndex = e.RowIndex;
                     readingCodeEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1958)]);
-                    historyNoteEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1969)]);
+                    startReadingEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1969)]);
                     endReadingEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1976)]);
-                    alertTextEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1989)]);
+                    readingLengthEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1989)]);
                     categoryCombo.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(2057)]);
                     alertTypeCombo.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(2008)]);
                     historyVehicleCombo.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(2084)]);
@@ -134,7 +134,7 @@ namespace Reports {
 
                 // Convert.ToInt16 throws on empty or non-numeric text, and on values outside
                 // -32768..32767. If that happens the row is left partly written.
-                mainTable.Rows[selectedIndex][StringTable.ReadString(1969)] = System.Convert.ToInt16(historyNoteEdit.Text);
+                mainTable.Rows[selectedIndex][StringTable.ReadString(1969)] = System.Convert.ToInt16(startReadingEdit.Text);
                 mainTable.Rows[selectedIndex][StringTable.ReadString(1976)] = System.Convert.ToInt16(endReadingEdit.Text);
                 // The difference is end minus start, both read back as Int16. Example: a start of
                 // 100 and an end of 130 store 30. A negative result is kept as it is, so readings
@@ -163,7 +163,7 @@ namespace Reports {
                 // above the edited row are left as they are.
                 for (int row = selectedIndex; row < rowCount; row++) {
                     if (row == selectedIndex) {
-                        mainTable.Rows[row][StringTable.ReadString(1969)] = System.Convert.ToInt16(historyNoteEdit.Text);
+                        mainTable.Rows[row][StringTable.ReadString(1969)] = System.Convert.ToInt16(startReadingEdit.Text);
                         mainTable.Rows[row][StringTable.ReadString(1976)] = System.Convert.ToInt16(endReadingEdit.Text);
                         mainTable.Rows[row][StringTable.ReadString(1989)] = System.Convert.ToInt16(mainTable.Rows[row][StringTable.ReadString(1976)]) - System.Convert.ToInt16(mainTable.Rows[row][StringTable.ReadString(1969)]);
                     } else {

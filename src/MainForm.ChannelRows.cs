@@ -13,7 +13,7 @@ namespace Reports {
         private void InsertRowAfterSelected(object sender, System.EventArgs e)
         {
             double length;
-            if (((double.TryParse(this.reportDescEdit.Text, out length) == false) || (length == 0.0)))
+            if (((double.TryParse(this.insertLengthEdit.Text, out length) == false) || (length == 0.0)))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11501), StringTable.ReadString(2208), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 this.reportNameEdit.Focus();
@@ -75,8 +75,8 @@ namespace Reports {
                         }
                     }
                 }
-                newRow[StringTable.ReadString(1969)] = System.Convert.ToInt16(this.alertThresholdEdit.Text);
-                newRow[StringTable.ReadString(1976)] = (System.Convert.ToInt16(this.alertThresholdEdit.Text) + length);
+                newRow[StringTable.ReadString(1969)] = System.Convert.ToInt16(this.startEdit.Text);
+                newRow[StringTable.ReadString(1976)] = (System.Convert.ToInt16(this.startEdit.Text) + length);
                 newRow[StringTable.ReadString(1989)] = length;
                 newRow[StringTable.ReadString(2008)] = StringTable.ReadString(11626);
                 newRow[StringTable.ReadString(2025)] = StringTable.ReadString(11651);
@@ -101,8 +101,8 @@ namespace Reports {
             }
             else
             {
-                newRow[StringTable.ReadString(1969)] = System.Convert.ToInt16(this.alertNameEdit.Text);
-                newRow[StringTable.ReadString(1976)] = (System.Convert.ToInt16(this.alertNameEdit.Text) + length);
+                newRow[StringTable.ReadString(1969)] = System.Convert.ToInt16(this.endEdit.Text);
+                newRow[StringTable.ReadString(1976)] = (System.Convert.ToInt16(this.endEdit.Text) + length);
                 newRow[StringTable.ReadString(1989)] = length;
                 newRow[StringTable.ReadString(2008)] = StringTable.ReadString(11626);
                 newRow[StringTable.ReadString(2025)] = StringTable.ReadString(11651);
@@ -117,8 +117,8 @@ namespace Reports {
                 {
                     if ((rowIndex == (selectedIndex + 1)))
                     {
-                        this.mainTable.Rows[rowIndex][StringTable.ReadString(1969)] = System.Convert.ToInt16(this.alertNameEdit.Text);
-                        this.mainTable.Rows[rowIndex][StringTable.ReadString(1976)] = (System.Convert.ToInt16(this.alertNameEdit.Text) + length);
+                        this.mainTable.Rows[rowIndex][StringTable.ReadString(1969)] = System.Convert.ToInt16(this.endEdit.Text);
+                        this.mainTable.Rows[rowIndex][StringTable.ReadString(1976)] = (System.Convert.ToInt16(this.endEdit.Text) + length);
                         this.mainTable.Rows[rowIndex][StringTable.ReadString(1989)] = length;
                     }
                     else
@@ -158,9 +158,9 @@ namespace Reports {
                 return;
             }
             this.dateEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1958)].ToString();
-            this.alertThresholdEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1969)].ToString();
-            this.alertNameEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1976)].ToString();
-            this.alertDescEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1989)].ToString();
+            this.startEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1969)].ToString();
+            this.endEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1976)].ToString();
+            this.lengthEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1989)].ToString();
             this.alertDateCombo.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2008)].ToString();
             this.alertLimitEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2025)].ToString();
             this.alertLevelCombo.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(2057)].ToString();

@@ -148,9 +148,9 @@ namespace Reports
                                 {
                                     historyStatusCombo.SelectedIndex = 0;
 
-                                    historyNoteEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1969)]);
+                                    startReadingEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1969)]);
                                     endReadingEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1976)]);
-                                    alertTextEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1989)]);
+                                    readingLengthEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1989)]);
                                     alertSourceEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(2025)]);
                                     alertSourceCombo.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(2044)]);
                                     categoryCombo.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(2057)]);
@@ -208,7 +208,7 @@ namespace Reports
                                 reportNameEdit.Enabled = true;
                                 reportRunButton.Enabled = true;
                                 addStopButton.Enabled = true;
-                                alertDescEdit.Enabled = true;
+                                lengthEdit.Enabled = true;
                                 refreshButton.Enabled = true;
                                 historyStatusCombo.SelectedIndex = 0;
                                 
@@ -317,9 +317,9 @@ namespace Reports
                                 {
                                     alertStatusCombo.SelectedIndex = 0;
 
-                                    alertThresholdEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1969)]);
-                                    alertNameEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1976)]);
-                                    alertDescEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1989)]);
+                                    startEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1969)]);
+                                    endEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1976)]);
+                                    lengthEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1989)]);
                                     alertLimitEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(2025)]);
                                     alertLimitCombo.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(2044)]);
                                     alertLevelCombo.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(2057)]);
@@ -380,11 +380,11 @@ namespace Reports
                                 reportCloseButton.Enabled = true;
                                 reportRefreshButton.Enabled = true;
                                 alertAddButton.Enabled = true;
-                                reportDescEdit.Enabled = true;
+                                insertLengthEdit.Enabled = true;
                                 alertRemoveButton.Enabled = true;
                                 alertEditButton.Enabled = true;
                                 addStopButton.Enabled = true;
-                                alertDescEdit.Enabled = true;
+                                lengthEdit.Enabled = true;
                                 alertStatusCombo.SelectedIndex = 0;
                                 centerButton.Enabled = true;
                                 

@@ -40,8 +40,8 @@ public class ChannelEditTests
         string s = null;
         var seen = Run(2, f =>
         {
-            F(f, "reportDescEdit").Text = length; Click(f, button);
-            s = (F(f, "alertNameEdit").BackColor == Color.Yellow) + "," + Rows(f);
+            F(f, "insertLengthEdit").Text = length; Click(f, button);
+            s = (F(f, "endEdit").BackColor == Color.Yellow) + "," + Rows(f);
         }, Dialogs.Press("OK"));
         Assert.Equal(new[] { "MessageBoxForm||" }, seen);
         Assert.Equal((button == "addButton") + ",2", s);
@@ -54,7 +54,7 @@ public class ChannelEditTests
         int rows = 0;
         var seen = Run(2, f =>
         {
-            F(f, "reportDescEdit").Text = "5"; F(f, "reportSortCheck").Checked = true;
+            F(f, "insertLengthEdit").Text = "5"; F(f, "reportSortCheck").Checked = true;
             Click(f, button);
             rows = Rows(f);
         }, Dialogs.Press("Yes"));
@@ -69,9 +69,9 @@ public class ChannelEditTests
         string s = null;
         var seen = Run(0, f =>
         {
-            F(f, "alertThresholdEdit").Text = "0"; F(f, "alertNameEdit").Text = "10";
+            F(f, "startEdit").Text = "0"; F(f, "endEdit").Text = "10";
             Click(f, "addButton");
-            s = F(f, "alertThresholdEdit").BackColor.Name + "," + F(f, "alertDateCombo").BackColor.Name + "," + Rows(f);
+            s = F(f, "startEdit").BackColor.Name + "," + F(f, "alertDateCombo").BackColor.Name + "," + Rows(f);
         }, Dialogs.Press("OK"));
         Assert.Equal(new[] { "MessageBoxForm||" }, seen);
         Assert.Equal("Window,Yellow,0", s);
