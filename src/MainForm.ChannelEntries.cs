@@ -316,19 +316,19 @@ namespace Reports
             var point = (DevExpress.XtraMap.GeoPoint) mapControl.ScreenPointToCoordPoint(e.MouseArgs.Location);
             {
                 // layoutMode selects which text box receives the picked coordinate. Value 0 fills
-                // the coordinate box and enables saving; any other value fills the export field
-                // and enables the export action.
+                // the coordinate box and enables its conversion; any other value fills the
+                // current layout's coordinate box and enables its conversion.
                 if (layoutMode == 0)
                 {
                     // Latitude and longitude are rounded to 8 decimal places before formatting.
                     // For example, 12.3456789012 becomes 12.3456789.
                     coordinateInputBox.Text = string.Format(StringTable.ReadString(9985), Math.Round(point.Latitude, 8), Math.Round(point.Longitude, 8));
-                    saveNoteButton.Enabled = true;
+                    convertButton.Enabled = true;
                 }
                 else
                 {
                     exportCoordinateEdit.Text = string.Format(StringTable.ReadString(9985), Math.Round(point.Latitude, 8), Math.Round(point.Longitude, 8));
-                    exportRunButton.Enabled = true;
+                    exportConvertButton.Enabled = true;
                 }
             }
         }

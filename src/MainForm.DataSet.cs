@@ -58,9 +58,9 @@ namespace Reports
             }
         }
 
-        private void EnableSaveButton(object sender, EventArgs e)
+        private void EnableTagMapButton(object sender, EventArgs e)
         {
-            deleteNoteButton.Enabled = true;
+            tagMapButton.Enabled = true;
         }
 
         private void TagMapItems(object sender, EventArgs e)

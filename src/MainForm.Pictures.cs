@@ -116,9 +116,9 @@ namespace Reports
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void EnableControl(object sender, EventArgs e)
+		private void EnableUpdateMapButton(object sender, EventArgs e)
 		{
-			exportPreviewButton.Enabled = true;
+			exportUpdateMapButton.Enabled = true;
 		}
 
 		[DebuggerNonUserCode]

@@ -140,7 +140,7 @@ public class ChannelEditTests
     }
 
     // Click beside a map dot: nothing; on it: point filled in (hidden format "" gives "").
-    [Theory, InlineData(0, "coordinateInputBox", "saveNoteButton"), InlineData(1, "exportCoordinateEdit", "exportRunButton")]
+    [Theory, InlineData(0, "coordinateInputBox", "convertButton"), InlineData(1, "exportCoordinateEdit", "exportConvertButton")]
     public void MapDotClickFillsPoint(int layoutMode, string box, string button)
     {
         string s = "";

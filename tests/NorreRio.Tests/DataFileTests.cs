@@ -44,7 +44,7 @@ namespace NorreRio.Tests
                 Field<Control>(form, "mainTabs").Enabled = true; // locked by the refusing licence
                 Field<TabControl>(form, "mainTabs").SelectedTab = Field<TabPage>(form, "headerPage");
                 Field<Control>(form, "coordinateInputBox").Text = point;
-                Field<Button>(form, "saveNoteButton").PerformClick();
+                Field<Button>(form, "convertButton").PerformClick();
                 e = Field<Control>(form, "eastingBox").Text; n = Field<Control>(form, "northingBox").Text;
             });
             Assert.Empty(seen);
@@ -61,7 +61,7 @@ namespace NorreRio.Tests
                 Field<TabControl>(form, "mainTabs").SelectedTab = Field<TabPage>(form, "documentPage");
                 Field<TabControl>(form, "detailTabs").SelectedTab = Field<TabPage>(form, "exportPage");
                 Field<Control>(form, "exportCoordinateEdit").Text = point;
-                Field<Button>(form, "exportRunButton").PerformClick();
+                Field<Button>(form, "exportConvertButton").PerformClick();
                 e = Field<Control>(form, "exportEastingEdit").Text; n = Field<Control>(form, "exportNorthingEdit").Text;
             });
             Assert.Empty(seen);
