@@ -9,27 +9,27 @@ namespace Reports
 {
     public class DataTableReport : DevExpress.XtraReports.UI.XtraReport
     {
-        private DataTable DTPostProgress;
+        private DataTable channelTable;
         private IContainer components;
 
         public DataTableReport(DataTable dataTable)
         {
             InitializeComponent();
-            DTPostProgress = dataTable;
+            channelTable = dataTable;
         }
 
         public XRTable BuildDetailTable()
         {
-            int noCols = 9; int noRows = DTPostProgress.Rows.Count;                                                 // Set table up
-            XrTable_POST.Borders = ((DevExpress.XtraPrinting.BorderSide)(
+            int noCols = 9; int noRows = channelTable.Rows.Count;                                                 // Set table up
+            detailTable.Borders = ((DevExpress.XtraPrinting.BorderSide)(
                 ((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right)
                 | DevExpress.XtraPrinting.BorderSide.Top)
                 | DevExpress.XtraPrinting.BorderSide.Bottom));
-            XrTable_POST.BorderColor = System.Drawing.Color.Navy; XrTable_POST.BorderWidth = 1F;
-            XrTable_POST.LocationFloat = new DevExpress.Utils.PointFloat(0F, 52F);
-            XrTable_POST.BeginInit();
-            XrTable_POST.Rows.Clear();
-            XrTable_POST.WidthF = this.PageWidth - this.Margins.Left - this.Margins.Right;
+            detailTable.BorderColor = System.Drawing.Color.Navy; detailTable.BorderWidth = 1F;
+            detailTable.LocationFloat = new DevExpress.Utils.PointFloat(0F, 52F);
+            detailTable.BeginInit();
+            detailTable.Rows.Clear();
+            detailTable.WidthF = this.PageWidth - this.Margins.Left - this.Margins.Right;
             for (int i = 0; i < noRows; i++)
             {
                 DevExpress.XtraReports.UI.XRTableRow Row = new DevExpress.XtraReports.UI.XRTableRow();            // Table Row
@@ -39,44 +39,44 @@ namespace Reports
                     Row.Cells.Add(Cell);
                 }
 
-                Row.Cells[0].Text = this.DTPostProgress.Rows[i][2].ToString();  // Dist Ref 
+                Row.Cells[0].Text = this.channelTable.Rows[i][2].ToString();  // Dist Ref 
                 Row.Cells[0].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 Row.Cells[0].WidthF = 43.65F;
-                Row.Cells[1].Text = this.DTPostProgress.Rows[i][3].ToString();  // Network Op 
+                Row.Cells[1].Text = this.channelTable.Rows[i][3].ToString();  // Network Op 
                 Row.Cells[1].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 Row.Cells[1].WidthF = 53.23F;
-                Row.Cells[2].Text = this.DTPostProgress.Rows[i][4].ToString();  // Order No 
+                Row.Cells[2].Text = this.channelTable.Rows[i][4].ToString();  // Order No 
                 Row.Cells[2].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 Row.Cells[2].WidthF = 53.23F;
-                Row.Cells[3].Text = this.DTPostProgress.Rows[i][5].ToString();  // Job Site
+                Row.Cells[3].Text = this.channelTable.Rows[i][5].ToString();  // Job Site
                 Row.Cells[3].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 Row.Cells[3].WidthF = 74.52F;
-                Row.Cells[4].Text = this.DTPostProgress.Rows[i][6].ToString();  // Road Name
+                Row.Cells[4].Text = this.channelTable.Rows[i][6].ToString();  // Road Name
                 Row.Cells[4].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 Row.Cells[4].WidthF = 99.37F;
-                Row.Cells[5].Text = this.DTPostProgress.Rows[i][8].ToString();  // Work Method
+                Row.Cells[5].Text = this.channelTable.Rows[i][8].ToString();  // Work Method
                 Row.Cells[5].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 Row.Cells[5].WidthF = 89.57F;
-                Row.Cells[6].Text = this.DTPostProgress.Rows[i][9].ToString();  // Service Type
+                Row.Cells[6].Text = this.channelTable.Rows[i][9].ToString();  // Service Type
                 Row.Cells[6].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 Row.Cells[6].WidthF = 69.46F;
-                Row.Cells[7].Text = this.DTPostProgress.Rows[i][10].ToString();  // Postal address
+                Row.Cells[7].Text = this.channelTable.Rows[i][10].ToString();  // Postal address
                 Row.Cells[7].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 Row.Cells[7].WidthF = 95.50F;
-                Row.Cells[8].Text = this.DTPostProgress.Rows[i][12].ToString();  // Post code
+                Row.Cells[8].Text = this.channelTable.Rows[i][12].ToString();  // Post code
                 Row.Cells[8].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 Row.Cells[8].WidthF = 173.26F;
 
-                XrTable_POST.Rows.Add(Row);                                                                         // Add row to table
+                detailTable.Rows.Add(Row);                                                                         // Add row to table
             }
-            XrTable_POST.EndInit();
-            return (XrTable_POST);
+            detailTable.EndInit();
+            return (detailTable);
         }
 
         private void Pre_Printing(object senders, System.ComponentModel.CancelEventArgs args)
         {
-            BAND_POST.Controls.Remove(XrTable_POST);
-            BAND_POST.Controls.Add(this.BuildDetailTable());
+            detailBand.Controls.Remove(detailTable);
+            detailBand.Controls.Add(this.BuildDetailTable());
             if (NorreRio.Properties.Settings.Default.includePageNumbers == "true") PageNumberInfo.Visible = true;
             else PageNumberInfo.Visible = false;
         }
@@ -102,7 +102,7 @@ namespace Reports
             this.BOTTOMMARGIN = new DevExpress.XtraReports.UI.BottomMarginBand();
             this.PageNumberInfo = new DevExpress.XtraReports.UI.XRPageInfo();
             this.RightFooterLabel = new DevExpress.XtraReports.UI.XRLabel();
-            this.BAND_POST = new DevExpress.XtraReports.UI.DetailBand();
+            this.detailBand = new DevExpress.XtraReports.UI.DetailBand();
             this.XrTable3 = new DevExpress.XtraReports.UI.XRTable();
             this.XrTableRow3 = new DevExpress.XtraReports.UI.XRTableRow();
             this.XrTableCell9 = new DevExpress.XtraReports.UI.XRTableCell();
@@ -120,7 +120,7 @@ namespace Reports
             this.XrTableCell22 = new DevExpress.XtraReports.UI.XRTableCell();
             this.XrTableCell23 = new DevExpress.XtraReports.UI.XRTableCell();
             this.XrTableCell24 = new DevExpress.XtraReports.UI.XRTableCell();
-            this.XrSubreport1 = new DevExpress.XtraReports.UI.SubBand();
+            this.subBand = new DevExpress.XtraReports.UI.SubBand();
             this.XrRichText1 = new DevExpress.XtraReports.UI.XRRichText();
             this.XrTable6 = new DevExpress.XtraReports.UI.XRTable();
             this.XrTableRow6 = new DevExpress.XtraReports.UI.XRTableRow();
@@ -131,7 +131,7 @@ namespace Reports
             this.SubTableCell5 = new DevExpress.XtraReports.UI.XRTableCell();
             this.SubBandPictureBox = new DevExpress.XtraReports.UI.XRPictureBox();
             this.fileDate = new DevExpress.XtraReports.UI.XRLabel();
-            this.XrSubreport_HEAD = new DevExpress.XtraReports.UI.ReportHeaderBand();
+            this.reportHeaderBand = new DevExpress.XtraReports.UI.ReportHeaderBand();
             this.XrTable2 = new DevExpress.XtraReports.UI.XRTable();
             this.XrTableRow2 = new DevExpress.XtraReports.UI.XRTableRow();
             this.XrTableCell6 = new DevExpress.XtraReports.UI.XRTableCell();
@@ -226,15 +226,15 @@ namespace Reports
             this.RightFooterLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.RightFooterLabel.TextFormatString = "<b>District Ref:</b> {0}";
             // 
-            // BAND_POST
+            // detailBand
             // 
-            this.BAND_POST.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.detailBand.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.XrTable3});
-            this.BAND_POST.HeightF = 57.62545F;
-            this.BAND_POST.Name = "BAND_POST";
-            this.BAND_POST.SubBands.AddRange(new DevExpress.XtraReports.UI.SubBand[] {
-            this.XrSubreport1});
-            this.BAND_POST.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.Pre_Printing);
+            this.detailBand.HeightF = 57.62545F;
+            this.detailBand.Name = "detailBand";
+            this.detailBand.SubBands.AddRange(new DevExpress.XtraReports.UI.SubBand[] {
+            this.subBand});
+            this.detailBand.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.Pre_Printing);
             // 
             // XrTable3
             // 
@@ -441,14 +441,14 @@ namespace Reports
             this.XrTableCell24.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.XrTableCell24.Weight = 0.9178246925861726D;
             // 
-            // XrSubreport1
+            // subBand
             // 
-            this.XrSubreport1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.subBand.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.XrRichText1,
             this.XrTable6,
             this.SubBandPictureBox});
-            this.XrSubreport1.HeightF = 500F;
-            this.XrSubreport1.Name = "XrSubreport1";
+            this.subBand.HeightF = 500F;
+            this.subBand.Name = "subBand";
             // 
             // XrRichText1
             // 
@@ -550,13 +550,13 @@ namespace Reports
             this.fileDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
             this.fileDate.TextFormatString = "{0:dd/MM/yyyy}";
             // 
-            // XrSubreport_HEAD
+            // reportHeaderBand
             // 
-            this.XrSubreport_HEAD.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.reportHeaderBand.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.XrTable2,
             this.fileDate});
-            this.XrSubreport_HEAD.HeightF = 186.6249F;
-            this.XrSubreport_HEAD.Name = "XrSubreport_HEAD";
+            this.reportHeaderBand.HeightF = 186.6249F;
+            this.reportHeaderBand.Name = "reportHeaderBand";
             // 
             // XrTable2
             // 
@@ -855,8 +855,8 @@ namespace Reports
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
             this.TOPMARGIN,
             this.BOTTOMMARGIN,
-            this.BAND_POST,
-            this.XrSubreport_HEAD});
+            this.detailBand,
+            this.reportHeaderBand});
             this.Font = new DevExpress.Drawing.DXFont("Microsoft Sans Serif", 9.75F);
             this.Margins = new DevExpress.Drawing.DXMargins(40, 35, 176, 50);
             this.PageHeightF = 1169.291F;
@@ -878,11 +878,11 @@ namespace Reports
 
         private TopMarginBand TOPMARGIN;
         private BottomMarginBand BOTTOMMARGIN;
-        private DetailBand BAND_POST;
+        private DetailBand detailBand;
         public XRPictureBox LogoPictureBox;
         private XRLabel DistLabel;
         private XRLabel fileDate;
-        private ReportHeaderBand XrSubreport_HEAD;
+        private ReportHeaderBand reportHeaderBand;
         private XRTable XrTable2;
         private XRTableRow XrTableRow2;
         private XRTableCell XrTableCell6;
@@ -924,7 +924,7 @@ namespace Reports
         private XRTableCell XrTableCell5;
         private XRTableCell XrTableCell24;
         private XRTableCell XrTableCell21;
-        private SubBand XrSubreport1;
+        private SubBand subBand;
         public XRPictureBox SubBandPictureBox;
         private XRTable XrTable6;
         private XRTableRow XrTableRow6;
@@ -937,6 +937,6 @@ namespace Reports
         public XRTableCell SubTableCell5;
         public XRLabel RightFooterLabel;
         public XRPageInfo PageNumberInfo;
-        private XRTable XrTable_POST = new DevExpress.XtraReports.UI.XRTable();
+        private XRTable detailTable = new DevExpress.XtraReports.UI.XRTable();
     }
 }

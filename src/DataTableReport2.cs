@@ -18,7 +18,7 @@ namespace Reports
     /// </summary>
     public class DataTableReport2 : DevExpress.XtraReports.UI.XtraReport
     {
-        private DataTable drawingDataFile;
+        private DataTable channelTable;
         /// <summary>
         /// Required designer variable.
         /// </summary>
@@ -162,7 +162,7 @@ namespace Reports
         
         public DevExpress.XtraReports.UI.XRPageInfo pageNumberInfo;
         
-        private DevExpress.XtraReports.UI.XRTable drawingDataTable = new DevExpress.XtraReports.UI.XRTable();
+        private DevExpress.XtraReports.UI.XRTable itemTable = new DevExpress.XtraReports.UI.XRTable();
         
         /// <summary>
         /// The table is only stored here and read later, when the Detail band prints. A null table
@@ -171,7 +171,7 @@ namespace Reports
         public DataTableReport2(DataTable dataTable)
         {
             InitializeComponent();
-            drawingDataFile = dataTable;
+            channelTable = dataTable;
         }
         
         /// <summary>
@@ -200,9 +200,9 @@ namespace Reports
         private void reportHeader1_BeforePrintUserScript(object sender, System.ComponentModel.CancelEventArgs e)
         {
             #region
-            DevExpress.XtraReports.UI.XRTable ob2 = (DevExpress.XtraReports.UI.XRTable)sender;
-            ob2.LocationF = new DevExpress.Utils.PointFloat(0, 0);
-            ob2.WidthF = this.PageWidth - this.Margins.Left - this.Margins.Right;
+            DevExpress.XtraReports.UI.XRTable table = (DevExpress.XtraReports.UI.XRTable)sender;
+            table.LocationF = new DevExpress.Utils.PointFloat(0, 0);
+            table.WidthF = this.PageWidth - this.Margins.Left - this.Margins.Right;
             #endregion
         }
         
@@ -215,22 +215,22 @@ namespace Reports
         public DevExpress.XtraReports.UI.XRTable CreateItemTable()
         {
             int columns = 11;
-            int row_count = drawingDataFile.Rows.Count;
+            int rowCount = channelTable.Rows.Count;
             // Table styling is set on every call because the same XRTable instance is reused and
             // returned each time.
-            this.drawingDataTable.Borders = DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom | DevExpress.XtraPrinting.BorderSide.Left;
-            this.drawingDataTable.BorderColor = System.Drawing.Color.Navy;
-            this.drawingDataTable.BorderWidth = 1F;
+            this.itemTable.Borders = DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom | DevExpress.XtraPrinting.BorderSide.Left;
+            this.itemTable.BorderColor = System.Drawing.Color.Navy;
+            this.itemTable.BorderWidth = 1F;
             // The y offset of 52 places the rows just under the designer heading row, which sits
             // at y 0 and is 50 high.
-            this.drawingDataTable.LocationFloat = new DevExpress.Utils.PointFloat(0F, 52F);
+            this.itemTable.LocationFloat = new DevExpress.Utils.PointFloat(0F, 52F);
             // Width and rows are applied inside BeginInit/EndInit, so the table lays out once with
             // all rows present rather than after each addition.
-            this.drawingDataTable.BeginInit();
-            this.drawingDataTable.Rows.Clear();
-            this.drawingDataTable.WidthF = (this.PageWidth - this.Margins.Left - this.Margins.Right);
+            this.itemTable.BeginInit();
+            this.itemTable.Rows.Clear();
+            this.itemTable.WidthF = (this.PageWidth - this.Margins.Left - this.Margins.Right);
 
-            for (int i = 0; i < row_count; i++)
+            for (int i = 0; i < rowCount; i++)
             {
                 DevExpress.XtraReports.UI.XRTableRow xrTr = new DevExpress.XtraReports.UI.XRTableRow();
                 for (int j = 0; j < columns; j++)
@@ -241,45 +241,45 @@ namespace Reports
                 // The cell widths below must stay in step with the heading cells above them. They
                 // add up to 41+50+50+70+75+85+70+60+70+40+117 = 728, which matches the 728-wide
                 // heading table and the printable width.
-                xrTr.Cells[0].Text = drawingDataFile.Rows[i][2].ToString();
+                xrTr.Cells[0].Text = channelTable.Rows[i][2].ToString();
                 xrTr.Cells[0].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[0].WidthF = 41F;
-                xrTr.Cells[1].Text = drawingDataFile.Rows[i][3].ToString();
+                xrTr.Cells[1].Text = channelTable.Rows[i][3].ToString();
                 xrTr.Cells[1].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[1].WidthF = 50F;
-                xrTr.Cells[2].Text = drawingDataFile.Rows[i][4].ToString();
+                xrTr.Cells[2].Text = channelTable.Rows[i][4].ToString();
                 xrTr.Cells[2].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[2].WidthF = 50F;
-                xrTr.Cells[3].Text = drawingDataFile.Rows[i][5].ToString();
+                xrTr.Cells[3].Text = channelTable.Rows[i][5].ToString();
                 xrTr.Cells[3].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[3].WidthF = 70F;
-                xrTr.Cells[4].Text = drawingDataFile.Rows[i][6].ToString();
+                xrTr.Cells[4].Text = channelTable.Rows[i][6].ToString();
                 xrTr.Cells[4].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[4].WidthF = 75F;
-                xrTr.Cells[5].Text = drawingDataFile.Rows[i][7].ToString();
+                xrTr.Cells[5].Text = channelTable.Rows[i][7].ToString();
                 xrTr.Cells[5].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[5].WidthF = 85F;
-                xrTr.Cells[6].Text = drawingDataFile.Rows[i][8].ToString();
+                xrTr.Cells[6].Text = channelTable.Rows[i][8].ToString();
                 xrTr.Cells[6].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[6].WidthF = 70F;
-                xrTr.Cells[7].Text = drawingDataFile.Rows[i][9].ToString();
+                xrTr.Cells[7].Text = channelTable.Rows[i][9].ToString();
                 xrTr.Cells[7].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[7].WidthF = 60F;
-                xrTr.Cells[8].Text = drawingDataFile.Rows[i][10].ToString();
+                xrTr.Cells[8].Text = channelTable.Rows[i][10].ToString();
                 xrTr.Cells[8].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[8].WidthF = 70F;
-                xrTr.Cells[9].Text = drawingDataFile.Rows[i][11].ToString();
+                xrTr.Cells[9].Text = channelTable.Rows[i][11].ToString();
                 xrTr.Cells[9].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[9].WidthF = 40F;
-                xrTr.Cells[10].Text = drawingDataFile.Rows[i][12].ToString();
+                xrTr.Cells[10].Text = channelTable.Rows[i][12].ToString();
                 xrTr.Cells[10].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 xrTr.Cells[10].WidthF = 117F;
-                // Each row is added to the shared drawingDataTable field rather than to a local
+                // Each row is added to the shared itemTable field rather than to a local
                 // table, which is emptied above so a document built again holds each row once.
-                int rows = drawingDataTable.Rows.Add(xrTr);
+                itemTable.Rows.Add(xrTr);
             }
-            this.drawingDataTable.EndInit();
-            return drawingDataTable;
+            this.itemTable.EndInit();
+            return itemTable;
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace Reports
         /// </summary>
         private void fn_ReportLoad(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            Detail.Controls.Remove(drawingDataTable);
+            Detail.Controls.Remove(itemTable);
             Detail.Controls.Add(CreateItemTable());
         }
         #region Component Designer generated code
