@@ -11,7 +11,7 @@ namespace Reports {
         private void HandleGridDataError(object sender, DataGridViewDataErrorEventArgs e) {
             
 
-            ///////////ComboBoxes'ta olmayan bir girdi yaparýnsanýz hata verir  Daha sonra combobox'a gelenleri tek tek girmeyi ve saklamayý aktif hale getirir
+            ///////////ComboBoxes'ta olmayan bir girdi yaparınsanız hata verir  Daha sonra combobox'a gelenleri tek tek girmeyi ve saklamayı aktif hale getirir
             if (e.Exception.Message == StringTable.ReadString(5194)) {
 
                 // a combo box cell
@@ -31,7 +31,7 @@ namespace Reports {
         }
 
         private void LoadRowIntoEditors(object sender, DataGridViewCellEventArgs e) {
-            ///Envantere girileni combobox'tan seçtirir. Arka planda da ilgili verilerin ekrana gelmesini saðlar.
+            ///Envantere girileni combobox'tan seçtirir. Arka planda da ilgili verilerin ekrana gelmesini sağlar.
 
             try {
 
@@ -63,7 +63,7 @@ namespace Reports {
         }
 
         private void HandleSelectionChanged(object sender, System.EventArgs e) {
-            ///Envantere kayýtlý verileri combobox'tan seçtirir. Arka planda da ilgili verilerin ekrana gelmesini saðlar.
+            ///Envantere kayıtlı verileri combobox'tan seçtirir. Arka planda da ilgili verilerin ekrana gelmesini sağlar.
 
             int selectedIndex = historyStatusCombo.SelectedIndex;
             // -1 means nothing is selected. Returning here avoids indexing the table with -1.
@@ -99,7 +99,7 @@ namespace Reports {
         }
 
         private void HandleGridCellMouseDown(object sender, DataGridViewCellMouseEventArgs e) {
-            // Envantere girilenleri combobox'tan seçtirir. Arka planda da ilgili verilerin ekrana gelmesini saðlar.
+            // Envantere girilenleri combobox'tan seçtirir. Arka planda da ilgili verilerin ekrana gelmesini sağlar.
 
             try {
                 int rowIndex = e.RowIndex;
@@ -125,7 +125,7 @@ namespace Reports {
         }
 
         private void SaveChanges(object sender, System.EventArgs e) {
-            // Ekrandaki verilerin tablonun ilgili yerlerine düzelmesini saðlar. Artarak yada azalarak gidebilir.
+            // Ekrandaki verilerin tablonun ilgili yerlerine düzelmesini sağlar. Artarak yada azalarak gidebilir.
             if (applyLockCheck.Checked == true) {
 
                 // When locked, only the selected row changes and later rows keep their own start

@@ -1295,7 +1295,7 @@ namespace Reports
 			this.clearThumbnailItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ClearThumbnail);
 			this.clearSignatureItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ClearSignature);
 			this.openButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenImageFilesItemClick);
-			this.reloadButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RefreshFileList);
+			this.reloadButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ReopenSelectedFile);
 			this.refreshButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnRefreshClicked);
 			this.exitButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ExportDataSet);
 			this.zoomInButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CheckRecordsLoaded);

@@ -348,7 +348,7 @@ namespace Reports
         /// Reopens the selected file in fileList. The file path is built from folderEdit and the
         /// selected item's text.
         /// </summary>
-        private void RefreshFileList(
+        private void ReopenSelectedFile(
           object sender,
           EventArgs e)
         {

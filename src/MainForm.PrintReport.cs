@@ -792,7 +792,7 @@ splashManager.CloseWaitForm();
 			}
 		}
 
-		public enum MapFilter
+		public enum PreviewMode
 		{
 
 			Preview,

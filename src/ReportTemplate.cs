@@ -28,7 +28,7 @@ namespace Reports
         /// </summary>
         private void pageNumber_BeforePrint(object sender, CancelEventArgs e)
         {
-            if (Settings.Default.includePageNumbers == $"1")
+            if (Settings.Default.includePageNumbers == "1")
             {
                 pageNumber.Visible = true;
             }

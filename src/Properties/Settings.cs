@@ -7,7 +7,7 @@ namespace NorreRio.Properties
     [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "17.14.0.0")]
     internal sealed class Settings : ApplicationSettingsBase
     {
-        private static Settings defaultInstance = (Settings)SettingsBase.Synchronized((SettingsBase)new Settings());
+        private static Settings defaultInstance = (Settings)SettingsBase.Synchronized(new Settings());
 
         public static Settings Default => defaultInstance;
 
