@@ -7,7 +7,7 @@ namespace Reports
         private void ClearRecords(object sender, EventArgs e)
         {
             mainTable.Rows.Clear();
-            alertStatusCombo.Properties.Items.Clear();
+            entryCombo.Properties.Items.Clear();
         }
         private void ResetInputs()
         {
@@ -112,7 +112,7 @@ namespace Reports
             // Entries are numbered from 1. With 3 rows, the new entry becomes number 4, and the
             // same number is added to the selector list.
             entryNumber = rowCount + 1;
-            alertStatusCombo.Properties.Items.Add(entryNumber);
+            entryCombo.Properties.Items.Add(entryNumber);
 
             var row = this.mainTable.NewRow();
             row[StringTable.ReadString(1916)] = entryNumber;
@@ -137,7 +137,7 @@ namespace Reports
         }
         private void DeleteEntry(object sender, EventArgs e)
         {
-            var selectedIndex = alertStatusCombo.SelectedIndex;
+            var selectedIndex = entryCombo.SelectedIndex;
             var rowCount = this.mainTable.Rows.Count;
             // The selector list and the table are kept in step by position, so the selected index
             // is used directly as the row index; -1 means no entry is selected.
@@ -193,23 +193,23 @@ namespace Reports
                 }
                 // The selector is rebuilt from scratch so its items again match the 1-based row
                 // numbers.
-                alertStatusCombo.Properties.Items.Clear();
+                entryCombo.Properties.Items.Clear();
                 for (var itemIndex = 0; itemIndex < this.mainTable.Rows.Count; itemIndex++)
                 {
-                    alertStatusCombo.Properties.Items.Add((itemIndex + 1).ToString());
+                    entryCombo.Properties.Items.Add((itemIndex + 1).ToString());
                 }
                 columnsGrid.Refresh();
                 // Selection moves to the entry before the deleted one, or to the first entry if
                 // the first was deleted.
                 if (selectedIndex - 1 >= 0)
                 {
-                    alertStatusCombo.SelectedIndex = selectedIndex - 1;
+                    entryCombo.SelectedIndex = selectedIndex - 1;
                 }
                 else
                 {
-                    alertStatusCombo.SelectedIndex = 0;
+                    entryCombo.SelectedIndex = 0;
                 }
-                alertStatusCombo.Focus();
+                entryCombo.Focus();
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9825), StringTable.ReadString(2208),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }
@@ -220,13 +220,13 @@ namespace Reports
             // and end, and every later row is re-chained so its start equals the previous end.
             // When the box is checked, only the selected row changes and later rows keep their
             // values. With no entry selected (-1) nothing changes.
-            if (alertStatusCombo.SelectedIndex == -1)
+            if (entryCombo.SelectedIndex == -1)
             {
                 return;
             }
             if (!reportSortCheck.Checked)
             {
-                var selectedIndex = alertStatusCombo.SelectedIndex;
+                var selectedIndex = entryCombo.SelectedIndex;
                 var rowCount = this.mainTable.Rows.Count;
                 for (var index = selectedIndex; index < rowCount; index++)
                 {
@@ -269,8 +269,8 @@ namespace Reports
                 }
                 columnsGrid.Refresh();
                 // Reselecting the same index keeps the editor on the row that was just changed.
-                alertStatusCombo.SelectedIndex = selectedIndex;
-                alertStatusCombo.Focus();
+                entryCombo.SelectedIndex = selectedIndex;
+                entryCombo.Focus();
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9880), StringTable.ReadString(2208),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }
@@ -278,7 +278,7 @@ namespace Reports
             {
                 // Here only the selected row is written. The next row's start is not adjusted, so
                 // continuity with the following section is not enforced.
-                var index = alertStatusCombo.SelectedIndex;
+                var index = entryCombo.SelectedIndex;
                 this.mainTable.Rows[index][StringTable.ReadString(1969)] = Convert.ToInt16(startEdit.Text);
                 this.mainTable.Rows[index][StringTable.ReadString(1976)] = Convert.ToInt16(endEdit.Text);
                 this.mainTable.Rows[index][StringTable.ReadString(1989)] =
@@ -300,8 +300,8 @@ namespace Reports
                 this.mainTable.Rows[index][StringTable.ReadString(1381)] =
                     alertValueEdit.Text;
                 columnsGrid.Refresh();
-                alertStatusCombo.SelectedIndex = index;
-                alertStatusCombo.Focus();
+                entryCombo.SelectedIndex = index;
+                entryCombo.Focus();
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9880), StringTable.ReadString(2208),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }

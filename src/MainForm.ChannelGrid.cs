@@ -39,11 +39,11 @@ namespace Reports {
                 // The row has to exist in both the grid and the selector combo, because the
                 // combo's index doubles as the table row index. A header click gives -1 and is
                 // skipped.
-                if (rowIndex >= 0 &  rowIndex < historyStatusCombo.Properties.Items.Count) {
+                if (rowIndex >= 0 &  rowIndex < readingCombo.Properties.Items.Count) {
                     // Setting SelectedIndex also raises HandleSelectionChanged, which fills a
                     // different set of editors from the same row.
-                    historyStatusCombo.SelectedIndex = e.RowIndex;
-                    dateEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1958)]);
+                    readingCombo.SelectedIndex = e.RowIndex;
+                    tagEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1958)]);
                     startEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1969)]);
                     endEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1976)]);
                     lengthEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1989)]);
@@ -65,7 +65,7 @@ namespace Reports {
         private void HandleSelectionChanged(object sender, System.EventArgs e) {
             ///Envantere kayıtlı verileri combobox'tan seçtirir. Arka planda da ilgili verilerin ekrana gelmesini sağlar.
 
-            int selectedIndex = historyStatusCombo.SelectedIndex;
+            int selectedIndex = readingCombo.SelectedIndex;
             // -1 means nothing is selected. Returning here avoids indexing the table with -1.
             if (selectedIndex == -1) { return; }
 
@@ -105,8 +105,8 @@ namespace Reports {
                 int rowIndex = e.RowIndex;
                 // The same bounds rule as the cell click handler: the index must be valid for the
                 // combo, and so for the table rows.
-                if (rowIndex >= 0 & rowIndex < historyStatusCombo.Properties.Items.Count) {
-                    historyStatusCombo.SelectedIndex = e.RowIndex;
+                if (rowIndex >= 0 & rowIndex < readingCombo.Properties.Items.Count) {
+                    readingCombo.SelectedIndex = e.RowIndex;
                     readingCodeEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1958)]);
                     startReadingEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1969)]);
                     endReadingEdit.Text = System.Convert.ToString(mainTable.Rows[e.RowIndex][StringTable.ReadString(1976)]);
@@ -130,7 +130,7 @@ namespace Reports {
 
                 // When locked, only the selected row changes and later rows keep their own start
                 // values. A SelectedIndex of -1 makes the row lookup throw.
-                int selectedIndex = historyStatusCombo.SelectedIndex;
+                int selectedIndex = readingCombo.SelectedIndex;
 
                 // Convert.ToInt16 throws on empty or non-numeric text, and on values outside
                 // -32768..32767. If that happens the row is left partly written.
@@ -151,13 +151,13 @@ namespace Reports {
                 alertGrid.Refresh();
                 // The selection is set again after the refresh so the same row stays active and
                 // the editors stay in step with it.
-                historyStatusCombo.SelectedIndex = selectedIndex;
-                historyStatusCombo.Focus();
+                readingCombo.SelectedIndex = selectedIndex;
+                readingCombo.Focus();
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11404), StringTable.ReadString(2208), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             } else {
 
-                int selectedIndex = historyStatusCombo.SelectedIndex;
+                int selectedIndex = readingCombo.SelectedIndex;
                 int rowCount = mainTable.Rows.Count;
                 // Walks from the edited row to the last row so every later row is re-chained; rows
                 // above the edited row are left as they are.
@@ -189,8 +189,8 @@ namespace Reports {
 
 
                 alertGrid.Refresh();
-                historyStatusCombo.SelectedIndex = selectedIndex;
-                historyStatusCombo.Focus();
+                readingCombo.SelectedIndex = selectedIndex;
+                readingCombo.Focus();
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11325), StringTable.ReadString(2208), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }

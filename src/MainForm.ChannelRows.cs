@@ -19,8 +19,8 @@ namespace Reports {
                 this.reportNameEdit.Focus();
                 return;
             }
-            string dateText = this.dateEdit.Text;
-            int selectedIndex = this.alertStatusCombo.SelectedIndex;
+            string tagText = this.tagEdit.Text;
+            int selectedIndex = this.entryCombo.SelectedIndex;
             if (((selectedIndex == -1) && (this.reportSortCheck.Checked == true)))
             {
                 return;
@@ -33,7 +33,7 @@ namespace Reports {
             }
             else
             {
-                newRow[StringTable.ReadString(1958)] = dateText;
+                newRow[StringTable.ReadString(1958)] = tagText;
             }
             int itemIndex;
             if ((this.reportSortCheck.Checked == true))
@@ -86,16 +86,16 @@ namespace Reports {
                 newRow[StringTable.ReadString(2111)] = StringTable.ReadString(5391);
                 newRow[StringTable.ReadString(1381)] = "";
                 this.mainTable.Rows.InsertAt(newRow, (selectedIndex + 1));
-                this.alertStatusCombo.Properties.Items.Clear();
+                this.entryCombo.Properties.Items.Clear();
                 itemIndex = 0;
                 while ((itemIndex < this.mainTable.Rows.Count))
                 {
-                    this.alertStatusCombo.Properties.Items.Add((itemIndex + 1).ToString());
+                    this.entryCombo.Properties.Items.Add((itemIndex + 1).ToString());
                     itemIndex = (itemIndex + 1);
                 }
                 this.alertGrid.Refresh();
-                this.alertStatusCombo.SelectedIndex = (selectedIndex + 1);
-                this.alertStatusCombo.Focus();
+                this.entryCombo.SelectedIndex = (selectedIndex + 1);
+                this.entryCombo.Focus();
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11683), StringTable.ReadString(2208), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
@@ -133,16 +133,16 @@ namespace Reports {
                     this.mainTable.Rows[numberIndex][StringTable.ReadString(1958)] = (numberIndex + 1);
                     numberIndex = (numberIndex + 1);
                 }
-                this.alertStatusCombo.Properties.Items.Clear();
+                this.entryCombo.Properties.Items.Clear();
                 int itemNumber = 0;
                 while ((itemNumber < this.mainTable.Rows.Count))
                 {
-                    this.alertStatusCombo.Properties.Items.Add((itemNumber + 1).ToString());
+                    this.entryCombo.Properties.Items.Add((itemNumber + 1).ToString());
                     itemNumber = (itemNumber + 1);
                 }
                 this.columnsGrid.Refresh();
-                this.alertStatusCombo.SelectedIndex = (selectedIndex + 1);
-                this.alertStatusCombo.Focus();
+                this.entryCombo.SelectedIndex = (selectedIndex + 1);
+                this.entryCombo.Focus();
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(11768), StringTable.ReadString(2208), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
@@ -152,12 +152,12 @@ namespace Reports {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void ShowSelectedRow(object sender, System.EventArgs e)
         {
-            int selectedIndex = this.alertStatusCombo.SelectedIndex;
+            int selectedIndex = this.entryCombo.SelectedIndex;
             if ((selectedIndex == -1))
             {
                 return;
             }
-            this.dateEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1958)].ToString();
+            this.tagEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1958)].ToString();
             this.startEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1969)].ToString();
             this.endEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1976)].ToString();
             this.lengthEdit.Text = this.mainTable.Rows[selectedIndex][StringTable.ReadString(1989)].ToString();
@@ -204,7 +204,7 @@ namespace Reports {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void DeleteSelectedRow(object sender, System.EventArgs e)
         {
-            int selectedIndex = this.historyStatusCombo.SelectedIndex;
+            int selectedIndex = this.readingCombo.SelectedIndex;
             int rowCount = this.mainTable.Rows.Count;
             if (((selectedIndex >= 0) && (selectedIndex < rowCount)))
             {
@@ -242,23 +242,23 @@ namespace Reports {
                     this.mainTable.Rows[numberIndex][StringTable.ReadString(1958)] = (numberIndex + 1);
                     numberIndex = (numberIndex + 1);
                 }
-                this.historyStatusCombo.Properties.Items.Clear();
+                this.readingCombo.Properties.Items.Clear();
                 int itemIndex;
                 for (itemIndex = 0; (itemIndex < this.mainTable.Rows.Count); itemIndex = (itemIndex + 1))
                 {
-                    this.historyStatusCombo.Properties.Items.Add((itemIndex + 1).ToString());
+                    this.readingCombo.Properties.Items.Add((itemIndex + 1).ToString());
                 }
                 this.alertGrid.Refresh();
                 if (((selectedIndex - 1) 
                             >= 0))
                 {
-                    this.historyStatusCombo.SelectedIndex = (selectedIndex - 1);
+                    this.readingCombo.SelectedIndex = (selectedIndex - 1);
                 }
                 else
                 {
-                    this.historyStatusCombo.SelectedIndex = 0;
+                    this.readingCombo.SelectedIndex = 0;
                 }
-                this.historyStatusCombo.Focus();
+                this.readingCombo.Focus();
                 DevExpress.XtraEditors.XtraMessageBox.Show(StringTable.ReadString(9825), StringTable.ReadString(2208), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }
         }

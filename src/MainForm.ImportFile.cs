@@ -355,7 +355,7 @@ namespace Reports
                         // ParentRecordID links the channel to the current header row through
                         // headerRowNumber.
                         channelRecordId = mainTable.Rows.Count + 1;
-                        alertStatusCombo.Properties.Items.Add(channelRecordId);
+                        entryCombo.Properties.Items.Add(channelRecordId);
                         DataRow channelRow = mainTable.NewRow();
                         channelRow["RecordID"] = channelRecordId;
                         channelRow["ParentRecordID"] = headerRowNumber;

@@ -144,9 +144,9 @@ namespace Reports
                                 // Fields from the first main-table row are filled only when that
                                 // table has rows, so an empty table leaves these editors unchanged
                                 // instead of throwing.
-                                if (historyStatusCombo.Properties.Items.Count > 0)
+                                if (readingCombo.Properties.Items.Count > 0)
                                 {
-                                    historyStatusCombo.SelectedIndex = 0;
+                                    readingCombo.SelectedIndex = 0;
 
                                     startReadingEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1969)]);
                                     endReadingEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1976)]);
@@ -210,7 +210,7 @@ namespace Reports
                                 addStopButton.Enabled = true;
                                 lengthEdit.Enabled = true;
                                 refreshButton.Enabled = true;
-                                historyStatusCombo.SelectedIndex = 0;
+                                readingCombo.SelectedIndex = 0;
                                 
                                 centerButton.Enabled = true;
                                 detailTabs.Enabled = true;
@@ -305,17 +305,17 @@ namespace Reports
                                 columnsGrid.Refresh();
 
                                 int legacyRowCount = mainTable != null ? mainTable.Rows.Count : 0;
-                                alertStatusCombo.Properties.Items.Clear();
+                                entryCombo.Properties.Items.Clear();
                                 entryNumber = 0;
                                 for (int rowIndex = 0; rowIndex < legacyRowCount; rowIndex++)
                                 {
                                     entryNumber++;
-                                    alertStatusCombo.Properties.Items.Add(entryNumber);
+                                    entryCombo.Properties.Items.Add(entryNumber);
                                 }
 
-                                if (alertStatusCombo.Properties.Items.Count > 0)
+                                if (entryCombo.Properties.Items.Count > 0)
                                 {
-                                    alertStatusCombo.SelectedIndex = 0;
+                                    entryCombo.SelectedIndex = 0;
 
                                     startEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1969)]);
                                     endEdit.Text = Convert.ToString(mainTable.Rows[0][StringTable.ReadString(1976)]);
@@ -385,7 +385,7 @@ namespace Reports
                                 alertEditButton.Enabled = true;
                                 addStopButton.Enabled = true;
                                 lengthEdit.Enabled = true;
-                                alertStatusCombo.SelectedIndex = 0;
+                                entryCombo.SelectedIndex = 0;
                                 centerButton.Enabled = true;
                                 
                                 mainTabs.Enabled = true;
@@ -443,12 +443,12 @@ namespace Reports
             // for 3 rows the items are 1, 2, 3. entryNumber ends holding the row
             // count.
             int rowCount = mainTable != null ? mainTable.Rows.Count : 0;
-            historyStatusCombo.Properties.Items.Clear();
+            readingCombo.Properties.Items.Clear();
             entryNumber = 0;
             for (int rowIndex = 0; rowIndex < rowCount; rowIndex++)
             {
                 entryNumber++;
-                historyStatusCombo.Properties.Items.Add(entryNumber);
+                readingCombo.Properties.Items.Add(entryNumber);
             }
         }
 

@@ -391,8 +391,8 @@ namespace Reports
             this.fileList.Items.Clear();
             this.alertGrid.DataSource = null;
             this.columnsGrid.DataSource = null;
-            this.alertStatusCombo.Properties.Items.Clear();
-            this.historyStatusCombo.Properties.Items.Clear();
+            this.entryCombo.Properties.Items.Clear();
+            this.readingCombo.Properties.Items.Clear();
             this.logBox.Clear();
             this.panelTotal = 0;
             this.itemsLayer.Data = new MapItemStorage();

@@ -74,7 +74,7 @@ namespace Reports
 					// This needs resultTable to already have a row 0, or it throws into the catch
 					// below.
 					resultTable.Rows[0][StringTable.ReadString(1866)] = fromDateEdit.Text;
-					historyStatusCombo.SelectedIndex = 0;
+					readingCombo.SelectedIndex = 0;
 					centerButton.Enabled = true;
 					editButton.Enabled = true;
 					deleteButton.Enabled = true;

@@ -90,7 +90,7 @@ public class ChannelEditTests
                 F(f, "applyLockCheck").Checked = F(f, "reportSortCheck").Checked = on;
                 s += F(f, "addButton").Enabled + "," + F(f, "reportCloseButton").Enabled + ";";
             }
-            var items = F(f, "alertStatusCombo").Items;
+            var items = F(f, "entryCombo").Items;
             items.Add(1); Click(f, "reportCloseButton");
             s += Rows(f) + "," + items.Count;
         });
@@ -98,7 +98,7 @@ public class ChannelEditTests
     }
 
     // Choosing a row ends at the hidden column lookup; no row (-1) returns.
-    [Theory, InlineData("alertStatusCombo", "dateEdit", "alertAddButton"), InlineData("historyStatusCombo", "readingCodeEdit", "editButton")]
+    [Theory, InlineData("entryCombo", "tagEdit", "alertAddButton"), InlineData("readingCombo", "readingCodeEdit", "editButton")]
     public void EmptySelectionChangesNothing(string combo, string edit, string button)
     {
         string s = null;
@@ -120,12 +120,12 @@ public class ChannelEditTests
         string s = null;
         Run(2, f =>
         {
-            F(f, "historyStatusCombo").Items.Add(1); F(f, "alertGrid").Rows.Add(2);
+            F(f, "readingCombo").Items.Add(1); F(f, "alertGrid").Rows.Add(2);
             Action<int> at = r => On(F(f, "alertGrid"), handler, handler == "OnCellClick" ? (object)new DataGridViewCellEventArgs(0, r)
                 : new DataGridViewCellMouseEventArgs(0, r, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
             at(1);
             var e = Record.Exception(() => at(0));
-            s = F(f, "historyStatusCombo").SelectedIndex + "," + (e is ApplicationException && e.Message.Contains("Column ''"));
+            s = F(f, "readingCombo").SelectedIndex + "," + (e is ApplicationException && e.Message.Contains("Column ''"));
         });
         Assert.Equal("0,True", s);
     }
