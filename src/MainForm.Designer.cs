@@ -170,7 +170,7 @@ namespace Reports
 		private DevExpress.XtraEditors.ComboBoxEdit exportTypeCombo;
 		private DevExpress.XtraEditors.ToggleSwitch exportEmbedSwitch;
 		private DevExpress.XtraEditors.ToggleSwitch exportOpenSwitch;
-		private DevExpress.XtraEditors.RadioGroup formatGroup;
+		private DevExpress.XtraEditors.RadioGroup exportSyncScheduleGroup;
 		private DevExpress.XtraEditors.SimpleButton exportBrowseButton;
 		private DevExpress.XtraEditors.SimpleButton exportUpdateMapButton;
 		private DevExpress.XtraEditors.SimpleButton exportConvertButton;
@@ -390,7 +390,7 @@ namespace Reports
 			this.exportTypeCombo = new DevExpress.XtraEditors.ComboBoxEdit();
 			this.exportEmbedSwitch = new DevExpress.XtraEditors.ToggleSwitch();
 			this.exportOpenSwitch = new DevExpress.XtraEditors.ToggleSwitch();
-			this.formatGroup = new DevExpress.XtraEditors.RadioGroup();
+			this.exportSyncScheduleGroup = new DevExpress.XtraEditors.RadioGroup();
 			this.exportBrowseButton = new DevExpress.XtraEditors.SimpleButton();
 			this.exportUpdateMapButton = new DevExpress.XtraEditors.SimpleButton();
 			this.exportConvertButton = new DevExpress.XtraEditors.SimpleButton();
@@ -1036,10 +1036,10 @@ namespace Reports
 			this.exportOpenSwitch.Size = new System.Drawing.Size(160, 22);
 			this.exportOpenSwitch.Name = "exportOpenSwitch";
 			this.exportPage.Controls.Add(this.exportOpenSwitch);
-			this.formatGroup.Location = new System.Drawing.Point(520, 170);
-			this.formatGroup.Size = new System.Drawing.Size(160, 60);
-			this.formatGroup.Name = "formatGroup";
-			this.exportPage.Controls.Add(this.formatGroup);
+			this.exportSyncScheduleGroup.Location = new System.Drawing.Point(520, 170);
+			this.exportSyncScheduleGroup.Size = new System.Drawing.Size(160, 60);
+			this.exportSyncScheduleGroup.Name = "exportSyncScheduleGroup";
+			this.exportPage.Controls.Add(this.exportSyncScheduleGroup);
 			this.exportBrowseButton.Location = new System.Drawing.Point(10, 202);
 			this.exportBrowseButton.Size = new System.Drawing.Size(160, 22);
 			this.exportBrowseButton.Text = "exportBrowseButton";
@@ -1191,8 +1191,8 @@ namespace Reports
 			// radio groups: the sync schedules
 			this.syncScheduleGroup.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(0, Syncs.Disabled), new DevExpress.XtraEditors.Controls.RadioGroupItem(1, Syncs.Daily), new DevExpress.XtraEditors.Controls.RadioGroupItem(2, Syncs.Weekly), new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "Other") });
 			this.syncScheduleGroup.Size = new System.Drawing.Size(160, 90);
-			this.formatGroup.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(0, Syncs.Disabled), new DevExpress.XtraEditors.Controls.RadioGroupItem(1, Syncs.Daily), new DevExpress.XtraEditors.Controls.RadioGroupItem(2, Syncs.Weekly), new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "Other") });
-			this.formatGroup.Size = new System.Drawing.Size(160, 90);
+			this.exportSyncScheduleGroup.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(0, Syncs.Disabled), new DevExpress.XtraEditors.Controls.RadioGroupItem(1, Syncs.Daily), new DevExpress.XtraEditors.Controls.RadioGroupItem(2, Syncs.Weekly), new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "Other") });
+			this.exportSyncScheduleGroup.Size = new System.Drawing.Size(160, 90);
 			// grids, list, map
 			this.columnsGrid.Location = new System.Drawing.Point(10, 360);
 			this.columnsGrid.Size = new System.Drawing.Size(680, 300);
@@ -1238,7 +1238,7 @@ namespace Reports
 			this.loadButton.Click += new System.EventHandler(this.OnEmptyClick);
 			this.wifiPresentSwitch.Toggled += new System.EventHandler(this.OnToggleEnabledChanged);
 			this.columnsGrid.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.HandleDataError);
-			this.formatGroup.SelectedIndexChanged += new System.EventHandler(this.HandleFormatChanged);
+			this.exportSyncScheduleGroup.SelectedIndexChanged += new System.EventHandler(this.HandleSyncScheduleChanged);
 			this.entryCombo.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(this.HandleCustomDisplayText);
 			this.applyLockCheck.CheckedChanged += new System.EventHandler(this.HandleApplyLockChanged);
 			this.reportSortCheck.CheckedChanged += new System.EventHandler(this.HandleResetLockChanged);
@@ -1270,7 +1270,7 @@ namespace Reports
 			this.alertGrid.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.HandleGridCellMouseDown);
 			this.readingCombo.SelectedIndexChanged += new System.EventHandler(this.HandleSelectionChanged);
 			this.viewTextItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenTextFileItemClick);
-			this.openDocsItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnOpenImportFileClicked);
+			this.openDocsItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnOpenDocsClicked);
 			this.importXmlItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ImportDataSet);
 			this.licenceItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowLicenseStatus);
 			this.helpItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnEmptyItemClick);
@@ -1294,7 +1294,7 @@ namespace Reports
 			this.clearPreviewItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ClearPreview);
 			this.clearThumbnailItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ClearThumbnail);
 			this.clearSignatureItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ClearSignature);
-			this.openButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenImageFilesItemClick);
+			this.openButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenExportFilesItemClick);
 			this.reloadButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ReopenSelectedFile);
 			this.refreshButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnRefreshClicked);
 			this.exitButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ExportDataSet);

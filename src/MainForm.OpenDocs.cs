@@ -20,7 +20,7 @@ namespace Reports
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough]
         [System.Diagnostics.DebuggerNonUserCode]
-        private void OnOpenImportFileClicked(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e){
+        private void OnOpenDocsClicked(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e){
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Filter = StringTable.ReadString(10120);
             openFileDialog.FilterIndex = 1;
@@ -118,21 +118,21 @@ namespace Reports
                                 string status = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1237)]);
                                 if (status == StringTable.ReadString(6881))
                                 {
-                                    formatGroup.SelectedIndex = 0;
+                                    exportSyncScheduleGroup.SelectedIndex = 0;
                                 }
                                 else if (status == StringTable.ReadString(6890))
                                 {
-                                    formatGroup.SelectedIndex = 1;
+                                    exportSyncScheduleGroup.SelectedIndex = 1;
                                 }
                                 else if (status == StringTable.ReadString(6909))
                                 {
-                                    formatGroup.SelectedIndex = 2;
+                                    exportSyncScheduleGroup.SelectedIndex = 2;
                                 }
                                 else
                                 {
                                     // Any unrecognised or empty status maps to the last option,
                                     // index 3, so the radio group always has a selection.
-                                    formatGroup.SelectedIndex = 3;
+                                    exportSyncScheduleGroup.SelectedIndex = 3;
                                 }
                                 exportTitleEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1285)]);
                                 exportPageEdit.Text = Convert.ToString(resultTable.Rows[0][StringTable.ReadString(1264)]);

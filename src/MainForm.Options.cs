@@ -8,30 +8,30 @@ namespace Reports
 {
 	public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm
 	{
-		private void HandleFormatChanged(object sender, System.EventArgs e)
+		private void HandleSyncScheduleChanged(object sender, System.EventArgs e)
 		{
-			string formatName = "";
-			if (formatGroup.SelectedIndex == 0)
+			string scheduleName = "";
+			if (exportSyncScheduleGroup.SelectedIndex == 0)
 			{
-				formatName = StringTable.ReadString(6881);
+				scheduleName = StringTable.ReadString(6881);
 			}
-			else if (formatGroup.SelectedIndex == 1)
+			else if (exportSyncScheduleGroup.SelectedIndex == 1)
 			{
-				formatName = StringTable.ReadString(6890);
+				scheduleName = StringTable.ReadString(6890);
 			}
-			else if (formatGroup.SelectedIndex == 2)
+			else if (exportSyncScheduleGroup.SelectedIndex == 2)
 			{
-				formatName = StringTable.ReadString(6909);
+				scheduleName = StringTable.ReadString(6909);
 			}
 			else
 			{
 				// Any index other than 0, 1 or 2, including -1 when nothing is selected, falls
 				// through to this fourth name.
-				formatName = StringTable.ReadString(11920);
+				scheduleName = StringTable.ReadString(11920);
 			}
 			// Always writes to row 0, so resultTable must already hold at least one row and a
 			// column with this name when the selection changes, or the indexer throws.
-			resultTable.Rows[0][StringTable.ReadString(1237)] = formatName;
+			resultTable.Rows[0][StringTable.ReadString(1237)] = scheduleName;
 		}
 		private void HandleCustomDisplayText(object sender, DevExpress.XtraEditors.Controls.CustomDisplayTextEventArgs e)
 		{

@@ -34,7 +34,7 @@ namespace Reports
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void OpenImageFilesItemClick(object sender, ItemClickEventArgs e)
+		private void OpenExportFilesItemClick(object sender, ItemClickEventArgs e)
 		{
 			// A loaded session is reset before the list is filled again.
 			if (fileNameEdit.Text.Length > 0)

@@ -703,21 +703,21 @@ splashManager.CloseWaitForm();
 				}
 				// This works like the site report's sync-schedule row: one of four cells gets the marker
 				// and the rest are cleared. Any index other than 0 to 2 selects the last cell.
-				if (formatGroup.SelectedIndex == 0)
+				if (exportSyncScheduleGroup.SelectedIndex == 0)
 				{
 					exportReport.DetailRow5Cell2.Text = StringTable.ReadString(5559);
 					exportReport.DetailRow5Cell3.Text = "";
 					exportReport.DetailRow5Cell4.Text = "";
 					exportReport.DetailRow5Cell5.Text = "";
 				}
-				else if (formatGroup.SelectedIndex == 1)
+				else if (exportSyncScheduleGroup.SelectedIndex == 1)
 				{
 					exportReport.DetailRow5Cell3.Text = StringTable.ReadString(5559);
 					exportReport.DetailRow5Cell2.Text = "";
 					exportReport.DetailRow5Cell4.Text = "";
 					exportReport.DetailRow5Cell5.Text = "";
 				}
-				else if (formatGroup.SelectedIndex == 2)
+				else if (exportSyncScheduleGroup.SelectedIndex == 2)
 				{
 					exportReport.DetailRow5Cell4.Text = StringTable.ReadString(5559);
 					exportReport.DetailRow5Cell2.Text = "";
