@@ -82,28 +82,28 @@ namespace Reports
         #region private methods
         private void saveButton_Click(object sender, System.EventArgs e)
         {
-            using SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-            saveFileDialog1.Filter = "Rich Text Format (*.rtf)|*.rtf|Text file (*.txt)|*.txt";
+            using SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "Rich Text Format (*.rtf)|*.rtf|Text file (*.txt)|*.txt";
             // FilterIndex is one-based, so 2 preselects the second pair, the .txt filter that
             // matches the plain text written below.
-            saveFileDialog1.FilterIndex = 2;
-            saveFileDialog1.Title = "Save log file";
+            saveFileDialog.FilterIndex = 2;
+            saveFileDialog.Title = "Save log file";
             // Puts the process's current directory back after the dialog, wherever the user
             // browsed.
-            saveFileDialog1.RestoreDirectory = true;
+            saveFileDialog.RestoreDirectory = true;
             // Time is formatted with hyphens because colons are not allowed in Windows file names;
             // the default path is in the application's base directory.
-            saveFileDialog1.FileName = AppDomain.CurrentDomain.BaseDirectory + this.fileNamePrefix + DateTime.Now.ToString("yyyyMMdd_HH-mm-ss") + ".txt";
+            saveFileDialog.FileName = AppDomain.CurrentDomain.BaseDirectory + this.fileNamePrefix + DateTime.Now.ToString("yyyyMMdd_HH-mm-ss") + ".txt";
             // Cancelling writes nothing.
-            if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 // An existing file is overwritten, and write errors propagate out of this click
                 // handler.
-                using (StreamWriter sw1 = new StreamWriter(saveFileDialog1.FileName))
+                using (StreamWriter writer = new StreamWriter(saveFileDialog.FileName))
                 {
                     // WriteLine adds a line break after the memo text.
-                    sw1.WriteLine(this.contentMemo.Text);
-                    sw1.Close();
+                    writer.WriteLine(this.contentMemo.Text);
+                    writer.Close();
                 }
             }
         }
