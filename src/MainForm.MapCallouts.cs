@@ -67,8 +67,8 @@ namespace Reports
 			{
 				new MapCallout
 				{
-					// Takes latitude from exportLatitudeEdit and longitude from exportLongitudeEdit; both
-					// must hold numeric text in the current culture.
+					// Takes latitude from exportLatitudeEdit and longitude from
+					// exportLongitudeEdit; both must hold numeric text in the current culture.
 					Text = StringTable.ReadString(4802) + this.resultTable.Rows[0][StringTable.ReadString(800)],
 					Location = new GeoPoint(Convert.ToDouble(this.exportLatitudeEdit.Text), Convert.ToDouble(this.exportLongitudeEdit.Text)),
 					ToolTipPattern = state.TitleText + StringTable.ReadString(10032) + state.DetailText + StringTable.ReadString(10055) + state.FooterText

@@ -522,8 +522,9 @@ splashManager.CloseWaitForm();
 				mapPageReport.CreateDocument();
 				}
 				}
-				// The four-picture threshold chooses between the two picture-report layouts, and the merge
-				// calls before the preview test the same threshold. Keep the two tests in step.
+				// The four-picture threshold chooses between the two picture-report layouts, and
+				// the merge calls before the preview test the same threshold. Keep the two tests in
+				// step.
 				if (pictureCount > 4)
 				{
 				pictureReport = new AnalysisReport2();
@@ -701,8 +702,8 @@ splashManager.CloseWaitForm();
 				{
 					exportReport.DetailRow3Cell2.Text = StringTable.ReadString(5391);
 				}
-				// This works like the site report's sync-schedule row: one of four cells gets the marker
-				// and the rest are cleared. Any index other than 0 to 2 selects the last cell.
+				// This works like the site report's sync-schedule row: one of four cells gets the
+				// marker and the rest are cleared. Any index other than 0 to 2 selects the last cell.
 				if (exportSyncScheduleGroup.SelectedIndex == 0)
 				{
 					exportReport.DetailRow5Cell2.Text = StringTable.ReadString(5559);
